@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+	using Pomelo.DotNetClient;
+		
+	//LeaveAreaRequest
+	public partial class LeaveAreaRequest
+	{
+		
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+	using Pomelo.DotNetClient;
+		
+	//LeaveArenaAreaRequest
+	public partial class LeaveArenaAreaRequest
+	{
+		
+	}
+	
+}
