@@ -173,7 +173,7 @@
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes each Mail element a new instance.
-                        Mail item = ReadMail(null, reader);
+                        Mail item = ReadMail((global::pomelo.area.Mail)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         mails.Add(item);
                     } while(reader.TryReadFieldHeader(fieldNumber));

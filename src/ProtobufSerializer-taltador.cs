@@ -80,12 +80,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int s2cCode = instance.s2c_code;
         // A field header is (field number << 3) | wire type. Field 1 as Varint encodes as the
         // single byte 0x08, and field 2 as 0x10.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int32 is written as a plain varint, not zigzag. 300 takes two bytes (0xAC 0x02), while
         // any negative value, such as -1, takes ten.
         ProtoWriter.WriteInt32(s2cCode, dest);
         int s2cTaskFuncId = instance.s2c_taskFuncId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(s2cTaskFuncId, dest);
         // Extension data captured on read is appended after the known fields, so unknown fields
         // from the input are written back out.
@@ -237,7 +237,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int isApplied = instance.isApplied;
         if (isApplied != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(isApplied, dest);
         }
         List<pomelo.area.TeamMemberBasic> teamMembers = instance.teamMembers;
@@ -255,15 +255,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }
         int minLevel = instance.minLevel;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(minLevel, dest);
         int maxLevel = instance.maxLevel;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(maxLevel, dest);
         int targetId = instance.targetId;
         if (targetId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(targetId, dest);
         }
         bool isFighting = instance.isFighting;
@@ -271,7 +271,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // 0x01.
         if (isFighting)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isFighting, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -421,7 +421,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int pro = instance.pro;
         if (pro != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pro, dest);
         }
         string name = instance.name;
@@ -433,31 +433,31 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int level = instance.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         int isLeader = instance.isLeader;
         if (isLeader != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(isLeader, dest);
         }
         int status = instance.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
         }
         int areaId = instance.areaId;
         if (areaId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(areaId, dest);
         }
         int follow = instance.follow;
         if (follow != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(follow, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -591,7 +591,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(id, dest);
         }
         int pro = instance.pro;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(pro, dest);
         string name = instance.name;
         if (name != null)
@@ -600,10 +600,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(name, dest);
         }
         int level = instance.level;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(level, dest);
         int upLevel = instance.upLevel;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(upLevel, dest);
         string guildName = instance.guildName;
         if (guildName != null)
@@ -725,7 +725,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int pro = instance.pro;
         if (pro != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pro, dest);
         }
         string name = instance.name;
@@ -737,13 +737,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int level = instance.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         int isLeader = instance.isLeader;
         if (isLeader != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(isLeader, dest);
         }
         List<pomelo.Avatar> avatars = instance.avatars;
@@ -762,12 +762,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         int fightPower = instance.fightPower;
         // fightPower is written even when 0, unlike the neighbouring fields.
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fightPower, dest);
         int status = instance.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
         }
         string areaDes = instance.areaDes;
@@ -779,13 +779,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int upLevel = instance.upLevel;
         if (upLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(upLevel, dest);
         }
         int follow = instance.follow;
         if (follow != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(follow, dest);
         }
         string guildName = instance.guildName;

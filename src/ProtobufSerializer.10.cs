@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object (null instance), so elements
 						// never merge into one another.
-						pomelo.area.DailyInfo obj = ReadDailyInfo(null, source);
+						pomelo.area.DailyInfo obj = ReadDailyInfo((global::pomelo.area.DailyInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(obj);
 					}

@@ -22,7 +22,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             int value = obj.s2c_code;
             // The code is written even when it is 0. A reader therefore always sees field 1, and a
             // 0 result is explicit on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             int value = obj.c2s_global;
             // The global flag is always written, including 0.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -222,7 +222,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         {
             int value = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -320,7 +320,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 List<int> list = (List<int>)value;
                 foreach (int item in list)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             // run after the loop, or the reader's position and limit stay wrong
                             // for every field that follows.
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 value.Add(reader.ReadInt32());
                             }
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         {
             int value = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -515,12 +515,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         {
             int value = obj.c2s_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
             int value = obj.c2s_dungeonId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -597,7 +597,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         {
             int value = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -687,7 +687,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         {
             int value = obj.areaId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -862,7 +862,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -871,7 +871,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -880,7 +880,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -889,7 +889,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -898,7 +898,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -907,7 +907,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -916,7 +916,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -925,7 +925,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -934,7 +934,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -943,7 +943,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -952,7 +952,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (value == 0) { }
             else
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }

@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		var tmp3 = obj.s2c_code;
 		// s2c_code is always written, even when zero, so the receiver sees an explicit code rather
 		// than relying on the default.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 		var val6 = obj.s2c_msg;
 		// Both null and empty strings are skipped, so on reading an absent field 2 leaves s2c_msg
@@ -89,7 +89,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRewardInfoResponse(pomelo.area.RewardInfoResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RewardInfoResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.RewardInfoResponse), obj.GetType());
 		var tmp15 = obj.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
 		var val18 = obj.s2c_msg;
 		if (val18 != null && val18 != "") {
@@ -110,7 +110,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Zero is treated as the default and not sent; a reader then keeps whatever s2c_currRank
 		// the target already held.
 		if (tmp21 != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp21, dest);
 		}
 
@@ -126,7 +126,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		var tmp24 = obj.s2c_dailyBattleTimes;
 		// Same default rule as field 4: a zero battle count produces no bytes on the wire.
 		if (tmp24 != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
 		}
 
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRewardItemPush(pomelo.area.RewardItemPush obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RewardItemPush)) ThrowUnexpectedSubtype(typeof(pomelo.area.RewardItemPush), obj.GetType());
 		var tmp35 = obj.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp35, dest);
 		var val38 = obj.s2c_item;
 		if (val38 != null) {
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRewardResponse(pomelo.area.RewardResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RewardResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.RewardResponse), obj.GetType());
 		var tmp46 = obj.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp46, dest);
 		var val49 = obj.s2c_msg;
 		if (val49 != null && val49 != "") {
@@ -303,7 +303,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRidingMountRequest(pomelo.area.RidingMountRequest obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RidingMountRequest)) ThrowUnexpectedSubtype(typeof(pomelo.area.RidingMountRequest), obj.GetType());
 		var tmp53 = obj.c2s_isUp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// c2s_isUp is an int, not a bool, and is always sent, including zero.
 		ProtoBuf.ProtoWriter.WriteInt32(tmp53, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -327,7 +327,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRidingMountResponse(pomelo.area.RidingMountResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RidingMountResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.RidingMountResponse), obj.GetType());
 		var tmp55 = obj.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp55, dest);
 		var val58 = obj.s2c_msg;
 		if (val58 != null && val58 != "") {
@@ -387,7 +387,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	static void WriteRmChatMsgResponse(pomelo.area.RmChatMsgResponse obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(pomelo.area.RmChatMsgResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.RmChatMsgResponse), obj.GetType());
 		var tmp64 = obj.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp64, dest);
 		var val67 = obj.s2c_msg;
 		if (val67 != null && val67 != "") {
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// pro is omitted when zero, unlike s2c_code in the responses, so zero and absent read the
 		// same.
 		if (tmp71 != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp71, dest);
 		}
 
@@ -463,16 +463,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (obj.GetType() != typeof(pomelo.area.RoundResult)) ThrowUnexpectedSubtype(typeof(pomelo.area.RoundResult), obj.GetType());
 		// All four round fields are always written, even when zero, in field order 1 to 4.
 		var tmp78 = obj.result;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp78, dest);
 		var tmp79 = obj.myWinTimes;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp79, dest);
 		var tmp80 = obj.vsWinTimes;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp80, dest);
 		var tmp81 = obj.leftTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp81, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -121,12 +121,12 @@ using ProtoBuf;
         // Int32 fields are written even when zero, so the receiver always sees field 1. A negative
         // value is sign-extended to a 10-byte varint: -1 takes 10 bytes, while 1 takes 1 byte.
         int val = instance.c2s_mountId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       {
         int val = instance.c2s_skinId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       // Unknown fields captured when this object was read are appended after the known fields.
@@ -204,7 +204,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       // Null and empty messages are both omitted. The reader then sees no field 2 and leaves
@@ -327,7 +327,7 @@ using ProtoBuf;
 
       {
         int val = instance.c2s_selectedRankId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -455,7 +455,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(instance.s2c_msg != null && instance.s2c_msg != "")
@@ -600,7 +600,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(instance.s2c_msg != null && instance.s2c_msg != "")
@@ -769,7 +769,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(instance.s2c_msg != null && instance.s2c_msg != "")
@@ -936,7 +936,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(instance.s2c_msg != null && instance.s2c_msg != "")
@@ -1082,7 +1082,7 @@ using ProtoBuf;
 
       {
         int val = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(instance.s2c_msg != null && instance.s2c_msg != "")

@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Field 1 is written even when it is zero, unlike the default-suppressed ints further
         // down. That way the receiver can tell an explicit zero code from one that was never sent.
         int __t12 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t12, dest);
         string __t13 = instance.s2c_msg;
         // An empty message is left off the wire just like a null one. The reader leaves s2c_msg
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int __t16 = instance.c2s_isAccept;
         // c2s_isAccept is always written, 0 included. A request to turn auto-accept off therefore
         // carries field 1 explicitly instead of relying on the peer's default.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t16, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -118,7 +118,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(instance.GetType() != typeof(global::pomelo.area.SetAutoAcceptTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.SetAutoAcceptTeamResponse), instance.GetType());
         int __t18 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t18, dest);
         int __t19 = instance.s2c_isAcceptAutoTeam;
         // Here a zero value is left out. On read, a missing field 2 leaves s2c_isAcceptAutoTeam at
@@ -126,7 +126,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // itself 0.
         if(__t19 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t19, dest);
         }
         string __t20 = instance.s2c_msg;
@@ -191,54 +191,54 @@ public sealed partial class ProtobufSerializer : TypeModel
         int __t24 = instance.useLevel;
         if(__t24 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t24, dest);
         }
         int __t25 = instance.useUpLevel;
         if(__t25 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t25, dest);
         }
         int __t26 = instance.useJob;
         // useJob is the one condition written unconditionally. A job value of 0 is sent as field 3
         // with a single zero byte, so the receiver always sees it.
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t26, dest);
         int __t27 = instance.minLevel;
         if(__t27 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t27, dest);
         }
         int __t28 = instance.minUpLevel;
         if(__t28 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t28, dest);
         }
         int __t29 = instance.minqColor;
         if(__t29 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t29, dest);
         }
         int __t30 = instance.maxLevel;
         if(__t30 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t30, dest);
         }
         int __t31 = instance.maxUpLevel;
         if(__t31 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t31, dest);
         }
         int __t32 = instance.maxqColor;
         if(__t32 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t32, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(instance.GetType() != typeof(global::pomelo.area.SetConditionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.SetConditionResponse), instance.GetType());
         int __t42 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t42, dest);
         string __t43 = instance.s2c_msg;
         if(__t43 != null && __t43 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoWriter.WriteString(__t43, dest); }
@@ -438,16 +438,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         // All four privacy settings are always written, even as 0. A full SetData therefore always
         // carries fields 1 to 4, and a receiver reading into an existing instance has every
         // setting overwritten.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t52, dest);
         int __t53 = instance.teamInviteSet;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t53, dest);
         int __t54 = instance.recvStrangerMsgSet;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t54, dest);
         int __t55 = instance.recvAddFriendSet;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t55, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -561,7 +561,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(instance.GetType() != typeof(global::pomelo.area.SetFunctionPlayedResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.SetFunctionPlayedResponse), instance.GetType());
         int __t62 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t62, dest);
         string __t63 = instance.s2c_msg;
         if(__t63 != null && __t63 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoWriter.WriteString(__t63, dest); }
@@ -618,13 +618,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         // its previous values for those fields instead of resetting them to 0.
         if(__t66 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t66, dest);
         }
         int __t67 = instance.guildMode;
         if(__t67 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t67, dest);
         }
         // Field 3 is skipped, and entryUpLevel is written under tag 4. The tag number, not the
@@ -633,7 +633,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int __t68 = instance.entryUpLevel;
         if(__t68 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__t68, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -695,7 +695,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if(instance.GetType() != typeof(global::pomelo.area.SetGuildInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.SetGuildInfoResponse), instance.GetType());
         int __t72 = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__t72, dest);
         string __t73 = instance.s2c_msg;
         if(__t73 != null && __t73 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoWriter.WriteString(__t73, dest); }

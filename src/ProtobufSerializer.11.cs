@@ -168,13 +168,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int state = value.state;
 		// Int fields are always written, even when zero. Field 1 as varint gives header byte
 		// (1<<3)|0 = 8.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(state, dest);
 		int awardId = value.awardId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(awardId, dest);
 		int needValue = value.needValue;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(needValue, dest);
 		// A null list writes nothing, so on the wire it cannot be told apart from an empty one.
 		if (value.awardItems != null)
@@ -298,7 +298,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.BagGridFullPush), value.GetType());
 		}
 		int s2c_code = value.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -353,10 +353,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.BagGridNumPush), value.GetType());
 		}
 		int s2c_type = value.s2c_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_type, dest);
 		int grid_num = value.grid_num;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(grid_num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -422,7 +422,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		int s2c_type = value.s2c_type;
 		// Field 2 as varint gives header byte (2<<3)|0 = 16.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_type, dest);
 		if (value.s2c_data != null)
 		{
@@ -939,7 +939,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.BattleRecord), value.GetType());
 		}
 		int result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(result, dest);
 		string battleTime = value.battleTime;
 		if (battleTime != null)
@@ -948,12 +948,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteString(battleTime, dest);
 		}
 		int score = value.score;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(score, dest);
 		// scoreChange may be negative. WriteInt32 sign-extends a negative value into a 10-byte
 		// varint, so -1 costs 10 bytes, not 1.
 		int scoreChange = value.scoreChange;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(scoreChange, dest);
 		string vsName = value.vsName;
 		if (vsName != null)
@@ -968,10 +968,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteString(vsGuildName, dest);
 		}
 		int vsPro = value.vsPro;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(vsPro, dest);
 		int vsScore = value.vsScore;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(vsScore, dest);
 		// Extension data goes after all eight known fields, which keeps fields retained from an
 		// earlier read.

@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int id = instance.id;
         // The id is written even when 0. The header byte is (1 << 3) | 0 = 0x08, followed by the
         // value as a varint: 300 becomes 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         List<pomelo.area.SingleRechargeItem> item = instance.item;
         // A null list and an empty list both write nothing, so both read back the same way.
@@ -121,13 +121,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // state, currNum and needNum are always written. A negative int32 is sign-extended to 64
         // bits and so takes 10 bytes as a varint.
         int state = instance.state;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(state, dest);
         int currNum = instance.currNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currNum, dest);
         int needNum = instance.needNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(needNum, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -235,7 +235,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // The request carries only the award id in field 1, and it is written even when 0.
         int id = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -277,7 +277,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SingleRechargeAwardResponse), type);
         }
         int s2c_code = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = instance.s2c_msg;
         // An empty message is skipped just like null, so an empty string reads back as the field's
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SingleRechargeGetInfoResponse), type);
         }
         int s2c_code = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = instance.s2c_msg;
         if (s2c_msg != null && s2c_msg != "") {
@@ -605,7 +605,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(code, dest);
         }
         int groupCount = instance.groupCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(groupCount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -667,18 +667,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SkillBasic), type);
         }
         int level = instance.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         // pos and extlv are omitted when 0, unlike the other integers here. On read, an omitted
         // field keeps whatever value the target object already has.
         int pos = instance.pos;
         if (pos != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
         }
         int extlv = instance.extlv;
         if (extlv != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(extlv, dest);
         }
         string name = instance.name;
@@ -693,23 +693,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(pic, dest);
         }
         int type2 = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(type2, dest);
         int flag = instance.flag;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(flag, dest);
         int skillId = instance.skillId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
         int maxLevel = instance.maxLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(maxLevel, dest);
         int upgradeNeedLevel = instance.upgradeNeedLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(upgradeNeedLevel, dest);
         // A boolean goes out as a one-byte varint, 0 or 1, after header byte (11 << 3) | 0 = 0x58.
         bool detailNeedRefresh = instance.detailNeedRefresh;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(detailNeedRefresh, dest);
         List<int> canUpgrade = instance.canUpgrade;
         // canUpgrade is written unpacked: each value gets its own field-12 header, 0x60. Three
@@ -719,14 +719,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             List<int>.Enumerator enumerator = canUpgrade.GetEnumerator();
             while (enumerator.MoveNext()) {
                 int num = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
         }
         int cost = instance.cost;
         // The field-13 header byte is (13 << 3) | 0 = 0x68. It still fits in one byte because
         // field numbers up to 15 produce a single tag byte.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(cost, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

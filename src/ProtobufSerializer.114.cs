@@ -92,7 +92,7 @@ instance.GetType());
 // s2c_code is written even when zero. In int32 varint form 0 takes 1 byte, 300 takes 2 bytes (AC
 // 02), and any negative value such as -1 takes 10 bytes.
 int tmp = instance.s2c_code;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 string tmp1 = instance.s2c_msg;
 // Both null and "" are left out of the output. A reader then sees no field 2 and keeps its
@@ -203,13 +203,13 @@ typeof(pomelo.area.SubmitTaskRequest),
 instance.GetType());
 // Fields 1 to 3 are always written, zeros included, so the receiver sees every one of them.
 int tmp = instance.c2s_templateId;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 int tmp1 = instance.c2s_kind;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 int tmp2 = instance.c2s_double;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 // Unlike s2c_msg elsewhere, an empty c2s_npcId is still written. Only null is skipped, so ""
 // reaches the server as a present, zero-length field 4.
@@ -285,7 +285,7 @@ typeof(pomelo.area.SubmitTaskResponse),
 instance.GetType());
 // The code always precedes the optional message on the wire. Readers accept fields in any order.
 int tmp = instance.s2c_code;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 string tmp1 = instance.s2c_msg;
 if (tmp1 == null)
@@ -349,7 +349,7 @@ if (tmp == default(int) )
 {}
 else
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 }
 int tmp1 = instance.advanced;
@@ -357,12 +357,12 @@ if (tmp1 == default(int) )
 {}
 else
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 }
 // qColor is always written, even when zero. This differs from level and advanced.
 int tmp2 = instance.qColor;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 List<pomelo.AttributeBase> list = instance.attrs;
 if (list == null)
@@ -466,7 +466,7 @@ if (tmp == default(int) )
 {}
 else
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 }
 int tmp1 = instance.advanced;
@@ -474,7 +474,7 @@ if (tmp1 == default(int) )
 {}
 else
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 }
 List<pomelo.area.SuitAttr> list = instance.attr;
@@ -569,7 +569,7 @@ instance.GetType());
 // This message starts at field 2. A field 1 arriving from the other side is not matched by any
 // case and ends up in extension data.
 int tmp = instance.s2c_type;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 string tmp1 = instance.s2c_msg;
 // Here only null is skipped. An empty s2c_msg is written as a zero-length field 3.
@@ -670,7 +670,7 @@ typeof(pomelo.area.SuitTypeAttr),
 instance.GetType());
 // type is always written, even when zero.
 int tmp = instance.type;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 // A null attr is simply omitted. On read, the field is then absent and attr keeps whatever the
 // instance already held.
@@ -749,7 +749,7 @@ else
 }
 // s2c_operate is always written, zero included, as field 2.
 int tmp1 = instance.s2c_operate;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -799,7 +799,7 @@ instance.GetType());
 // s2c_code is always sent. s2c_msg below follows the skip-null-and-empty rule used by the other
 // responses.
 int tmp = instance.s2c_code;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 string tmp1 = instance.s2c_msg;
 if (tmp1 == null)

@@ -287,12 +287,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteSuperScriptType(pomelo.area.SuperScriptType instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.SuperScriptType)) ThrowUnexpectedSubtype(typeof(pomelo.area.SuperScriptType), instance.GetType());
 		int oldtype = instance.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// WriteInt32 writes a plain varint: 300 takes two bytes (0xAC 0x02), and any negative
 			// value takes ten.
 			ProtoWriter.WriteInt32(oldtype, writer);
 		int oldnumber = instance.number;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldnumber, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -345,7 +345,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteSweepDemonTowerEndPush(pomelo.area.SweepDemonTowerEndPush instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.SweepDemonTowerEndPush)) ThrowUnexpectedSubtype(typeof(pomelo.area.SweepDemonTowerEndPush), instance.GetType());
 		int olds2c_code = instance.s2c_code;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(olds2c_code, writer);
 		string olds2c_msg = instance.s2c_msg;
 		// An empty s2c_msg is not sent. A reader then keeps whatever value its instance already
@@ -405,7 +405,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (instance.GetType() != typeof(pomelo.area.TakeOutItemRequest)) ThrowUnexpectedSubtype(typeof(pomelo.area.TakeOutItemRequest), instance.GetType());
 		int olds2c_fromIndex = instance.c2s_fromIndex;
 			// Field 1 is written even when zero.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(olds2c_fromIndex, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -447,7 +447,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteTakeOutItemResponse(pomelo.area.TakeOutItemResponse instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.TakeOutItemResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.TakeOutItemResponse), instance.GetType());
 		int olds2c_code = instance.s2c_code;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(olds2c_code, writer);
 		string olds2c_msg = instance.s2c_msg;
 		if (olds2c_msg == null) {
@@ -508,17 +508,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteTalentDetail(pomelo.area.TalentDetail instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.TalentDetail)) ThrowUnexpectedSubtype(typeof(pomelo.area.TalentDetail), instance.GetType());
 		int oldskillId = instance.skillId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldskillId, writer);
 		int oldlevel = instance.level;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldlevel, writer);
 		int oldextlv = instance.extlv;
 		// When extlv is 0 no field 3 is sent. A reader keeps the value its instance already had,
 		// so 0 survives a round trip only if that value is 0.
 		if (oldextlv == 0) {
 		} else {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldextlv, writer);
 		}
 		string oldname = instance.name;
@@ -528,10 +528,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ProtoWriter.WriteString(oldname, writer);
 		}
 		int oldmaxLevel = instance.maxLevel;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldmaxLevel, writer);
 		int oldflag = instance.flag;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldflag, writer);
 		// Each string in curDesData gets its own field 7 header, in list order.
 		System.Collections.Generic.List<string> oldcurDesData = instance.curDesData;
@@ -561,7 +561,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int oldcanUpgrade = instance.canUpgrade;
 		if (oldcanUpgrade == 0) {
 		} else {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldcanUpgrade, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -705,7 +705,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteTaskAutoPush(pomelo.area.TaskAutoPush instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.TaskAutoPush)) ThrowUnexpectedSubtype(typeof(pomelo.area.TaskAutoPush), instance.GetType());
 		int oldauto = instance.auto;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(oldauto, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -796,7 +796,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteTaskFuncDeskResponse(pomelo.area.TaskFuncDeskResponse instance, ProtoWriter writer) {
 		if (instance.GetType() != typeof(pomelo.area.TaskFuncDeskResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.TaskFuncDeskResponse), instance.GetType());
 		int olds2c_code = instance.s2c_code;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(olds2c_code, writer);
 		string olds2c_msg = instance.s2c_msg;
 		if (olds2c_msg == null) {

@@ -226,22 +226,22 @@ if (obj.GetType() != typeof(pomelo.area.TeamTarget))
                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TeamTarget), obj.GetType());                   var targetId = obj.targetId;
                    // Every integer here is always written, including zero. This differs from
                    // messages that skip their default values.
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(targetId, writer);
                    var difficulty = obj.difficulty;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
                    var minLevel = obj.minLevel;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(minLevel, writer);
                    var maxLevel = obj.maxLevel;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(maxLevel, writer);
                    var isAutoTeam = obj.isAutoTeam;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(isAutoTeam, writer);
                    var isAutoStart = obj.isAutoStart;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(isAutoStart, writer);
 
                    // Unknown fields that were captured when the message was read are emitted again
@@ -355,12 +355,12 @@ if (obj.GetType() != typeof(pomelo.area.TeamTarget))
 // non-zero, so a receiver sees a missing time as 0.
 if (obj.GetType() != typeof(pomelo.area.ThrowPointItemListPush))
                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ThrowPointItemListPush), obj.GetType());                   var code = obj.s2c_code;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(code, writer);
                    var time = obj.time;
                    if (time != default)
                    {
-                       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                        ProtoBuf.ProtoWriter.WriteInt32(time, writer);
                    }
                    var items = obj.items;
@@ -512,7 +512,7 @@ if (obj.GetType() != typeof(pomelo.area.ThrowPointRequest))
 {
 if (obj.GetType() != typeof(pomelo.area.ThrowPointResponse))
                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ThrowPointResponse), obj.GetType());                   var code = obj.s2c_code;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(code, writer);
                    var msg = obj.s2c_msg;
                    // The message is skipped when it is null or empty. Point is skipped when it is
@@ -525,7 +525,7 @@ if (obj.GetType() != typeof(pomelo.area.ThrowPointResponse))
                    var point = obj.point;
                    if (point != default)
                    {
-                       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                        ProtoBuf.ProtoWriter.WriteInt32(point, writer);
                    }
 
@@ -610,10 +610,10 @@ if (obj.GetType() != typeof(pomelo.area.ThrowPointResultPush))
                        ProtoBuf.ProtoWriter.WriteString(name, writer);
                    }
                    var point = obj.point;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(point, writer);
                    var code = obj.s2c_code;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(code, writer);
                    var itemCode = obj.itemCode;
                    if (itemCode != default)
@@ -624,7 +624,7 @@ if (obj.GetType() != typeof(pomelo.area.ThrowPointResultPush))
                    // The field is num on the object but is written as field 6. Renaming the local
                    // does not change the wire number.
                    var count = obj.num;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(count, writer);
 
                    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -736,7 +736,7 @@ if (obj.GetType() != typeof(pomelo.area.TipsParam))
                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TipsParam), obj.GetType());                   var diamond = obj.diamond;
                    if (diamond != default)
                    {
-                       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                        ProtoBuf.ProtoWriter.WriteInt32(diamond, writer);
                    }
 
@@ -909,7 +909,7 @@ ProtoBuf.SubItemToken token;
 // null tradePlayer leaves field 2 out entirely.
 if (obj.GetType() != typeof(pomelo.area.TradeBeginPush))
                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TradeBeginPush), obj.GetType());                   var code = obj.s2c_code;
-                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                   ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                    ProtoBuf.ProtoWriter.WriteInt32(code, writer);
                    var tradePlayer = obj.tradePlayer;
                    if (tradePlayer != null)

@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// on the wire. A negative code costs 10 bytes as a varint; for example, -1 is sent as ten
 		// bytes.
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(s2c_code, writer);
 		string s2c_msg = obj.s2c_msg;
 		// Null and "" are both omitted. The reader then keeps its default, so the two cannot be
@@ -114,27 +114,27 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		int s2c_canglang = obj.s2c_canglang;
 		if (s2c_canglang != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(s2c_canglang, writer);
 		}
 		int s2c_yixian = obj.s2c_yixian;
 		if (s2c_yixian != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(s2c_yixian, writer);
 		}
 		int s2c_yujian = obj.s2c_yujian;
 		if (s2c_yujian != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(s2c_yujian, writer);
 		}
 		int s2c_linghu = obj.s2c_linghu;
 		if (s2c_linghu != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(s2c_linghu, writer);
 		}
 		int s2c_shenjian = obj.s2c_shenjian;
 		if (s2c_shenjian != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(s2c_shenjian, writer);
 		}
 		// Each record is written as its own length-prefixed field 8 entry, unpacked. A null list
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BlessActionResponse), obj.GetType());
 		}
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(s2c_code, writer);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == "")) {
@@ -363,7 +363,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BlessRefreshPush), obj.GetType());
 		}
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(s2c_code, writer);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == "")) {
@@ -372,19 +372,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		int type = obj.type;
 		if (type != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 		}
 		int blessValue = obj.blessValue;
 		if (blessValue != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(blessValue, writer);
 		}
 		// finishState is always written unpacked, one varint header per element. For example, [1,
 		// 2] becomes two field 5 entries.
 		if (obj.finishState != null) {
 			foreach (int current in obj.finishState) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
 			}
 		}
@@ -435,7 +435,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// HasSubValue stops at the end of the packed block. An empty packed block adds
 					// nothing but is still valid.
-					while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 						list.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
@@ -460,27 +460,27 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		int blessCount = obj.blessCount;
 		if (blessCount != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(blessCount, writer);
 		}
 		int blessValue = obj.blessValue;
 		if (blessValue != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(blessValue, writer);
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		int finishNum = obj.finishNum;
 		if (finishNum != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(finishNum, writer);
 		}
 		if (obj.finishState != null) {
 			foreach (int current in obj.finishState) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
 			}
 		}
@@ -522,7 +522,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				}
 				else {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 						list.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
@@ -546,10 +546,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BloodAttr), obj.GetType());
 		}
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int value = obj.value;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

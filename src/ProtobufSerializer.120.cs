@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // s2c_code is written even when it is 0, so it is always on the wire. With field number 1 and
     // Varint type, the header is the single byte (1 << 3) | 0 = 8. A negative code is
     // sign-extended: -1 takes 10 bytes, while 1 takes one.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")
@@ -87,7 +87,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // serialize non-repeated field itemNum
     num = a.itemNum;
     // itemNum is written even when 0, while isBind and score below are left out at 0.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field isBind
     num = a.isBind;
@@ -95,7 +95,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // reading into a reused TreasureItem can leave an old nonzero isBind in place.
     if (num != 0)
     {
-	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 	    global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     // serialize non-repeated field score
@@ -104,7 +104,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // value.
     if (num != 0)
     {
-    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
     	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -163,7 +163,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     // serialize non-repeated field s2c_code
     num = a.s2c_code;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")
@@ -277,15 +277,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     num = a.sceneId;
     // All three fields are written unconditionally, zeros included. The reader therefore
     // overwrites every one of them whenever this writer produced the input.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field point
     num = a.point;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field taskId
     num = a.taskId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
   }
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     // serialize non-repeated field s2c_code
     num = a.s2c_code;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")
@@ -372,14 +372,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // target object already holds 0.
     if (num != 0)
     {
-	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 	    global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     // serialize non-repeated field s2c_maxCount
     num = a.s2c_maxCount;
     if (num != 0)
     {
-    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
     	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     // serialize non-repeated field s2c_code
     num = a.s2c_code;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")
@@ -490,14 +490,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // As in UnAllEquipAmuletRes, a zero count or maximum is omitted from the output.
     if (num != 0)
     {
-	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 	    global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     // serialize non-repeated field s2c_maxCount
     num = a.s2c_maxCount;
     if (num != 0)
     {
-    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+    	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
     	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -556,7 +556,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // serialize non-repeated field sortId
     num = a.sortId;
     // sortId is always written, 0 included.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
   }
@@ -592,7 +592,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     // serialize non-repeated field s2c_code
     num = a.s2c_code;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")
@@ -645,11 +645,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     num = a.c2s_goddessId;
     // Both ids are always written, 0 included, so an unset id still reaches the reader as an
     // explicit 0.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field c2s_giftId
     num = a.c2s_giftId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
   }
@@ -693,7 +693,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     num = a.s2c_code;
     // s2c_code is always sent, while s2c_msg below is skipped when null or empty, the same as in
     // the other response types.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     // serialize non-repeated field s2c_msg
     if (a.s2c_msg != (string)null && a.s2c_msg != "")

@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // The code is written even when it is zero, so every reply carries it. For example, code 0
         // takes two bytes: header 0x08 and value 0x00. A negative code is sign-extended to a
         // 10-byte varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         // Null and empty both skip the field. A reader then keeps whatever s2c_msg the object
@@ -99,7 +99,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteUpgradeBlessResponse(UpgradeBlessResponse obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(UpgradeBlessResponse)) ThrowUnexpectedSubtype(typeof(UpgradeBlessResponse), obj.GetType());
         var tmp0_s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         if (tmp0_s2c_msg != null && tmp0_s2c_msg.Length != 0)
@@ -112,14 +112,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // whatever the new object starts with.
         if (tmp0_s2c_level != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0_s2c_level, dest);
         }
         var tmp0_s2c_fund = obj.s2c_fund;
         // Fund is optional in the same way. Its header byte is 0x20 when written.
         if (tmp0_s2c_fund != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0_s2c_fund, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -198,7 +198,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteUpgradeClassResponse(UpgradeClassResponse obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(UpgradeClassResponse)) ThrowUnexpectedSubtype(typeof(UpgradeClassResponse), obj.GetType());
         var tmp0_s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         if (tmp0_s2c_msg != null && tmp0_s2c_msg.Length != 0)
@@ -249,16 +249,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // All four level fields are written even when zero, unlike the optional values in the
         // replies.
         var tmp0_level = obj.level;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_level, dest);
         var tmp0_upLevel = obj.upLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_upLevel, dest);
         var tmp0_reqLevel = obj.reqLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_reqLevel, dest);
         var tmp0_downLevel = obj.downLevel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_downLevel, dest);
         var tmp0_attrs = obj.attrs;
         // A null list and an empty list both write nothing, so they are indistinguishable on the
@@ -379,7 +379,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteUpgradeDepotResponse(UpgradeDepotResponse obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(UpgradeDepotResponse)) ThrowUnexpectedSubtype(typeof(UpgradeDepotResponse), obj.GetType());
         var tmp0_s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         if (tmp0_s2c_msg != null && tmp0_s2c_msg.Length != 0)
@@ -390,13 +390,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         var tmp0_s2c_level = obj.s2c_level;
         if (tmp0_s2c_level != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0_s2c_level, dest);
         }
         var tmp0_s2c_fund = obj.s2c_fund;
         if (tmp0_s2c_fund != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0_s2c_fund, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -475,7 +475,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteUpgradeGuildBuffResponse(UpgradeGuildBuffResponse obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(UpgradeGuildBuffResponse)) ThrowUnexpectedSubtype(typeof(UpgradeGuildBuffResponse), obj.GetType());
         var tmp0_s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         if (tmp0_s2c_msg != null && tmp0_s2c_msg.Length != 0)
@@ -497,7 +497,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         var tmp0_s2c_fund = obj.s2c_fund;
         if (tmp0_s2c_fund != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0_s2c_fund, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -586,7 +586,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteUpgradeGuildLevelResponse(UpgradeGuildLevelResponse obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(UpgradeGuildLevelResponse)) ThrowUnexpectedSubtype(typeof(UpgradeGuildLevelResponse), obj.GetType());
         var tmp0_s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0_s2c_code, dest);
         var tmp0_s2c_msg = obj.s2c_msg;
         if (tmp0_s2c_msg != null && tmp0_s2c_msg.Length != 0)

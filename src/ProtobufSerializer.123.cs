@@ -24,7 +24,7 @@ if(tmp0 != null)
     ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
 }
 var tmp1 = instance.s2c_pos;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 // A null list and an empty list both write nothing for field 3, so a reader cannot tell them
 // apart.
@@ -98,7 +98,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpGradeRandPropertyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpGradeRandPropertyResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 // An empty message text is not written, so after a round trip it reads back as whatever the
@@ -178,7 +178,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpgradeSkillOneKeyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpgradeSkillOneKeyResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 if((tmp1 != null) && (tmp1 != ""))
@@ -240,7 +240,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpgradeSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpgradeSkillRequest), type);
 
 var tmp0 = instance.s2c_skillId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 if (instance != null) ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -275,7 +275,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpgradeSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpgradeSkillResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 if((tmp1 != null) && (tmp1 != ""))
@@ -320,7 +320,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpgradeToTopRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpgradeToTopRequest), type);
 
 var tmp0 = instance.c2s_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 if (instance != null) ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -356,7 +356,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpgradeToTopResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpgradeToTopResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 if((tmp1 != null) && (tmp1 != ""))
@@ -413,7 +413,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpGradeUpLevelRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpGradeUpLevelRequest), type);
 
 var tmp0 = instance.c2s_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 if (instance != null) ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -448,7 +448,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpGradeUpLevelResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpGradeUpLevelResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 if((tmp1 != null) && (tmp1 != ""))
@@ -534,7 +534,7 @@ Type type = instance.GetType();
 if (type != typeof(global::pomelo.area.UpInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpInfoResponse), type);
 
 var tmp0 = instance.s2c_code;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
 var tmp1 = instance.s2c_msg;
 if((tmp1 != null) && (tmp1 != ""))

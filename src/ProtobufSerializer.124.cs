@@ -61,8 +61,8 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Only the exact type is accepted, because a subclass's extra members would be silently
         // dropped by this writer.
         if (obj.GetType() != typeof(global::pomelo.area.UpIntimacyRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpIntimacyRequest), obj.GetType());
-        { var tmp = obj.c2s_goddessId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
-        { var tmp = obj.c2s_type; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.c2s_goddessId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.c2s_type; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         // Extension data always goes after the known fields, so unknown fields round-trip even
         // though their original position is lost.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -108,9 +108,9 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUpIntimacyResponse(pomelo.area.UpIntimacyResponse obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UpIntimacyResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpIntimacyResponse), obj.GetType());
-        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         { var tmp = obj.s2c_msg; if (tmp != null && tmp.Length != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp, writer); } }
-        { var tmp = obj.s2c_star; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.s2c_star; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
         { var tmp = obj.s2c_intimacyData; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteGoddessIntimacyStruct(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         { var tmp = obj.s2c_upGradeInfo; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteGoddessUpgradeStruct(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -199,9 +199,9 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUpLevelResponse(pomelo.area.UpLevelResponse obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UpLevelResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpLevelResponse), obj.GetType());
-        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         { var tmp = obj.s2c_msg; if (tmp != null && tmp.Length != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp, writer); } }
-        { var tmp = obj.s2c_hasNext; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.s2c_hasNext; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
         { var tmp = obj.s2c_upData; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteUpData(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -282,10 +282,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUpMountStageResponse(pomelo.area.UpMountStageResponse obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UpMountStageResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpMountStageResponse), obj.GetType());
-        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         { var tmp = obj.s2c_msg; if (tmp != null && tmp.Length != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp, writer); } }
         { var tmp = obj.s2c_data; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteMountData(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        { var tmp = obj.s2c_curLuckyValue; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.s2c_curLuckyValue; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -339,7 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUpStarRequest(pomelo.area.UpStarRequest obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UpStarRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpStarRequest), obj.GetType());
-        { var tmp = obj.c2s_goddessId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.c2s_goddessId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -372,9 +372,9 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUpStarResponse(pomelo.area.UpStarResponse obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UpStarResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UpStarResponse), obj.GetType());
-        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.s2c_code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         { var tmp = obj.s2c_msg; if (tmp != null && tmp.Length != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp, writer); } }
-        { var tmp = obj.s2c_star; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.s2c_star; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
         { var tmp = obj.s2c_intimacyData; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteGoddessIntimacyStruct(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         { var tmp = obj.s2c_upGradeInfo; if (tmp != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); WriteGoddessUpgradeStruct(tmp, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -436,9 +436,9 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUseCond(pomelo.area.UseCond obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UseCond)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UseCond), obj.GetType());
-        { var tmp = obj.level; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
-        { var tmp = obj.upLevel; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
-        { var tmp = obj.job; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.level; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.upLevel; if (tmp != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); } }
+        { var tmp = obj.job; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -487,8 +487,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteUseItemRequest(pomelo.area.UseItemRequest obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::pomelo.area.UseItemRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.UseItemRequest), obj.GetType());
-        { var tmp = obj.c2s_gridIndex; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
-        { var tmp = obj.c2s_num; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.c2s_gridIndex; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
+        { var tmp = obj.c2s_num; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 

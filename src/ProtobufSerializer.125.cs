@@ -8,7 +8,7 @@ using ProtoBuf;
 /// unknown fields kept from an earlier read. Each reader accepts fields in any order and keeps
 /// unrecognised ones as extension data.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel
+public sealed partial class ProtobufSerializer : TypeModel
 {
     /// <summary>
     /// Reads a UseItemRequest from the current message. If instance is null, the object is created

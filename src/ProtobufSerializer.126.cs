@@ -127,10 +127,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Fields 3, 4 and 6-9 are always written, even when zero. Fields 10 and 11 are written
 		// only when they are non-empty or non-zero. Changing this alters the encoded bytes but not
 		// what a reader ends up with, since absent ints read back as their default.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(worldLevel, writer);
 		int worldUpLevel = _.worldUpLevel;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(worldUpLevel, writer);
 		List<Avatar> list = _.avatars;
 		if (list != null)
@@ -148,16 +148,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 		}
 		int addExp = _.addExp;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(addExp, writer);
 		int worShipTimes = _.worShipTimes;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(worShipTimes, writer);
 		int maxWorShipTimes = _.maxWorShipTimes;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(maxWorShipTimes, writer);
 		int worldLevelPro = _.worldLevelPro;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(worldLevelPro, writer);
 		string rank1stGuildName = _.rank1stGuildName;
 		if (rank1stGuildName != null && !(rank1stGuildName == ""))
@@ -168,7 +168,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int rank1stFight = _.rank1stFight;
 		if (rank1stFight != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rank1stFight, writer);
 		}
 		// Extension data goes last so that known fields keep their numeric order ahead of any
@@ -396,7 +396,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// The code is always written, even when it is 0. The message is skipped when null or
 		// empty.
 		int s2c_code = _.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(s2c_code, writer);
 		string s2c_msg = _.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -499,10 +499,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(WorldMap), _.GetType());
 		}
 		int id = _.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int isOpen = _.isOpen;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(isOpen, writer);
 		ProtoWriter.AppendExtensionData(_, writer);
 	}
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(WorShipRequest), _.GetType());
 		}
 		int c2s_type = _.c2s_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(c2s_type, writer);
 		ProtoWriter.AppendExtensionData(_, writer);
 	}
@@ -616,7 +616,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(WorShipResponse), _.GetType());
 		}
 		int s2c_code = _.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(s2c_code, writer);
 		string s2c_msg = _.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -723,56 +723,56 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(AttributeBase), _.GetType());
 		}
 		int id = _.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		// A zero value is dropped here. Reading it back gives 0 either way, so this leaves the
 		// round trip unchanged.
 		int value = _.value;
 		if (value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		int isFormat = _.isFormat;
 		if (isFormat != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(isFormat, writer);
 		}
 		int nextValue = _.nextValue;
 		if (nextValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(nextValue, writer);
 		}
 		int minValue = _.minValue;
 		if (minValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(minValue, writer);
 		}
 		int maxValue = _.maxValue;
 		if (maxValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxValue, writer);
 		}
 		int param = _.param1;
 		if (param != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(param, writer);
 		}
 		int param2 = _.param2;
 		if (param2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(param2, writer);
 		}
 		int param3 = _.param3;
 		if (param3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(param3, writer);
 		}
 		ProtoWriter.AppendExtensionData(_, writer);
@@ -917,12 +917,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(AttributeSimple), _.GetType());
 		}
 		int id = _.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int value = _.value;
 		if (value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		ProtoWriter.AppendExtensionData(_, writer);

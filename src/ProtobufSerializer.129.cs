@@ -166,7 +166,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // c2s_scope is written even when it is 0, so field 1 is always present on the wire.
         int num = instance.c2s_scope;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.c2s_content;
         // c2s_content is written whenever it is non-null, including the empty string.
@@ -281,7 +281,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.SendChatResponse), instance.GetType());
         }
         int num = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.s2c_msg;
         if (text != null && text != "")
@@ -362,7 +362,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // s2c_type is written even when 0.
         int num = instance.s2c_type;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -487,7 +487,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.BindPlayerResponse), instance.GetType());
         }
         int num = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.s2c_msg;
         if (text != null && text != "")
@@ -508,25 +508,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         int num2 = instance.s2c_sceneType;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = instance.s2c_sceneUseAgent;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = instance.s2c_changePkType;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         int num5 = instance.s2c_rideMount;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -659,7 +659,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(text, writer);
         }
         int num = instance.pos;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -723,7 +723,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.ChangePlayerNameResponse), instance.GetType());
         }
         int num = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.s2c_msg;
         if (text != null && text != "")
@@ -813,7 +813,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerRequest), instance.GetType());
         }
         int num = instance.c2s_pro;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.c2s_name;
         if (text != null)
@@ -884,7 +884,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerResponse), instance.GetType());
         }
         int num = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = instance.s2c_msg;
         if (text != null && text != "")

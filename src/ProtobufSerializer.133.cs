@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// s2c_code is written even when it is 0. Field 1 with code 0 encodes as the two bytes 08
 		// 00 (header (1<<3)|0 = 8, then varint 0).
 		int code = message.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = message.s2c_msg;
 		// The message text is omitted when it is null or "". On reading, both cases therefore
@@ -288,7 +288,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// The layout matches the other responses: code always written, message only when
 		// non-empty, then the optional shopItemInfo as field 3.
 		int code = message.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = message.s2c_msg;
 		if (msg == null) {
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// blockId is written even when it is 0, so the reader always sees field 1 for this
 		// request.
 		int blockId = message.blockId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(blockId, writer);
 		ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -427,7 +427,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.farm.HarvestResponse), message.GetType());
 		}
 		int code = message.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = message.s2c_msg;
 		if (msg == null) {
@@ -442,14 +442,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// it.
 		if (exp == 0) {
 		} else {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exp, writer);
 		}
 		int lv = message.lv;
 		// lv follows the same rule as exp: 0 is never written as field 4.
 		if (lv == 0) {
 		} else {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(lv, writer);
 		}
 		global::pomelo.farm.Block block = message.block;
@@ -590,7 +590,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.farm.MyFarmInfoResponse), message.GetType());
 		}
 		int code = message.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = message.s2c_msg;
 		if (msg == null) {
@@ -638,7 +638,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int exp = message.exp;
 		if (exp == 0) {
 		} else {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exp, writer);
 		}
 		global::System.Collections.Generic.List<global::pomelo.farm.RecordInfo> records = message.recordInfoLs;
@@ -801,7 +801,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.farm.OpenRequest), message.GetType());
 		}
 		int blockId = message.blockId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(blockId, writer);
 		ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -850,7 +850,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.farm.OpenResponse), message.GetType());
 		}
 		int code = message.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = message.s2c_msg;
 		if (msg == null) {

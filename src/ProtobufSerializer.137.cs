@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			// For example, value 150 becomes header byte 0x08 ((1 << 3) | 0 for Varint) followed
 			// by 0x96 0x01.
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		{
 			int val = instance.waitResponseTimeSec;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		// Unknown fields kept from an earlier read are emitted last, after all known fields. This
@@ -207,12 +207,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush), ((object)instance).GetType());
 		{
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
 			int val = instance.pre_number;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchRequest), ((object)instance).GetType());
 		{
 			int val = instance.matchOrReMatch;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -321,7 +321,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchResponse), ((object)instance).GetType());
 		{
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -424,7 +424,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			// Negative values are still written. A negative int32 always takes 10 varint bytes.
 			if (val != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 			}
 #pragma warning restore CS0162
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 #pragma warning disable CS0162
 			if (val != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 			}
 #pragma warning restore CS0162
@@ -494,14 +494,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMemberChoicePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMemberChoicePush), ((object)instance).GetType());
 		{
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
 			// agreeOrReady is written even when 0, so the receiver can tell 0 from "not sent" only
 			// by this field always being present.
 			int val = instance.agreeOrReady;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -514,7 +514,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		{
 			int val = instance.choice;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -595,7 +595,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveOnGameEndPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnGameEndPush), ((object)instance).GetType());
 		{
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -611,7 +611,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		{
 			// s2c_gameOverTime is always written, even when 0.
 			int val = instance.s2c_gameOverTime;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -772,7 +772,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush), ((object)instance).GetType());
 		{
 			int val = instance.s2c_code;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

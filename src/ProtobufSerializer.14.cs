@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _s2c_code = obj.s2c_code;
 		// The code field is written even when it is zero, so a reader always sees field 1 and can
 		// tell a zero result from an absent message.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_s2c_code, dest);
 		string _s2c_msg = obj.s2c_msg;
 		// A null or empty message is left out; after a read both come back as the reader's
@@ -29,19 +29,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// sent.
 		if (_s2c_id != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_s2c_id, dest);
 		}
 		int _s2c_state = obj.s2c_state;
 		if (_s2c_state != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_s2c_state, dest);
 		}
 		int _s2c_contribution = obj.s2c_contribution;
 		if (_s2c_contribution != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_s2c_contribution, dest);
 		}
 		// Unknown fields kept on read are written back after the known ones, so a message passed
@@ -118,17 +118,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _c2s_type = obj.c2s_type;
 		if (_c2s_type != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_c2s_type, dest);
 		}
 		int _c2s_itemId = obj.c2s_itemId;
 		// The item id is not guarded by a zero check, so the receiver always gets field 2.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_itemId, dest);
 		int _c2s_num = obj.c2s_num;
 		if (_c2s_num != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_c2s_num, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (obj.GetType() != typeof(pomelo.area.BuyIntergalItemResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.BuyIntergalItemResponse), obj.GetType());
 		int _s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_s2c_code, dest);
 		string _s2c_msg = obj.s2c_msg;
 		if (_s2c_msg != null && _s2c_msg != "")
@@ -188,19 +188,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _lastcount = obj.lastcount;
 		if (_lastcount != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_lastcount, dest);
 		}
 		int _currencyNum = obj.currencyNum;
 		if (_currencyNum != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_currencyNum, dest);
 		}
 		int _total_num = obj.total_num;
 		if (_total_num != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_total_num, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -265,13 +265,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _typeId = obj.typeId;
 		if (_typeId != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_typeId, dest);
 		}
 		int _itemId = obj.itemId;
 		if (_itemId != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_itemId, dest);
 		}
 		string _itemShowName = obj.itemShowName;
@@ -295,19 +295,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _moneyType = obj.moneyType;
 		if (_moneyType != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_moneyType, dest);
 		}
 		int _needMoney = obj.needMoney;
 		if (_needMoney != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_needMoney, dest);
 		}
 		int _maxGroupCount = obj.maxGroupCount;
 		if (_maxGroupCount != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_maxGroupCount, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -392,13 +392,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (obj.GetType() != typeof(pomelo.area.BuyItemRequest)) ThrowUnexpectedSubtype(typeof(pomelo.area.BuyItemRequest), obj.GetType());
 		int _c2s_typeId = obj.c2s_typeId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_typeId, dest);
 		int _c2s_itemId = obj.c2s_itemId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_itemId, dest);
 		int _c2s_num = obj.c2s_num;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_num, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -442,7 +442,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (obj.GetType() != typeof(pomelo.area.BuyItemResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.BuyItemResponse), obj.GetType());
 		int _s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_s2c_code, dest);
 		string _s2c_msg = obj.s2c_msg;
 		if (_s2c_msg != null && _s2c_msg != "")
@@ -496,7 +496,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		int _c2s_count = obj.c2s_count;
 		// Count and the diamond flag are always written, zero included.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_count, dest);
 		string _c2s_playerId = obj.c2s_playerId;
 		// Player id is skipped only when null, so an empty id is still sent.
@@ -507,7 +507,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		// The value is an int, written as a varint; any non-zero value is sent as given.
 		int _c2s_bDiamond = obj.c2s_bDiamond;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_c2s_bDiamond, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -559,7 +559,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (obj.GetType() != typeof(pomelo.area.BuyMallItemResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.BuyMallItemResponse), obj.GetType());
 		int _s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(_s2c_code, dest);
 		string _s2c_msg = obj.s2c_msg;
 		if (_s2c_msg != null && _s2c_msg != "")
@@ -570,7 +570,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int _total_num = obj.total_num;
 		if (_total_num != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(_total_num, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int pos = value.pos;
         // pos is written even when it is zero, unlike playerPro and playerDicePoint. A reader
         // therefore always sees field 1 and can tell a zero position from an absent one.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Int32 values use plain varint encoding, so small non-negative numbers are short but
         // negatives are not. For example, 300 takes 2 bytes, while -1 is sign-extended to 64 bits
         // and takes 10 bytes.
@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int dungeonCount = value.dungeonCount;
         // dungeonCount is always written, zero included, like pos and state. Making it conditional
         // would change what a reader sees for zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(dungeonCount, writer);
         string playerName = value.playerName;
         if(playerName != null) {
@@ -47,18 +47,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // Zero is the default and is omitted to save space. A reader leaves the field untouched
         // when it is absent, so zero only comes back if the target already held zero.
         if(playerPro != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(playerPro, writer);
         }
         int playerDicePoint = value.playerDicePoint;
         if(playerDicePoint != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(playerDicePoint, writer);
         }
         int state = value.state;
         // state is always written, including zero, so the receiver never has to rely on a default
         // for it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(state, writer);
         List<DiceInfo> diceInfos = value.diceInfo;
         if(diceInfos == null) {
@@ -243,12 +243,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // Zero counts are omitted. On reading, an absent field leaves the target's current value
         // in place rather than resetting it to zero.
         if(bagGridCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bagGridCount, writer);
         }
         int bagTotalCount = value.bagTotalCount;
         if(bagTotalCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bagTotalCount, writer);
         }
         List<global::pomelo.item.Grid> grids = value.bagGrids;
@@ -346,12 +346,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BagInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BagInfo), ((object)value).GetType()); }
         int bagGridCount = value.bagGridCount;
         if(bagGridCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bagGridCount, writer);
         }
         int bagTotalCount = value.bagTotalCount;
         if(bagTotalCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bagTotalCount, writer);
         }
         List<global::pomelo.item.Grid> grids = value.bagGrids;
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BlessItem))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BlessItem), ((object)value).GetType()); }
         int id = value.id;
         if(id != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         pomelo.item.MiniItem item = value.item;
@@ -496,7 +496,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         int finishNum = value.finishNum;
         if(finishNum != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(finishNum, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -578,17 +578,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // nothing beyond any stored unknown fields.
         int depotLevel = value.depotLevel;
         if(depotLevel != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(depotLevel, writer);
         }
         int blessLevel = value.blessLevel;
         if(blessLevel != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(blessLevel, writer);
         }
         int techLevel = value.techLevel;
         if(techLevel != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(techLevel, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -772,7 +772,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.DepotInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.DepotInfo), ((object)value).GetType()); }
         int level = value.level;
         // level is always written, even at zero, while the delete counters are skipped at zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         DepotCondition depotCond = value.depotCond;
         if(depotCond != null) {
@@ -785,12 +785,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // The delete counters are omitted at zero. A reader merging into an existing DepotInfo
         // keeps the old counter when the field is absent.
         if(deleteCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(deleteCount, writer);
         }
         int deleteCountMax = value.deleteCountMax;
         if(deleteCountMax != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(deleteCountMax, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

@@ -503,7 +503,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::System.Collections.Generic.List<pomelo.guild.AwardInfo> list4 = list3;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // As with field 4, a null seed gives each AwardInfo its own instance.
-                        pomelo.guild.AwardInfo item2 = ProtobufSerializer.ReadAwardInfo(null, reader);
+                        pomelo.guild.AwardInfo item2 = ProtobufSerializer.ReadAwardInfo((global::pomelo.guild.AwardInfo)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list4.Add(item2);
                     }

@@ -73,7 +73,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         // Each entry is read into a fresh RankInfo; null is passed so no existing
                         // item is reused.
-                        pomelo.guild.RankInfo item = ReadRankInfo(null, protoReader);
+                        pomelo.guild.RankInfo item = ReadRankInfo((global::pomelo.guild.RankInfo)null, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
                         items.Add(item);
                     }
@@ -352,7 +352,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         List<pomelo.guild.RecordInfo> items = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         // Each record is read into a new RecordInfo object.
-                        pomelo.guild.RecordInfo item = ReadRecordInfo(null, protoReader);
+                        pomelo.guild.RecordInfo item = ReadRecordInfo((global::pomelo.guild.RecordInfo)null, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
                         items.Add(item);
                     }

@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using pomelo.item;
-using pomelo.role;
 
 public sealed partial class ProtobufSerializer : TypeModel
 {

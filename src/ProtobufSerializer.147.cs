@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // The int fields 1, 4 and 5 are always written, even when zero. A zero appId still costs
         // two bytes: the header and a 0 varint.
         int num1 = instance.appId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         string str1 = instance.account;
         // account and password are skipped only when null. An empty string is written as a header
@@ -89,10 +89,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(str2, dest);
         }
         int num2 = instance.channel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = instance.os;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         string str3 = instance.model;
         // Fields 6 to 9 are skipped when null or empty. Both cases read back as absent, so a
@@ -198,7 +198,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(type != typeof(global::pomelo.login.RegisterResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.login.RegisterResponse), type);
         // Field 1 goes out even at 0, so the reader always receives an explicit code.
         int num = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str1 = instance.s2c_msg;
         if(str1 != null && str1 != "")
@@ -267,10 +267,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         Type type = instance.GetType();
         if(type != typeof(global::pomelo.login.ServerStatePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.login.ServerStatePush), type);
         int num1 = instance.sid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.state;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
     }
@@ -309,7 +309,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         Type type = instance.GetType();
         if(type != typeof(global::pomelo.ObjectProperty)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.ObjectProperty), type);
         int num = instance.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         List<global::pomelo.PropertyStruct> props = instance.props;
         // A null list writes no field 2, which on read is the same as an empty list.
@@ -396,13 +396,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // For example, openTime 0 and closeTime 1700 produce only field 2.
         if(num1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num1, dest);
         }
         long num2 = instance.closeTime;
         if(num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num2, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -443,16 +443,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
         Type type = instance.GetType();
         if(type != typeof(global::pomelo.player.Attachment)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.player.Attachment), type);
         int num1 = instance.templateId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         int num2 = instance.icon;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = instance.num;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = instance.quality;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
     }
@@ -578,13 +578,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // A zero flag is left out, so a reader cannot tell an explicit 0 from an absent field.
         if(num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
         }
         int num2 = instance.playFlag;
         if(num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);

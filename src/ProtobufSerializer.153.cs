@@ -906,7 +906,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     List<pomelo.rich.TaskInfo> obj2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    pomelo.rich.TaskInfo value = ProtobufSerializer.ReadTaskInfo(null, source);
+                    pomelo.rich.TaskInfo value = ProtobufSerializer.ReadTaskInfo((global::pomelo.rich.TaskInfo)null, source);
                     ProtoReader.EndSubItem(token, source);
                     obj2.Add(value);
                 } while (source.TryReadFieldHeader(num));

@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer
     /// DateTime values are written without their Kind, so the Kind is not restored when they are
     /// read back.
     /// </summary>
-    protected internal override bool SerializeDateTimeKind()
+    protected override bool SerializeDateTimeKind()
     {
         return false;
     }

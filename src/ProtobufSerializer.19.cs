@@ -15,7 +15,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // The code is written on every call, even when it is zero. A reader therefore always
             // receives field 1, and a zero code is not confused with an absent one.
             int code = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
             string msg = message.s2c_msg;
             // The message is sent only when it is non-null and non-empty. Null and "" both leave
@@ -82,22 +82,22 @@ public sealed partial class ProtobufSerializer : TypeModel
             // All six integer fields are written even when zero, so the receiver always gets an
             // explicit value for map, scene, scene type, agent, PK-type change and mount.
             int mapId = message.s2c_mapId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(mapId, writer);
             int sceneId = message.s2c_sceneId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sceneId, writer);
             int sceneType = message.s2c_sceneType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sceneType, writer);
             int sceneUseAgent = message.s2c_sceneUseAgent;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sceneUseAgent, writer);
             int changePkType = message.s2c_changePkType;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(changePkType, writer);
             int rideMount = message.s2c_rideMount;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rideMount, writer);
             string instanceId = message.s2c_instanceId;
             // Unlike the other strings in this file, instanceId is skipped only when null. An
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // on the wire does not affect how it is read, because the reader dispatches on field
             // numbers.
             int type = message.c2s_type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
         }
@@ -213,7 +213,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // reply with code 0 and no text is just the two bytes 0x08 0x00, plus any extension
             // data.
             int code = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
             string msg = message.s2c_msg;
             if(msg != null && msg != "")
@@ -265,7 +265,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // mapId is written even when zero. The coordinates and instance id that follow are
             // omitted when they are zero or empty.
             int mapId = message.mapId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(mapId, writer);
             int posx = message.posx;
             // A zero coordinate is not written. Reading then leaves posx unchanged, so a caller
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // 15 if the new request was built with x = 0. A fresh object reads it as 0.
             if(posx != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // WriteInt32 encodes negative values as ten-byte varints because it does not
                 // zigzag them. For example, -1 takes ten bytes, while 300 takes two (0xAC 0x02).
                 ProtoWriter.WriteInt32(posx, writer);
@@ -282,7 +282,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // Same rule as posx: zero is omitted and is read back as "not present".
             if(posy != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(posy, writer);
             }
             string instanceId = message.instanceId;
@@ -336,7 +336,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaXYResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaXYResponse), ((object)message).GetType());
             int code = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
             string msg = message.s2c_msg;
             if(msg != null && msg != "")
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNameResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNameResponse), ((object)message).GetType());
             int code = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
             string msg = message.s2c_msg;
             if(msg != null && msg != "")
@@ -483,7 +483,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNoticeResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNoticeResponse), ((object)message).GetType());
             int code = message.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
             string msg = message.s2c_msg;
             if(msg != null && msg != "")

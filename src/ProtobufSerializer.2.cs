@@ -16,7 +16,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		// s2c_code is always written, even when it is 0. For 0 that costs two bytes: header 0x08
 		// (field 1 << 3, varint) and value 0x00.
 		int tmp = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		string str = obj.s2c_msg;
 		// Null and empty strings are both omitted, so after a round trip the reader cannot tell
@@ -40,14 +40,14 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		// 0 is treated as absent and not sent, and a reader that never sees field 1 keeps its
 		// default. A negative int32 is still written, as a 10-byte varint.
 		if(tmp != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		int tmp2 = obj.difficulty;
 		// A difficulty of 0 is not sent, so it cannot be distinguished from a request that never
 		// set it.
 		if(tmp2 != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -63,7 +63,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		// pro, name and level are each dropped when zero or empty. A message with all three unset
 		// serializes to only its extension data.
 		if(tmp != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		string str = obj.name;
@@ -73,7 +73,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		}
 		int tmp3 = obj.level;
 		if(tmp3 != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -87,7 +87,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		}
 		int tmp = obj.id;
 		// Unlike the optional ints elsewhere, id is always written, including 0.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -99,7 +99,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::pomelo.area.ActivateHolyArmorResponse), type);
 		}
 		int tmp = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		string str = obj.s2c_msg;
 		if(str != null && str != "") {
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		}
 		// The template id is sent unconditionally, so a value of 0 still appears on the wire.
 		int tmp = obj.c2s_goddessTemplateId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -129,7 +129,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::pomelo.area.ActiveGoddessResponse), type);
 		}
 		int tmp = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		string str = obj.s2c_msg;
 		if(str != null && str != "") {
@@ -147,7 +147,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		}
 		// c2s_pos is always written. Position 0 is a real value here, not an absent field.
 		int tmp = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -159,7 +159,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::pomelo.area.ActiveMasteryResponse), type);
 		}
 		int tmp = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		string str = obj.s2c_msg;
 		if(str != null && str != "") {
@@ -187,7 +187,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 		}
 		// c2s_skinId is always written, even as 0.
 		int tmp = obj.c2s_skinId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::pomelo.area.ActiveMountSkinResponse), type);
 		}
 		int tmp = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp, writer);
 		string str = obj.s2c_msg;
 		if(str != null && str != "") {
@@ -662,7 +662,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
 					while(true) {
 						// Reads varints until the packed block's declared length is used up. An
 						// empty block adds nothing and still reaches EndSubItem.
-						if(!ProtoReader.HasSubValue(WireType.Varint, reader)) break;
+						if(!ProtoReader.HasSubValue(WireType.Variant, reader)) break;
 						tmp23.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token2, reader);

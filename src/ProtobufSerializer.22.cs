@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// fields in ascending field number and each reader accepts them in any order, so the field numbers
 /// here must match the peer's message definitions exactly.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel {
+public sealed partial class ProtobufSerializer : TypeModel {
     private static pomelo.area.CheckBountyResponse ReadCheckBountyResponse(pomelo.area.CheckBountyResponse instance, ProtoReader source) {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
@@ -96,7 +96,7 @@ public sealed class ProtobufSerializer : TypeModel {
         int num = obj.c2s_skinId;
         // Varint int32 values are written even when zero, so field 1 is always present on the
         // wire; a negative value takes the full ten-byte varint form.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Extension data is written last, after the known fields, so unknown fields kept from a
         // read come back out after them.
@@ -130,7 +130,7 @@ public sealed class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ChooseFirstSkinResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string value = obj.s2c_msg;
         // Both null and the empty string leave field 2 out entirely, so a reader cannot tell an
@@ -302,7 +302,7 @@ public sealed class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ClientReadyResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string value = obj.s2c_msg;
         if (value == null) {
@@ -392,10 +392,10 @@ public sealed class ProtobufSerializer : TypeModel {
         }
         // c2s_destID and c2s_num are always written, even when zero.
         int num = obj.c2s_destID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num0 = obj.c2s_num;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num0, dest);
         int num1 = obj.c2s_gridIndex;
         // c2s_gridIndex is the only integer here left out when zero, so a reader that sees no
@@ -403,7 +403,7 @@ public sealed class ProtobufSerializer : TypeModel {
         if (num1 == 0) {
             // Nothing to write
         } else {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -450,7 +450,7 @@ public sealed class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CombineResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string value = obj.s2c_msg;
         if (value == null) {
@@ -500,13 +500,13 @@ public sealed class ProtobufSerializer : TypeModel {
         // type, exp and cost are always written; name is written whenever it is non-null,
         // including when it is empty.
         int num = obj.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num0 = obj.exp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num0, dest);
         int num1 = obj.cost;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
         string value = obj.name;
         if (value == null) {
@@ -575,10 +575,10 @@ public sealed class ProtobufSerializer : TypeModel {
         // value and isFormat are always written, so a CommonProperty on the wire carries at least
         // two varint fields.
         int num = obj.value;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num0 = obj.isFormat;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num0, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -625,7 +625,7 @@ public sealed class ProtobufSerializer : TypeModel {
         // Field numbering for this message starts at 2; s2c_type is always written, even when
         // zero.
         int num2 = obj.s2c_type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         List<pomelo.area.CommonProperty> value0 = obj.s2c_property;
         // A null list and an empty list both write nothing for field 3, so a reader cannot tell

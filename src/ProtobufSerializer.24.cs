@@ -110,7 +110,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // s2c_code is always written, even when 0. Zero encodes as the two bytes 08 00 (header (1
         // << 3) | 0, then value). A negative int32 is sign-extended to a 10-byte varint, per the
         // protobuf encoding.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, writer);
         string s2c_id = instance.s2c_id;
         // s2c_id is skipped only when null. An empty string is still sent as 12 00, i.e. field 2,
@@ -213,7 +213,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((object)(concreteType = instance.GetType()) != typeof(global::pomelo.area.ConsumeTotalResponse)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ConsumeTotalResponse), concreteType);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         // Unlike s2c_id, s2c_msg is omitted when null or empty. A reader merging into an existing
@@ -307,7 +307,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((object)(concreteType = instance.GetType()) != typeof(global::pomelo.area.ContinuousRechargeAwardInfo)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeAwardInfo), concreteType);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.day, writer);
         global::System.Collections.Generic.List<pomelo.area.ContinuousRechargeItem> item = instance.item;
         if (item != null)
@@ -324,9 +324,9 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // state and money are always written, even when 0, so the receiver always sees fields 3
         // and 4.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.state, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.money, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((object)(concreteType = instance.GetType()) != typeof(global::pomelo.area.ContinuousRechargeAwardRequest)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeAwardRequest), concreteType);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.day, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -451,7 +451,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((object)(concreteType = instance.GetType()) != typeof(global::pomelo.area.ContinuousRechargeAwardResponse)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeAwardResponse), concreteType);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         // s2c_msg is dropped when null or empty, as in the other response writers.
@@ -546,7 +546,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((object)(concreteType = instance.GetType()) != typeof(global::pomelo.area.ContinuousRechargeGetInfoResponse)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeGetInfoResponse), concreteType);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         if ((object)s2c_msg != null && s2c_msg != "")
@@ -666,20 +666,20 @@ public sealed partial class ProtobufSerializer : TypeModel
             }
         }
         // day is always written, even when 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.day, writer);
         int currNum = instance.currNum;
         // currNum and needNum are omitted when 0, so zero and absent are indistinguishable on the
         // wire.
         if (currNum != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(currNum, writer);
         }
         int needNum = instance.needNum;
         if (needNum != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(needNum, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

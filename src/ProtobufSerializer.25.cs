@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int valgroupCount = instance.groupCount;
         // groupCount is always written, even when 0. Example: a value of 3 goes out as the header
         // byte 0x10 (field 2 shifted left by 3, wire type 0), followed by 0x03.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(valgroupCount, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(valgroupCount, dest);
         // Unknown fields kept from an earlier read go after the known ones, so a read-then-write
         // round trip keeps them.
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -156,17 +156,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int valtype = instance.type;
         if(valtype != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(valtype, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(valtype, dest);
         }
         int valtimes = instance.times;
         if(valtimes != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(valtimes, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(valtimes, dest);
         }
         int valmaxTimes = instance.maxTimes;
         if(valmaxTimes != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(valmaxTimes, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(valmaxTimes, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -220,12 +220,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int valtype = instance.type;
         if(valtype != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(valtype, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(valtype, dest);
         }
         int valtimes = instance.times;
         if(valtimes != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(valtimes, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(valtimes, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -269,7 +269,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int vals2c_code = instance.s2c_code;
         // A negative code is written as a ten-byte varint, because protobuf int32 values are
         // sign-extended to 64 bits.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         string vals2c_msg = instance.s2c_msg;
         if (vals2c_msg != null && vals2c_msg != "")
         {
@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if(((object)instance).GetType() != typeof(global::pomelo.area.CountItemChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CountItemChangePush), ((object)instance).GetType());
         int vals2c_code = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         List<global::pomelo.item.CountItem> vals2c_data = instance.s2c_data;
         if (vals2c_data != null)
         {
@@ -455,7 +455,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if(((object)instance).GetType() != typeof(global::pomelo.area.CreateGuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateGuildResponse), ((object)instance).GetType());
         int vals2c_code = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         string vals2c_msg = instance.s2c_msg;
         if (vals2c_msg != null && vals2c_msg != "")
         {
@@ -541,7 +541,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if(((object)instance).GetType() != typeof(global::pomelo.area.CreateTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamResponse), ((object)instance).GetType());
         int vals2c_code = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         string vals2c_msg = instance.s2c_msg;
         if (vals2c_msg != null && vals2c_msg != "")
         {
@@ -588,7 +588,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(((object)instance).GetType() != typeof(global::pomelo.area.CumulativeInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CumulativeInfo), ((object)instance).GetType());
         int valid = instance.id;
         // Header byte 0x08 (field 1, wire type 0). An id of 0 still costs two bytes: 0x08 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(valid, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(valid, dest);
         List<global::pomelo.item.MiniItem> valitemList = instance.itemList;
         if (valitemList != null)
         {
@@ -604,13 +604,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(valneedCountDay != default(int))
         {
             // Header byte 0x18: field 3, wire type 0.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(valneedCountDay, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(valneedCountDay, dest);
         }
         int valstate = instance.state;
         if(valstate != default(int))
         {
             // Header byte 0x20: field 4, wire type 0.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(valstate, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(valstate, dest);
         }
         string valboxIcon = instance.boxIcon;
         if (valboxIcon != null && valboxIcon != "")

@@ -666,7 +666,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 						do {
 							List<pomelo.dailyActivity.DailyInfo> targetList = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (source);
-							pomelo.dailyActivity.DailyInfo item = ReadDailyInfo (null, source);
+							pomelo.dailyActivity.DailyInfo item = ReadDailyInfo ((global::pomelo.dailyActivity.DailyInfo)null, source);
 							ProtoBuf.ProtoReader.EndSubItem (token, source);
 							targetList.Add (item);
 						} while (source.TryReadFieldHeader (fieldNumber));

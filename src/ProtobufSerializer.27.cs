@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// responses.
 			int tmp = instance.s2c_code;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
@@ -31,13 +31,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			{
 				// Int32 is written as a plain varint, not zigzag. A negative value therefore takes
 				// 10 bytes, while 5 takes 1 byte.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 			}
 
 			int tmp3 = instance.exploredTicketCountLeft;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 			}
 
@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 			long tmp9 = instance.freeCountUpdateTimeStamp;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				// The 64-bit value is sent as a varint, so no range is lost. A negative value
 				// still takes 10 bytes.
 				ProtoBuf.ProtoWriter.WriteInt64(tmp9, dest);
@@ -100,7 +100,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 			int tmp10 = instance.proportion;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
 			}
 
@@ -276,19 +276,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			int tmp = instance.timeType;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
 			int tmp1 = instance.costType;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 			}
 
 			int tmp2 = instance.id;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 			}
 
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			int tmp = instance.s2c_code;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
@@ -392,14 +392,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// Keep this difference in mind when comparing payload sizes.
 			if (tmp4 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 			}
 
 			int tmp5 = instance.exploredTicketCountLeft;
 			if (tmp5 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
 			}
 
@@ -495,7 +495,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			int tmp = instance.id;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
@@ -517,14 +517,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// vipDoubleLevel and state are skipped when 0, so on read they stay at their defaults.
 			if (tmp2 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 			}
 
 			int tmp3 = instance.state;
 			if (tmp3 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 			}
 
@@ -609,13 +609,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// s2c_data a fixed two-field shape.
 			int tmp = instance.giftId;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
 			int tmp1 = instance.isGet;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 			}
 
@@ -698,7 +698,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			int tmp = instance.s2c_code;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 			}
 
@@ -714,21 +714,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// and "not sent" are indistinguishable.
 			if (tmp2 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 			}
 
 			int tmp3 = instance.s2c_dailyDiamondCount;
 			if (tmp3 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 			}
 
 			int tmp4 = instance.s2c_dailyMoneyCount;
 			if (tmp4 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 			}
 
@@ -858,8 +858,494 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			int tmp = instance.awardId;
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyRechargeGetAwardRequest ReadDailyRechargeGetAwardRequest(pomelo.area.DailyRechargeGetAwardRequest instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region awardId
+					if ((object)instance == null) {
+						instance = new pomelo.area.DailyRechargeGetAwardRequest();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.awardId = num2;
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyRechargeGetAwardRequest();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyRechargeGetAwardRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDailyRechargeGetAwardResponse(pomelo.area.DailyRechargeGetAwardResponse instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetAwardResponse), ((object)instance).GetType());
+		{
+			int tmp = instance.s2c_code;
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+			string tmp1 = instance.s2c_msg;
+			if (tmp1 != null && tmp1 != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyRechargeGetAwardResponse ReadDailyRechargeGetAwardResponse(pomelo.area.DailyRechargeGetAwardResponse instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region s2c_code
+					if ((object)instance == null) {
+						instance = new pomelo.area.DailyRechargeGetAwardResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.s2c_code = num2;
+					continue;
+					#endregion
+				case 2:
+					#region s2c_msg
+					if ((object)instance == null) {
+						instance = new pomelo.area.DailyRechargeGetAwardResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.s2c_msg = text;
+					}
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyRechargeGetAwardResponse();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyRechargeGetAwardResponse();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDailyRechargeGetInfoRequest(pomelo.area.DailyRechargeGetInfoRequest instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoRequest), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyRechargeGetInfoRequest ReadDailyRechargeGetInfoRequest(pomelo.area.DailyRechargeGetInfoRequest instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyRechargeGetInfoRequest();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyRechargeGetInfoRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDailyRechargeGetInfoResponse(pomelo.area.DailyRechargeGetInfoResponse instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoResponse), ((object)instance).GetType());
+		{
+			int tmp = instance.s2c_code;
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+			string tmp1 = instance.s2c_msg;
+			if (tmp1 != null && tmp1 != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyRechargeGetInfoResponse ReadDailyRechargeGetInfoResponse(pomelo.area.DailyRechargeGetInfoResponse instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region s2c_code
+					if ((object)instance == null) {
+						instance = new pomelo.area.DailyRechargeGetInfoResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.s2c_code = num2;
+					continue;
+					#endregion
+				case 2:
+					#region s2c_msg
+					if ((object)instance == null) {
+						instance = new pomelo.area.DailyRechargeGetInfoResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.s2c_msg = text;
+					}
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyRechargeGetInfoResponse();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyRechargeGetInfoResponse();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDailyReward(pomelo.area.DailyReward instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DailyReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyReward), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyReward ReadDailyReward(pomelo.area.DailyReward instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyReward();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyReward();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDailyRewardItem(pomelo.area.DailyRewardItem instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DailyRewardItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRewardItem), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DailyRewardItem ReadDailyRewardItem(pomelo.area.DailyRewardItem instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DailyRewardItem();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DailyRewardItem();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDealApplyRequest(pomelo.area.DealApplyRequest instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DealApplyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyRequest), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DealApplyRequest ReadDealApplyRequest(pomelo.area.DealApplyRequest instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DealApplyRequest();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DealApplyRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDealApplyResponse(pomelo.area.DealApplyResponse instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DealApplyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyResponse), ((object)instance).GetType());
+		{
+			int tmp = instance.s2c_code;
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+			string tmp1 = instance.s2c_msg;
+			if (tmp1 != null && tmp1 != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DealApplyResponse ReadDealApplyResponse(pomelo.area.DealApplyResponse instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region s2c_code
+					if ((object)instance == null) {
+						instance = new pomelo.area.DealApplyResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.s2c_code = num2;
+					continue;
+					#endregion
+				case 2:
+					#region s2c_msg
+					if ((object)instance == null) {
+						instance = new pomelo.area.DealApplyResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.s2c_msg = text;
+					}
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DealApplyResponse();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DealApplyResponse();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDeleteAllBlackListRequest(pomelo.area.DeleteAllBlackListRequest instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListRequest), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DeleteAllBlackListRequest ReadDeleteAllBlackListRequest(pomelo.area.DeleteAllBlackListRequest instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DeleteAllBlackListRequest();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DeleteAllBlackListRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDeleteAllBlackListResponse(pomelo.area.DeleteAllBlackListResponse instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllBlackListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListResponse), ((object)instance).GetType());
+		{
+			int tmp = instance.s2c_code;
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+			string tmp1 = instance.s2c_msg;
+			if (tmp1 != null && tmp1 != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DeleteAllBlackListResponse ReadDeleteAllBlackListResponse(pomelo.area.DeleteAllBlackListResponse instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region s2c_code
+					if ((object)instance == null) {
+						instance = new pomelo.area.DeleteAllBlackListResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.s2c_code = num2;
+					continue;
+					#endregion
+				case 2:
+					#region s2c_msg
+					if ((object)instance == null) {
+						instance = new pomelo.area.DeleteAllBlackListResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.s2c_msg = text;
+					}
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DeleteAllBlackListResponse();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DeleteAllBlackListResponse();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDeleteAllFriendMessageRequest(pomelo.area.DeleteAllFriendMessageRequest instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllFriendMessageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageRequest), ((object)instance).GetType());
+		{
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DeleteAllFriendMessageRequest ReadDeleteAllFriendMessageRequest(pomelo.area.DeleteAllFriendMessageRequest instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			if ((object)instance == null) {
+				instance = new pomelo.area.DeleteAllFriendMessageRequest();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DeleteAllFriendMessageRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDeleteAllFriendMessageResponse(pomelo.area.DeleteAllFriendMessageResponse instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllFriendMessageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageResponse), ((object)instance).GetType());
+		{
+			int tmp = instance.s2c_code;
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+			}
+
+			string tmp1 = instance.s2c_msg;
+			if (tmp1 != null && tmp1 != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			}
+
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		#endregion
+	}
+	private static pomelo.area.DeleteAllFriendMessageResponse ReadDeleteAllFriendMessageResponse(pomelo.area.DeleteAllFriendMessageResponse instance, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			int num2;
+			switch (num) {
+				case 1:
+					#region s2c_code
+					if ((object)instance == null) {
+						instance = new pomelo.area.DeleteAllFriendMessageResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					num2 = source.ReadInt32();
+					instance.s2c_code = num2;
+					continue;
+					#endregion
+				case 2:
+					#region s2c_msg
+					if ((object)instance == null) {
+						instance = new pomelo.area.DeleteAllFriendMessageResponse();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.s2c_msg = text;
+					}
+					continue;
+					#endregion
+			}
+			if ((object)instance == null) {
+				instance = new pomelo.area.DeleteAllFriendMessageResponse();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if ((object)instance == null) {
+			instance = new pomelo.area.DeleteAllFriendMessageResponse();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	private static void WriteDeleteBlackListRequest(pomelo.area.DeleteBlackListRequest instance, ProtoBuf.ProtoWriter dest) {
+		#region instance
+		if (((object)instance).GetType() != typeof(pomelo.area.DeleteBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteBlackListRequest), ((object)instance).GetType());
+		{
+			string tmp = instance.c2s_blackListId;
+			if (tmp != null && tmp != "")
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(tmp, dest);
 			}
 
 		}

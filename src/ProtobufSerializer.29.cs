@@ -125,7 +125,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         int _tmped_val = instance.s2c_type;
         // Ints are always written, even when zero. A receiver therefore always sees field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         string _tmped_val2 = instance.s2c_itemCode;
@@ -206,7 +206,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         string _tmped_val2 = instance.s2c_msg;
@@ -267,11 +267,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.c2s_templateId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         int _tmped_val2 = instance.c2s_kind;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val2, dest);
 
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -320,7 +320,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         string _tmped_val2 = instance.s2c_msg;
@@ -376,11 +376,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         int _tmped_val2 = instance.useItem;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val2, dest);
 
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         string _tmped_val2 = instance.s2c_msg;
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.c2s_index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -562,7 +562,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         int _tmped_val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_tmped_val, dest);
 
         string _tmped_val2 = instance.s2c_msg;

@@ -65,7 +65,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08, so code 0 goes out
         // as 0x08 0x00. A negative code is sign-extended to 64 bits and takes ten value bytes; for
         // example, -1 is 0x08 followed by ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = obj.s2c_msg;
         if (text != null) {
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipColorUpResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = obj.s2c_msg;
         if (text != null) {
@@ -269,7 +269,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(code, writer);
         }
         bool ison = obj.ison;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(ison, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -327,7 +327,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipFashionResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = obj.s2c_msg;
         if (text != null) {
@@ -469,10 +469,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipGiftRequest), obj.GetType());
         }
         int c2s_goddessId = obj.c2s_goddessId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_goddessId, writer);
         int c2s_giftId = obj.c2s_giftId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_giftId, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipGiftResponse), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = obj.s2c_msg;
         if (text != null) {
@@ -588,7 +588,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipInheritPush), obj.GetType());
         }
         int num = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         string text = obj.s2c_msg;
         if (text != null) {
@@ -617,7 +617,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // 0x02, because the low seven bits 0x2C get the continuation bit and the remaining 0x02
         // follows.
         if (s2c_gold != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2c_gold, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -736,24 +736,24 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         int c2s_magical = obj.c2s_magical;
         if (c2s_magical != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(c2s_magical, writer);
         }
         int c2s_jewel = obj.c2s_jewel;
         if (c2s_jewel != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(c2s_jewel, writer);
         }
         int c2s_refine = obj.c2s_refine;
         if (c2s_refine != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(c2s_refine, writer);
         }
         // c2s_isAuto goes out as a plain varint int, so any non-zero value, not only 1, is sent as
         // it is.
         int c2s_isAuto = obj.c2s_isAuto;
         if (c2s_isAuto != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(c2s_isAuto, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // c2s_pos is always written, even when zero, so the receiver always sees field 1.
         int c2s_pos = obj.c2s_pos;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_pos, writer);
         // Extension data goes last, after the known fields; every writer in this class keeps that
         // order.
@@ -268,7 +268,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // The result code is emitted unconditionally, so a zero code is still present on the wire.
         int s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = obj.s2c_msg;
         // A null or empty message is left off the wire entirely. A reader then keeps whatever
@@ -339,13 +339,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         // All three request fields are written unconditionally, so zero positions and indexes are
         // still sent explicitly.
         int c2s_pos = obj.c2s_pos;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_pos, writer);
         int c2s_index = obj.c2s_index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_index, writer);
         int c2s_gridIndex = obj.c2s_gridIndex;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(c2s_gridIndex, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -406,7 +406,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemResponse), obj.GetType());
         }
         int s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = obj.s2c_msg;
         if ((s2c_msg != null) && !(s2c_msg == ""))
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // its s2c_index unchanged.
         if (s2c_index != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2c_index, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FinishRewardResponse), obj.GetType());
         }
         int s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = obj.s2c_msg;
         if ((s2c_msg != null) && !(s2c_msg == ""))
@@ -670,7 +670,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FinishSweepDemonTowerResponse), obj.GetType());
         }
         int s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = obj.s2c_msg;
         if ((s2c_msg != null) && !(s2c_msg == ""))
@@ -735,7 +735,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // isGet is always written, including zero, so field 1 is always present.
         int isGet = obj.isGet;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(isGet, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
@@ -816,7 +816,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FirstPayGiftInfoResponse), obj.GetType());
         }
         int s2c_code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = obj.s2c_msg;
         if ((s2c_msg != null) && !(s2c_msg == ""))

@@ -4,7 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using pomelo.area;
 using pomelo.connector;
-using pomelo.entry;
 using pomelo.item;
 
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {

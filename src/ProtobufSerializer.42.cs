@@ -669,7 +669,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 									// for each entry, so entries never share or overwrite an
 									// object. StartSubItem and EndSubItem bound the read to the
 									// length-prefixed bytes of this one entry.
-									global::pomelo.area.PlayerInfo player = ReadPlayerInfo(null, source);
+									global::pomelo.area.PlayerInfo player = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 									ProtoBuf.ProtoReader.EndSubItem(token, source);
 									value5.Add(player);
 								}
@@ -725,7 +725,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 								{
 									global::System.Collections.Generic.List<global::pomelo.area.PlayerInfo> value13 = chouRenList;
 									ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-									global::pomelo.area.PlayerInfo player = ReadPlayerInfo(null, source);
+									global::pomelo.area.PlayerInfo player = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 									ProtoBuf.ProtoReader.EndSubItem(token, source);
 									value13.Add(player);
 								}
@@ -760,7 +760,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 								{
 									global::System.Collections.Generic.List<global::pomelo.area.PlayerInfo> value17 = blackListItems;
 									ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-									global::pomelo.area.PlayerInfo player = ReadPlayerInfo(null, source);
+									global::pomelo.area.PlayerInfo player = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 									ProtoBuf.ProtoReader.EndSubItem(token, source);
 									value17.Add(player);
 								}

@@ -24,7 +24,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// s2c_code is written even when it is zero, so the field is always present on the wire. A
 		// header of (1 << 3) | 0 = 8 followed by the varint value.
 		int code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		// s2c_msg is left out when it is null or empty. A reader therefore cannot tell an empty
 		// message from an absent one.
@@ -63,7 +63,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Always written, like s2c_code. A negative Int32 varint takes 10 bytes on the wire, for
 		// example -1.
 		int messageNumMax = obj.messageNumMax;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(messageNumMax, writer);
 		// Unlike s2c_msg, an empty friendlyCode is still written as field 5 with length 0. Only
 		// null is skipped.
@@ -160,7 +160,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes each element a new PlayerInfo rather than a merge into an
 					// existing one.
-					PlayerInfo item = ReadPlayerInfo(null, reader);
+					PlayerInfo item = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					target.Add(item);
 				}
@@ -293,7 +293,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// The code is always sent, while the message is omitted when it is null or empty, the same
 		// as in FriendMessageListResponse.
 		int code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(code, writer);
 		string msg = obj.s2c_msg;
 		if (msg == null)
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int type = obj.type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 		}
 		else
@@ -385,7 +385,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int number = obj.number;
 		if (number != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(number, writer);
 		}
 		else
@@ -456,7 +456,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int itemId = obj.itemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 		}
 		else
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int meetCondition = obj.meetCondition;
 		if (meetCondition != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(meetCondition, writer);
 		}
 		else
@@ -520,7 +520,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int maxExchangeNum = obj.maxExchangeNum;
 		if (maxExchangeNum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxExchangeNum, writer);
 		}
 		else
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int state = obj.state;
 		if (state != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(state, writer);
 		}
 		else
@@ -714,10 +714,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Both type and value are always written, even when they are zero, unlike
 		// FriendShopCondition, which omits zeros.
 		int type = obj.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		int value = obj.value;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -811,7 +811,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Written as a plain varint rather than a zigzag encoding, so a negative time costs 10
 		// bytes.
 		long time = obj.time;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(time, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -914,10 +914,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(FubenInfo), obj.GetType());
 		}
 		int mapId = obj.mapId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(mapId, writer);
 		int remainTimes = obj.remainTimes;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(remainTimes, writer);
 		List<MiniItem> items = obj.awardItems;
 		if (items == null)
@@ -1035,10 +1035,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(FubenListRequest), obj.GetType());
 		}
 		int mapId = obj.mapId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(mapId, writer);
 		int type = obj.type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -58,7 +58,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Int32 valueS2cCode = instance.s2c_code;
             // The status code is written even when it is zero, so a reader always sees field 1; a
             // success code of 0 still costs two bytes (header 0x08, value 0x00).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             // Null and empty messages are both left out, so a reader cannot tell them apart;
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDailyRewardResponse))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDailyRewardResponse), instance.GetType()); }
             global::System.Int32 valueS2cCode = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             if (valueS2cMsg == null) {
@@ -266,7 +266,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDailySoulFinNumResponse))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDailySoulFinNumResponse), instance.GetType()); }
             global::System.Int32 valueS2cCode = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             if (valueS2cMsg == null) {
@@ -279,7 +279,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // The count is always written, even when zero, unlike the optional integers in other
             // responses; a reader can therefore rely on field 3 being present.
             global::System.Int32 valueS2cNum = instance.s2c_num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cNum, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -337,7 +337,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDegreeRewardRequest))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDegreeRewardRequest), instance.GetType()); }
             // The id is sent unconditionally, so an id of 0 is still transmitted as field 1.
             global::System.Int32 valueId = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDegreeRewardResponse))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDegreeRewardResponse), instance.GetType()); }
             global::System.Int32 valueS2cCode = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             if (valueS2cMsg == null) {
@@ -392,13 +392,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // a reader leaves its existing value, which matches only when that value is also 0.
             if (valueId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueId, dest);
             }
             global::System.Int32 valueS2cState = instance.s2c_state;
             if (valueS2cState != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cState, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -469,7 +469,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // fresh instance defaults to.
             if (valueFloorId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueFloorId, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -510,7 +510,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDemonTowerInfoResponse))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDemonTowerInfoResponse), instance.GetType()); }
             global::System.Int32 valueS2cCode = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             if (valueS2cMsg == null) {
@@ -523,7 +523,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Int32 valueMaxFloor = instance.maxFloor;
             if (valueMaxFloor != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueMaxFloor, dest);
             }
             // The floor info is written as a nested length-prefixed message in field 4 only when
@@ -543,19 +543,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Int32 valueFcValue = instance.fcValue;
             if (valueFcValue != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueFcValue, dest);
             }
             global::System.Int32 valueSweepCountLeft = instance.sweepCountLeft;
             if (valueSweepCountLeft != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueSweepCountLeft, dest);
             }
             global::System.Int32 valueSweepCountMax = instance.sweepCountMax;
             if (valueSweepCountMax != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueSweepCountMax, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -681,7 +681,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (ReferenceEquals(instance.GetType(), typeof(global::pomelo.area.GetDemonTowerSweepInfoResponse))) {} else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetDemonTowerSweepInfoResponse), instance.GetType()); }
             global::System.Int32 valueS2cCode = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueS2cCode, dest);
             global::System.String valueS2cMsg = instance.s2c_msg;
             if (valueS2cMsg == null) {
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Int32 valueSweepTime = instance.sweepTime;
             if (valueSweepTime != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueSweepTime, dest);
             }
             // Each list item becomes its own field 4 entry with a separate length prefix; a null
@@ -714,13 +714,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Int32 valueDiamondCost = instance.diamondCost;
             if (valueDiamondCost != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueDiamondCost, dest);
             }
             global::System.Int32 valueFloor = instance.floor;
             if (valueFloor != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valueFloor, dest);
             }
             global::System.Boolean valueIsSweeping = instance.isSweeping;
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // bytes (header 0x38, value 0x01) and false costs none.
             if (valueIsSweeping)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(valueIsSweeping, dest);
             }
             // Extension data always goes last, after every known field, so preserved unknown

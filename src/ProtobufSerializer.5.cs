@@ -576,7 +576,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					do {
 						var tmp28 = tmp27;
 						SubItemToken tmp29 = ProtoReader.StartSubItem(source);
-						pomelo.area.PlayerInfo tmp30 = ReadPlayerInfo(null, source);
+						pomelo.area.PlayerInfo tmp30 = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 						ProtoReader.EndSubItem(tmp29, source);
 						tmp28.Add(tmp30);
 					} while(source.TryReadFieldHeader(tmp31));

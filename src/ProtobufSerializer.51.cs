@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// in ascending field number, then any stored unknown fields. Readers accept fields in any order
 /// and keep the unknown ones.
 /// </summary>
-public sealed class ProtobufSerializer : TypeModel
+public sealed partial class ProtobufSerializer : TypeModel
 {
 
     private static void WriteGetGoddessDetailResponse(pomelo.area.GetGoddessDetailResponse message, ProtoWriter writer)
@@ -24,7 +24,7 @@ public sealed class ProtobufSerializer : TypeModel
         // For code 0 the bytes are 0x08 0x00, where the tag is (1 << 3) | 0 for a varint.
         // WriteInt32 sign-extends a negative code to a ten-byte varint.
         int s2c_code = message.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = message.s2c_msg;
         // Null and empty text are both omitted, so the reader cannot tell them apart. On read,
@@ -157,7 +157,7 @@ public sealed class ProtobufSerializer : TypeModel
         }
         // areaId is always written, 0 included. For 0 that is two bytes, 0x08 0x00.
         int areaId = message.areaId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(areaId, writer);
         ProtoWriter.AppendExtensionData((IExtensible)message, writer);
     }
@@ -214,7 +214,7 @@ public sealed class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetGuildAreaApplyListResponse), message.GetType());
         }
         int s2c_code = message.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         // Empty and null messages are both left off the wire.
         string s2c_msg = message.s2c_msg;
@@ -242,7 +242,7 @@ public sealed class ProtobufSerializer : TypeModel
         int countDown = message.countDown;
         if (countDown != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(countDown, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)message, writer);
@@ -364,7 +364,7 @@ public sealed class ProtobufSerializer : TypeModel
         }
         // areaId is sent even when it is 0, so the field is always present.
         int areaId = message.areaId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(areaId, writer);
         ProtoWriter.AppendExtensionData((IExtensible)message, writer);
     }
@@ -417,7 +417,7 @@ public sealed class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetGuildAreaDetailResponse), message.GetType());
         }
         int s2c_code = message.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = message.s2c_msg;
         if (s2c_msg != null && !(s2c_msg == ""))
@@ -566,7 +566,7 @@ public sealed class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetGuildAreaListResponse), message.GetType());
         }
         int s2c_code = message.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = message.s2c_msg;
         if (s2c_msg != null && !(s2c_msg == ""))
@@ -576,7 +576,7 @@ public sealed class ProtobufSerializer : TypeModel
         }
         // curStatus is written even when 0, unlike countDown in the apply-list response.
         int curStatus = message.curStatus;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(curStatus, writer);
         // Each area entry gets its own field-4 header, tag (4 << 3) | 2 = 0x22, followed by its
         // length-delimited body. A null list writes no entries.
@@ -740,7 +740,7 @@ public sealed class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetGuildBossInfoResponse), message.GetType());
         }
         int s2c_code = message.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = message.s2c_msg;
         if (s2c_msg != null && !(s2c_msg == ""))
@@ -753,7 +753,7 @@ public sealed class ProtobufSerializer : TypeModel
         bool killed = message.killed;
         if (killed)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(killed, writer);
         }
         // Rank entries are written one header per entry in list order, and the reader appends them

@@ -428,7 +428,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                             // Each record is read with a null target, so every entry becomes a
                             // separate RecordInfo.
-                            global::pomelo.area.RecordInfo item = ReadRecordInfo(null, b);
+                            global::pomelo.area.RecordInfo item = ReadRecordInfo((global::pomelo.area.RecordInfo)null, b);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                             obj6.Add(item);
                         }

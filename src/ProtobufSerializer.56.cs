@@ -18,10 +18,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int val = obj.s2c_monsterId;
 		// WriteInt32 sign-extends negatives, so -1 takes 10 bytes while 300 takes 2 (0xAC 0x02).
 		// Keep the field number and wire type matching what the read side expects in case 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		int val2 = obj.s2c_areaId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val2, writer);
 		// Unknown fields kept from an earlier read go out last, so a message passed through
 		// unchanged keeps fields this code does not model.
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetMonsterLeaderResponse), obj.GetType());
 		}
 		int val = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		string val2 = obj.s2c_msg;
 		// A null and an empty s2c_msg are both omitted. Reading the result back leaves s2c_msg at
@@ -118,10 +118,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 		}
 		int val3 = obj.s2c_reqLevel;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val3, writer);
 		int val4 = obj.s2c_reqUpLevel;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val4, writer);
 		string val5 = obj.s2c_refreshPoint;
 		// Unlike s2c_msg, only null is skipped here. An empty s2c_refreshPoint is still sent as
@@ -278,7 +278,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		// s2c_code is always written, including 0, so a zero code is explicit on the wire.
 		int val = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		string val2 = obj.s2c_msg;
 		if ((val2 == null) || (val2 == "")) {
@@ -402,7 +402,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetMountInfoResponse), obj.GetType());
 		}
 		int val = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		string val2 = obj.s2c_msg;
 		if ((val2 == null) || (val2 == "")) {
@@ -521,7 +521,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetMyBlessInfoResponse), obj.GetType());
 		}
 		int val = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		string val2 = obj.s2c_msg;
 		if ((val2 == null) || (val2 == "")) {
@@ -637,7 +637,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetMyGuildInfoResponse), obj.GetType());
 		}
 		int val = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 		string val2 = obj.s2c_msg;
 		if ((val2 == null) || (val2 == "")) {

@@ -20,7 +20,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // s2c_code is always written, even when it is 0. The other scalars are left out at
             // their default, so a reader cannot tell a missing value from 0 for those.
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {
@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // current value.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
         }
@@ -193,7 +193,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             // The code is always sent. Counts of 0 are omitted at fields 3 and 4.
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {
@@ -213,7 +213,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             int val = a.s2c_nowCount;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
         }
@@ -221,7 +221,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             int val = a.s2c_maxCount;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
         }
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     do
                     {
                         SubItemToken st = ProtoReader.StartSubItem(b);
-                        pomelo.area.Player item = ReadPlayer(null, b);
+                        pomelo.area.Player item = ReadPlayer((global::pomelo.area.Player)null, b);
                         ProtoReader.EndSubItem(st, b);
                         list.Add(item);
                     }
@@ -366,7 +366,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetNearTeamsResponse), a.GetType());
         {
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {
@@ -501,7 +501,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetNpcListResponse), a.GetType());
         {
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {
@@ -655,7 +655,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetOfflineAwardResponse), a.GetType());
         {
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {
@@ -756,7 +756,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.GetOnLineGiftResponse), a.GetType());
         {
             int val = a.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(val, b);
         }
         {

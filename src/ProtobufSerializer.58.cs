@@ -39,7 +39,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int tmp = obj.s2c_code;
         // s2c_code is always written, even when 0, unlike the other scalar fields here; a reader
         // therefore always sees field 1 on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.s2c_msg;
         if (tmp1 != null)
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // value, so 0 round-trips only if that initial value is 0.
         if (tmp2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(global::pomelo.area.GetPetInfoNewRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPetInfoNewRequest), obj.GetType());
         int tmp = obj.c2s_petId;
         // c2s_petId is always emitted, including 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.c2s_ownId;
         // Unlike s2c_msg, an empty c2s_ownId is still written (as a zero-length string); only null
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::pomelo.area.GetPetInfoNewResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPetInfoNewResponse), obj.GetType());
         int tmp = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.s2c_msg;
         if (tmp1 != null)
@@ -258,7 +258,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::pomelo.area.GetPetInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPetInfoResponse), obj.GetType());
         int tmp = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.s2c_msg;
         if (tmp1 != null)
@@ -337,7 +337,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::pomelo.area.GetPlayerListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPlayerListResponse), obj.GetType());
         int tmp = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.s2c_msg;
         if (tmp1 != null)
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::pomelo.area.GetPlayerPositionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPlayerPositionResponse), obj.GetType());
         int tmp = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         string tmp1 = obj.s2c_msg;
         if (tmp1 != null)
@@ -468,13 +468,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         // sent with no coordinate fields at all and reads back as the defaults.
         if (tmp2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         int tmp3 = obj.s2c_templateID;
         if (tmp3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         }
         string tmp4 = obj.s2c_instanceId;
@@ -490,13 +490,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         int tmp5 = obj.s2c_targetX;
         if (tmp5 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
         }
         int tmp6 = obj.s2c_targetY;
         if (tmp6 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -554,7 +554,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(global::pomelo.area.GetPlayersByTypeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetPlayersByTypeRequest), obj.GetType());
         int tmp = obj.c2s_type;
         // c2s_type is always written, so a type value of 0 is still explicit on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

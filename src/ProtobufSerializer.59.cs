@@ -138,7 +138,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					{
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes each element a new Player rather than reusing one.
-						Player item = ReadPlayer(null, source);
+						Player item = ReadPlayer((global::pomelo.area.Player)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}
@@ -447,7 +447,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					do
 					{
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						PlayerInfo item = ReadPlayerInfo(null, source);
+						PlayerInfo item = ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}

@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             do
             {
                 SubItemToken token0 = ProtoReader.StartSubItem(b);
-                pomelo.area.AwardInfo item0 = ReadAwardInfo(null, b);
+                pomelo.area.AwardInfo item0 = ReadAwardInfo((global::pomelo.area.AwardInfo)null, b);
                 ProtoReader.EndSubItem(token0, b);
                 list0.Add(item0);
             } while (b.TryReadFieldHeader(num0));

@@ -33,7 +33,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                      // into it instead of replacing it. StartSubItem must come before the nested
                      // read and EndSubItem after it. Otherwise the nested read would run past its
                      // own length prefix into the parent's fields.
-                     global::pomelo.area.GoddessBasic obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessBasic(obj2, source));
+                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                     global::pomelo.area.GoddessBasic obj0 = ReadGoddessBasic(obj2, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     obj2 = obj0;
                     // The nested reader always returns an instance, so this keeps whatever the
@@ -58,7 +59,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::ProtoBuf.SubItemToken token;
-                         global::pomelo.area.GoddessEffectStruct obj2 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessEffectStruct(null, source));
+                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                         global::pomelo.area.GoddessEffectStruct obj2 = ReadGoddessEffectStruct(null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(obj2);
                     }
@@ -73,7 +75,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                      // number (3 or 4) decides which property is filled or merged.
                      global::pomelo.area.GoddessSkill obj2 = instance.mainSkill;
                     global::ProtoBuf.SubItemToken token;
-                     global::pomelo.area.GoddessSkill obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessSkill(obj2, source));
+                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                     global::pomelo.area.GoddessSkill obj0 = ReadGoddessSkill(obj2, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     obj2 = obj0;
                     if(obj2 is not null)
@@ -86,7 +89,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.GoddessDetail(), source);
                      global::pomelo.area.GoddessSkill obj2 = instance.assistSkill;
                     global::ProtoBuf.SubItemToken token;
-                     global::pomelo.area.GoddessSkill obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessSkill(obj2, source));
+                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                     global::pomelo.area.GoddessSkill obj0 = ReadGoddessSkill(obj2, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     obj2 = obj0;
                     if(obj2 is not null)
@@ -130,7 +134,7 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
         // value is always written, even when it is zero, so the receiver sees an explicit 0.
         // Header byte: (2 << 3) | Varint(0) = 0x10. An int32 of 300 takes two bytes (0xAC 0x02). A
         // negative int32 is sign-extended to 64 bits and always takes ten bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.value, dest);
         // Extension data goes last, after the known fields, so re-emitted unknown fields follow
         // the known ones.
@@ -182,9 +186,9 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessEquipDynamicPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessEquipDynamicPush), instance.GetType());
         // Both ints are written unconditionally, so a zero code or id is still sent.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_goddessId, dest);
         // A null list writes nothing, and an empty list also writes nothing. The reader cannot
         // tell these two apart.
@@ -239,7 +243,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::ProtoBuf.SubItemToken token;
-                         global::pomelo.area.GoddessGiftBasic obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessGiftBasic(null, source));
+                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                         global::pomelo.area.GoddessGiftBasic obj0 = ReadGoddessGiftBasic(null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(obj0);
                     }
@@ -264,9 +269,9 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     private static void WriteGoddessGift(global::pomelo.area.GoddessGift instance, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessGift), instance.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.id, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.price, dest);
         if(instance.name is not null)
         {
@@ -343,7 +348,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken token;
                      // Passing the existing basic (obj3) makes repeated field-6 entries merge
                      // field by field, rather than the last one replacing it.
-                     global::pomelo.area.GoddessGiftBasic obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessGiftBasic(obj3, source));
+                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                     global::pomelo.area.GoddessGiftBasic obj0 = ReadGoddessGiftBasic(obj3, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     obj3 = obj0;
                     if(obj3 is not null)
@@ -368,14 +374,14 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     private static void WriteGoddessGiftBasic(global::pomelo.area.GoddessGiftBasic instance, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessGiftBasic)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessGiftBasic), instance.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.pos, dest);
         if(instance.show is not null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(instance.show, dest);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.state, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -427,9 +433,9 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     private static void WriteGoddessGiftDynamicPush(global::pomelo.area.GoddessGiftDynamicPush instance, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessGiftDynamicPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessGiftDynamicPush), instance.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_code, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.s2c_goddessId, dest);
         if(instance.s2c_data is not null)
             foreach (var item in instance.s2c_data)
@@ -477,7 +483,8 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token;
                          // null is passed so that every entry is a separate object, even if two
                          // entries carry the same id.
-                         global::pomelo.area.GoddessGift obj0 = (token = global::ProtoBuf.ProtoReader.StartSubItem(source), ReadGoddessGift(null, source));
+                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                         global::pomelo.area.GoddessGift obj0 = ReadGoddessGift(null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(obj0);
                     }
@@ -502,13 +509,13 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     private static void WriteGoddessIntimacyStruct(global::pomelo.area.GoddessIntimacyStruct instance, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessIntimacyStruct)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessIntimacyStruct), instance.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.intimacy, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.intimacyLevel, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.intimacyStage, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.needIntimacy, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -581,7 +588,7 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(instance.des, dest);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.level, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -639,7 +646,7 @@ public sealed partial class ProtobufSerializer: global::ProtoBuf.Meta.TypeModel
     private static void WriteGoddessUpgradeStruct(global::pomelo.area.GoddessUpgradeStruct instance, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)instance.GetType() != typeof(global::pomelo.area.GoddessUpgradeStruct)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GoddessUpgradeStruct), instance.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.actionCount, dest);
         // A null or empty addProps list writes no field 2 at all.
         if(instance.addProps is not null)

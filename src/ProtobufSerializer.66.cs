@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		// s2c_code and playerNum (field 3) are written even when zero, unlike the zero-skipping
 		// int fields in GuildInfo or GuildProduct, so a reader always sees them explicitly.
 		int s2c_code = a.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		// An empty message is left out, so it reads back as the type's default rather than as an
@@ -78,7 +78,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
 		}
 		int playerNum = a.playerNum;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(playerNum, b);
 		// Unknown fields kept from an earlier read are written back last, so data from a newer
 		// peer survives a read and write cycle.
@@ -153,7 +153,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		int applyState = a.applyState;
 		if (applyState != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(applyState, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -255,7 +255,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		if (a.GetType() != typeof(pomelo.area.GuildInfoResponse))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GuildInfoResponse), a.GetType());
 		int s2c_code = a.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg != null && s2c_msg != "") {
@@ -333,7 +333,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		if (a.GetType() != typeof(pomelo.area.GuildInvitePush))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GuildInvitePush), a.GetType());
 		int s2c_code = a.s2c_code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg != null && s2c_msg != "") {
@@ -362,12 +362,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		int playerPro = a.playerPro;
 		if (playerPro != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerPro, b);
 		}
 		int guildLevel = a.guildLevel;
 		if (guildLevel != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(guildLevel, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 	
 	private static void WriteGuildJob(pomelo.area.GuildJob a, global::ProtoBuf.ProtoWriter b) {
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		// Each rank is written as an explicit wire number, not its enum value, so reordering or
 		// renumbering the enum does not change the bytes; a value not listed here throws instead
 		// of being sent.
@@ -513,7 +513,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void WriteGuildMode(pomelo.area.GuildMode a, global::ProtoBuf.ProtoWriter b) {
 		// Only NORMAL (1) and AUDIT (2) can be written; any other enum value throws, so a new mode
 		// needs a branch here and in ReadGuildMode.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		if (a == pomelo.area.GuildMode.GUILD_MODE_NORMAL)
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 		else if (a == pomelo.area.GuildMode.GUILD_MODE_AUDIT)
@@ -544,7 +544,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GuildProduct), a.GetType());
 		int id = a.id;
 		if (id != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, b);
 		}
 		var item = a.item;
@@ -563,27 +563,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		int level = a.level;
 		if (level != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, b);
 		}
 		int upLevel = a.upLevel;
 		if (upLevel != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(upLevel, b);
 		}
 		int needJob = a.needJob;
 		if (needJob != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(needJob, b);
 		}
 		int needContribution = a.needContribution;
 		if (needContribution != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(needContribution, b);
 		}
 		int state = a.state;
 		if (state != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(state, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // Field 1 is written even when it is zero, so a reader always sees it; the later
             // scalar fields are left out when they hold their default.
             var writeValue = a.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -20,7 +20,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // the object already had (0 for a new object).
             if (writeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
             }
         }
@@ -130,7 +130,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // The result code is always written, even when it is 0, so a reader can tell it was
             // sent.
             var writeValue = a.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -170,7 +170,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // A zero charm value is omitted; on reading, an absent field 4 leaves the default.
             if (writeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
             }
         }
@@ -308,7 +308,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             // The result code is always present on the wire, including when it is 0.
             var writeValue = a.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             var writeValue = a.id;
             // The item id is always written, even when it is 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -446,7 +446,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // A remaining count of 0 is omitted, so a reader keeps its default for lastcount.
             if (writeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
             }
         }
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             var writeValue = a.countdown;
             if (writeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 // The countdown is a 64-bit varint; a negative value takes the full 10 bytes on
                 // the wire.
                 ProtoBuf.ProtoWriter.WriteInt64(writeValue, b);
@@ -547,7 +547,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             var writeValue = a.tabId;
             // The tab id is always written, even when it is 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -569,7 +569,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // A currency amount of 0 is omitted, so a reader sees field 3 as absent.
             if (writeValue != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
             }
         }
@@ -677,14 +677,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             var writeValue = a.level;
             // Level, pro, state and invalidTime are written even when they are 0, so all of them
             // are always present on the wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             // A negative int32 is sign-extended to a 10-byte varint; for example, -1 takes 10
             // bytes instead of 1.
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
             var writeValue = a.pro;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
@@ -697,12 +697,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var writeValue = a.state;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {
             var writeValue = a.invalidTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -889,7 +889,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             var writeValue = a.s2c_code;
             // The result code is always written, even when it is 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(writeValue, b);
         }
         {

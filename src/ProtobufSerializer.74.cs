@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         var code = obj.s2c_code;
         // The code is written even when it is 0, so field 1 is always on the wire. A code of 1
         // encodes as bytes 0x08 0x01. A negative int32 is sign-extended and takes 10 bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         var msg = obj.s2c_msg;
         // Both null and empty messages are left off the wire. A reader then leaves s2c_msg at
@@ -125,7 +125,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         var type = obj.c2s_type;
         // The type is always sent, including 0, as a varint under field 2 (tag byte 0x10).
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -163,7 +163,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.LookUpOtherPlayerResponse))) { }
         else ThrowUnexpectedSubtype(typeof(pomelo.area.LookUpOtherPlayerResponse), obj.GetType());
         var code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         var msg = obj.s2c_msg;
         if(msg == null) { }
@@ -236,22 +236,22 @@ public sealed partial class ProtobufSerializer : TypeModel
         // All six counters are written unconditionally, even at 0. A push with every value zero
         // still takes 12 bytes: one tag byte plus one value byte each.
         var times = obj.times;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(times, writer);
         var exp = obj.exp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(exp, writer);
         var gold = obj.gold;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gold, writer);
         var upexp = obj.upexp;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(upexp, writer);
         var xianyuan = obj.xianyuan;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(xianyuan, writer);
         var chestCount = obj.chest_count;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(chestCount, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -316,7 +316,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.LTActivityInfoPush))) { }
         else ThrowUnexpectedSubtype(typeof(pomelo.area.LTActivityInfoPush), obj.GetType());
         var code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         global::System.Collections.Generic.List<pomelo.area.ActivityInfo> list = obj.s2c_ltActivity;
         if(list == null) { }
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.LuckyAwardViewResponse))) { }
         else ThrowUnexpectedSubtype(typeof(pomelo.area.LuckyAwardViewResponse), obj.GetType());
         var code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         var msg = obj.s2c_msg;
         if(msg == null) { }
@@ -505,7 +505,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         else
         {
             // A state of 5 encodes as 0x10 0x05.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(state, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -554,7 +554,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.LuxuryRewardPush))) { }
         else ThrowUnexpectedSubtype(typeof(pomelo.area.LuxuryRewardPush), obj.GetType());
         var code = obj.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         var msg = obj.s2c_msg;
         if(msg == null) { }

@@ -628,7 +628,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each mail is read into a new instance; the response's mail list is
                             // appended to, not replaced, when it already exists.
-                            readValue.Add(ReadMail(null, source));
+                            readValue.Add(ReadMail((global::pomelo.area.Mail)null, source));
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
                         } while (source.TryReadFieldHeader(i));
                         break;

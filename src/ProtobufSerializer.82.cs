@@ -141,7 +141,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Negative values take ten bytes as a varint. For example, -1 encodes as 10 bytes, while
         // 300 encodes as 2 bytes.
         int val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         string str = instance.s2c_msg;
         // Both null and the empty string are omitted. The reader then keeps its default, so the
@@ -263,12 +263,12 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::pomelo.area.Npc), instance.GetType());
         }
         int val = instance.templateId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         // The id is unsigned, so it is written without sign extension. The largest value,
         // 4294967295, takes 5 bytes.
         uint val2 = instance.id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val2, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::pomelo.area.OffBattleGoddessRequest), instance.GetType());
         }
         int val = instance.c2s_goddessId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -386,7 +386,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::pomelo.area.OffBattleGoddessResponse), instance.GetType());
         }
         int val = instance.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         // An empty message is omitted on write, exactly like a null one.
         string str = instance.s2c_msg;
@@ -466,7 +466,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Zero is skipped, so a receiver must treat an absent job as 0.
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string str = instance.name;
@@ -555,22 +555,22 @@ public sealed partial class ProtobufSerializer : TypeModel
         // The numeric fields are written even when they are 0. This keeps the encoding of each
         // field independent of its value.
         int val4 = instance.id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         int val5 = instance.minLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val5, dest);
         int val6 = instance.maxLevel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val6, dest);
         int val7 = instance.minFightPower;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val7, dest);
         int val8 = instance.goldPerHour;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val8, dest);
         int val9 = instance.expPerHour;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val9, dest);
         List<global::pomelo.area.OfflineAwardItem> oldItems = instance.offlineAwardItems;
         if (oldItems != null)
@@ -732,16 +732,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Every scalar is always written, including 0 values. A reader of this writer's output
         // therefore never relies on defaults for these fields.
         int val = instance.flag;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         int val2 = instance.areaId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         int val3 = instance.gold;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val3, dest);
         int val4 = instance.exp;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         List<global::pomelo.area.OfflineAwardItem> oldItems = instance.offlineAwardItems;
         if (oldItems != null)
@@ -758,19 +758,19 @@ public sealed partial class ProtobufSerializer : TypeModel
             }
         }
         int val5 = instance.offlineTime;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val5, dest);
         int val6 = instance.v1Cost;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val6, dest);
         int val7 = instance.v1BoxNum;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val7, dest);
         int val8 = instance.v5Cost;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val8, dest);
         int val9 = instance.v5BoxNum;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val9, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -27,27 +27,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // The integer fields are written even when zero, so the peer always sees an explicit
             // value. Negative values take ten bytes as a varint, because WriteInt32 sign-extends
             // them.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.gold;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.exp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.goldPerHour;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.expPerHour;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         if (a.offlineAwardItems != null)
@@ -70,22 +70,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var __fld = a.v1Cost;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.v1BoxNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.v5Cost;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.v5BoxNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         // Re-emits fields this model does not know, as captured by AppendExtensionData on read.
@@ -205,12 +205,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(pomelo.area.OfflineAwardItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.OfflineAwardItem), a.GetType());
         {
             var __fld = a.templateId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.picId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         // name follows the same null rule as areaName: a null name is omitted, not sent as an
@@ -222,12 +222,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var __fld = a.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.quality;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -284,7 +284,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(pomelo.area.OnAchievementPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.OnAchievementPush), a.GetType());
         {
             var __fld = a.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         // This default check drops zero to save bytes. Changing it changes whether the field
@@ -292,7 +292,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.s2c_id != default(int))
         {
             var __fld = a.s2c_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         // Achievements go out as repeated field 3 sub-messages, in list order. Readers add them to
@@ -361,19 +361,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.targetId != default(int))
         {
             var __fld = a.targetId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         if (a.difficulty != default(int))
         {
             var __fld = a.difficulty;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         if (a.second != default(int))
         {
             var __fld = a.second;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         if (a.players != null)
@@ -446,12 +446,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(pomelo.area.OnArenaBattleEndPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.OnArenaBattleEndPush), a.GetType());
         {
             var __fld = a.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.outtime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -492,22 +492,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(pomelo.area.OnArenaBattleInfoPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.OnArenaBattleInfoPush), a.GetType());
         {
             var __fld = a.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.s2c_killCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.s2c_index;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         {
             var __fld = a.s2c_score;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         // A null list and an empty list are both written as nothing.
@@ -525,7 +525,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var __fld = a.s2c_playerCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(__fld, b);
         }
         if (a.s2c_killCountList != null)

@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     int num = a.itemNumId;
     // Int fields are written even when zero, so a reader always sees them explicitly. A negative
     // int32 takes ten bytes as a varint.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(num, b);
     string num2 = a.itemStrId;
     // A null string is omitted, and on read the property keeps its default. An empty string is
@@ -43,16 +43,16 @@ public sealed partial class ProtobufSerializer : TypeModel
       ProtoWriter.WriteString(num5, b);
     }
     int num6 = a.price;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
     ProtoWriter.WriteInt32(num6, b);
     int num7 = a.diamond;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
     ProtoWriter.WriteInt32(num7, b);
     int num8 = a.ticket;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
     ProtoWriter.WriteInt32(num8, b);
     int num9 = a.flag;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
     ProtoWriter.WriteInt32(num9, b);
     // Preserved unknown fields go last, after every known field. Protobuf readers accept fields in
     // any order, so they still round-trip.
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   {
     if (a.GetType() != typeof(PaySecondResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PaySecondResponse), a.GetType());
     int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(num, b);
     string num2 = a.s2c_msg;
     // s2c_msg is skipped when null or empty, so an empty message and a missing one look the same
@@ -282,10 +282,10 @@ public sealed partial class ProtobufSerializer : TypeModel
       }
     }
     int state = a.s2c_state;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
     ProtoWriter.WriteInt32(state, b);
     int awardId = a.s2c_awardId;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
     ProtoWriter.WriteInt32(awardId, b);
     ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
   }
@@ -433,7 +433,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   {
     if (a.GetType() != typeof(PayTotalResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PayTotalResponse), a.GetType());
     int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(num, b);
     string num2 = a.s2c_msg;
     if (!(num2 == null) && !(num2 == ""))
@@ -541,16 +541,16 @@ public sealed partial class ProtobufSerializer : TypeModel
     int num2 = a.level;
     // Field numbers 3, 4, 22 and 30 are not contiguous. Numbers 2 and 5–21 are not read here, so
     // they land in extension data and are written back after these fields.
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
     ProtoWriter.WriteInt32(num2, b);
     int hp = a.hp;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
     ProtoWriter.WriteInt32(hp, b);
     int num3 = a.transformLevel;
-    ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
     ProtoWriter.WriteInt32(num3, b);
     int templateId = a.templateId;
-    ProtoWriter.WriteFieldHeader(30, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
     ProtoWriter.WriteInt32(templateId, b);
     ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
   }
@@ -666,7 +666,7 @@ public sealed partial class ProtobufSerializer : TypeModel
       // as is.
       foreach (int item in val)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(item, b);
       }
     }
@@ -741,7 +741,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           // In packed form, varints are read until the length-delimited block is used up.
           // EndSubItem then checks that the reader consumed exactly that length.
           SubItemToken val4 = ProtoReader.StartSubItem(b);
-          while (ProtoReader.HasSubValue(WireType.Varint, b))
+          while (ProtoReader.HasSubValue(WireType.Variant, b))
           {
             s2c_lockPos.Add(b.ReadInt32());
           }
@@ -772,7 +772,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   {
     if (a.GetType() != typeof(PetComprehendSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PetComprehendSkillResponse), a.GetType());
     int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(num, b);
     string num2 = a.s2c_msg;
     if (!(num2 == null) && !(num2 == ""))

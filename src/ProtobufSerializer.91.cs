@@ -23,10 +23,10 @@ public sealed partial class ProtobufSerializer : TypeModel
         int id = value.id;
         // An Int32 varint takes few bytes for small non-negative values; for example, 300 encodes
         // as two bytes. A negative value is sign-extended and always takes ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int level = value.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
         string name = value.name;
         if (name != null)
@@ -35,7 +35,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(name, writer);
         }
         long exp = value.exp;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         // exp is written as a 64-bit varint, so the peer must decode it as 64-bit, as
         // ReadPetDataInfo does with ReadInt64.
         ProtoWriter.WriteInt64(exp, writer);
@@ -68,10 +68,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             }
         }
         int upLevel = value.upLevel;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(upLevel, writer);
         int fightPower = value.fightPower;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fightPower, writer);
         // next_attrs_final has the same element type as attrs_final. The two lists are kept apart
         // on the wire only by their field numbers, 10 and 5.
@@ -231,10 +231,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetExpUpdatePush), value.GetType());
         }
         int petId = value.s2c_petId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(petId, writer);
         long curExp = value.s2c_curExp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(curExp, writer);
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
@@ -281,10 +281,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetFightRequest), value.GetType());
         }
         int id = value.c2s_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int type = value.c2s_type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetFightResponse), value.GetType());
         }
         int code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         string msg = value.s2c_msg;
         // Null and empty messages are both left off the wire, so the reader keeps s2c_msg at its
@@ -435,7 +435,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetIllusionInfoResponse), value.GetType());
         }
         int code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         string msg = value.s2c_msg;
         if (msg != null && msg != "")
@@ -563,7 +563,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetIllusionResponse), value.GetType());
         }
         int code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         string msg = value.s2c_msg;
         if (msg != null && msg != "")
@@ -576,13 +576,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         // s2c_luckyValue below. s2c_code, by contrast, is always written, even when it is zero.
         if (result != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         int luckyValue = value.s2c_luckyValue;
         if (luckyValue != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(luckyValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
@@ -687,7 +687,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetIllusionReviewResponse), value.GetType());
         }
         int code = value.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(code, writer);
         string msg = value.s2c_msg;
         if (msg != null && msg != "")

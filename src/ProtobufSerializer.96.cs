@@ -116,7 +116,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // encodes as 08 00. A negative value such as -1 is a sign-extended varint of 10 bytes,
         // which makes 11 bytes in all.
         int cs2CCode = prepaidOrderIdResponse.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CCode,writer);
         string cs2CMsg = prepaidOrderIdResponse.s2c_msg;
         // s2c_msg is skipped when it is null or empty. A reader therefore cannot tell those two
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidSDKResponse), prepaidSDKResponse.GetType());
         }
         int cs2CCode = prepaidSDKResponse.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CCode,writer);
         string cs2CMsg = prepaidSDKResponse.s2c_msg;
         if (cs2CMsg == null) {
@@ -381,16 +381,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PropertyData), propertyData.GetType());
         }
         int cs2CPos = propertyData.pos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CPos,writer);
         int cs2CId = propertyData.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CId,writer);
         int cs2CLevel = propertyData.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CLevel,writer);
         int cs2CExp = propertyData.exp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CExp,writer);
         // propertyKey is omitted only when null. An empty key still goes out under header (5 << 3)
         // | 2 = 0x2A with length 0.
@@ -404,7 +404,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // propertyValue comes after propertyKey in field-number order, as field 6 with header
         // 0x30.
         int cs2CPropertyValue = propertyData.propertyValue;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CPropertyValue,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(propertyData,writer);
     }
@@ -563,7 +563,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PublicItemResponse), publicItemResponse.GetType());
         }
         int cs2CCode = publicItemResponse.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CCode,writer);
         string cs2CMsg = publicItemResponse.s2c_msg;
         if (cs2CMsg == null) {
@@ -636,20 +636,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int cs2CLevel = qualityCond.level;
         if (cs2CLevel == 0) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cs2CLevel,writer);
         }
         int cs2CUpLevel = qualityCond.upLevel;
         if (cs2CUpLevel == 0) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cs2CUpLevel,writer);
         }
         int cs2CQColor = qualityCond.qColor;
         if (cs2CQColor == 0) {
             // ignored
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cs2CQColor,writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(qualityCond,writer);
@@ -754,7 +754,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryAllAreasResponse), queryAllAreasResponse.GetType());
         }
         int cs2CCode = queryAllAreasResponse.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CCode,writer);
         string cs2CMsg = queryAllAreasResponse.s2c_msg;
         if (cs2CMsg == null) {
@@ -905,7 +905,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryAreaDataResponse), queryAreaDataResponse.GetType());
         }
         int cs2CCode = queryAreaDataResponse.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(cs2CCode,writer);
         string cs2CMsg = queryAreaDataResponse.s2c_msg;
         if (cs2CMsg == null) {

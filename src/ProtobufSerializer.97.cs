@@ -115,7 +115,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryItemStatusUpdateNotify), instance.GetType());
 		}
 		int index = instance.index;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(index, dest);
 		// Extension data is written last, after the known fields, which repeats any unknown fields
 		// captured while reading.
@@ -176,7 +176,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryLoadWayRequest), instance.GetType());
 		}
 		int c2s_areaId = instance.c2s_areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_areaId, dest);
 		string c2s_pointId = instance.c2s_pointId;
 		if (c2s_pointId != null)
@@ -255,7 +255,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryLoadWayResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -394,7 +394,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryOfflineAwardResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -570,7 +570,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryPlayerNameResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -656,7 +656,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each record gets a fresh PlayerInfo because null is passed as the target.
-					global::pomelo.area.PlayerInfo playerInfo = ProtobufSerializer.ReadPlayerInfo(null, source);
+					global::pomelo.area.PlayerInfo playerInfo = ProtobufSerializer.ReadPlayerInfo((global::pomelo.area.PlayerInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(playerInfo);
 				}
@@ -731,7 +731,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryResourceDugeonInfoResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -888,7 +888,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryRewardResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg != null && !(s2c_msg == ""))
@@ -901,7 +901,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int s2c_hasReward = instance.s2c_hasReward;
 		if (s2c_hasReward != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(s2c_hasReward, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

@@ -14,10 +14,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         field = typedObj.c2s_targetId;
         // A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08 and field 2 is
         // 0x10. A negative int32 takes ten bytes as a varint.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         field = typedObj.c2s_difficulty;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         // Re-emits fields that an earlier read could not map to a known number, so a message from
         // a newer schema keeps them when it is read and written again.
@@ -81,7 +81,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QueryTeamByTargetResponse), typedObj.GetType());
         int field;
         field = typedObj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             var list = typedObj.s2c_teams;
@@ -195,10 +195,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QuickFinishRequest), typedObj.GetType());
         int field;
         field = typedObj.c2s_templateId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         field = typedObj.c2s_kind;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             string tmp = typedObj.c2s_npcId;
@@ -268,7 +268,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QuickFinishResponse), typedObj.GetType());
         int field;
         field = typedObj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             string tmp = typedObj.s2c_msg;
@@ -364,7 +364,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.QuitSoloResponse), typedObj.GetType());
         int field;
         field = typedObj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             string tmp = typedObj.s2c_msg;
@@ -455,7 +455,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RandPetNameResponse), typedObj.GetType());
         int field;
         field = typedObj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             string tmp = typedObj.s2c_msg;
@@ -572,7 +572,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RandPropertyListResponse), typedObj.GetType());
         int field;
         field = typedObj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
             string tmp = typedObj.s2c_msg;
@@ -604,10 +604,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // The shared field local is reused for the two power values. Both are written even when
         // zero or negative, with a negative value taking ten bytes.
         field = typedObj.s2c_fightPower;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         field = typedObj.s2c_addFightPower;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
     }
@@ -731,7 +731,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // field.
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -741,7 +741,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int val = typedObj.curMember;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -749,7 +749,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int val = typedObj.maxMember;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -759,7 +759,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int val = typedObj.fund;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -778,7 +778,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int val = typedObj.guildMasterPro;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }

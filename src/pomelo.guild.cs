@@ -400,7 +400,7 @@ private static pomelo.guild.GetDepotRecordResponse ReadGetDepotRecordResponse(po
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 // Each record is read into a fresh instance by passing null, so no element of the
                 // list is reused or merged into.
-                global::pomelo.guild.RecordInfo recordInfo = ReadRecordInfo(null, b);
+                global::pomelo.guild.RecordInfo recordInfo = ReadRecordInfo((global::pomelo.guild.RecordInfo)null, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                 value2.Add(recordInfo);
             } while(b.TryReadFieldHeader(field));
@@ -622,7 +622,7 @@ private static pomelo.guild.GuildBlessInfo ReadGuildBlessInfo(pomelo.guild.Guild
             field = b.FieldNumber;
             do {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::pomelo.guild.BlessItem blessItem = ReadBlessItem(null, b);
+                global::pomelo.guild.BlessItem blessItem = ReadBlessItem((global::pomelo.guild.BlessItem)null, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                 value2.Add(blessItem);
             } while(b.TryReadFieldHeader(field));

@@ -107,7 +107,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		// s2c_code is always written, even when it is 0. A reader therefore always sees field 1.
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		// Both null and "" leave field 2 out. After a round trip, a reader cannot tell them apart
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// property at 0 when the field is missing.
 		if (s2c_totalCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(s2c_totalCount, b);
 		}
 		else
@@ -137,7 +137,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int s2c_maxCount = a.s2c_maxCount;
 		if (s2c_maxCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(s2c_maxCount, b);
 		}
 		else
@@ -297,7 +297,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessRequest), a.GetType());
 		}
 		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(areaId, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -351,7 +351,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -472,7 +472,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAllReportListResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -604,7 +604,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundRequest), a.GetType());
 		}
 		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(areaId, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -658,7 +658,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -779,7 +779,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardListResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -907,7 +907,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardRequest), a.GetType());
 		}
 		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(areaId, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -961,7 +961,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)

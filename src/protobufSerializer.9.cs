@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // s2c_code is written even when it is 0, so it is always on the wire. A negative code
             // such as -1 takes 10 bytes as a protobuf int32 varint.
             int val = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             string val = obj.s2c_msg;
@@ -196,7 +196,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(obj.GetType() != typeof(global::pomelo.area.AreaAward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AreaAward), obj.GetType());
         {
             int val = obj.areaId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             string val = obj.guildName;
@@ -209,7 +209,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }{
             int val = obj.status;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             global::System.Collections.Generic.List<global::pomelo.item.MiniItem> l = obj.dailyAwardList;
@@ -320,11 +320,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }{
             int val = obj.state;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             int val = obj.index;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -399,11 +399,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // score and pro are always written, zero included, as are the fields of AreaLineData
             // and AreaAward's areaId and status.
             int val = obj.score;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             int val = obj.pro;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             string val = obj.id;
@@ -522,7 +522,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(obj.GetType() != typeof(global::pomelo.area.ArenaInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ArenaInfoResponse), obj.GetType());
         {
             int val = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             string val = obj.s2c_msg;
@@ -539,42 +539,42 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // value 0x05).
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.s2c_totalRank;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.s2c_singleReward;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.s2c_totalReward;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.s2c_currentTotalRank;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.s2c_currentTotalScore;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
@@ -582,7 +582,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             long val = obj.s2c_seasonEndTime;
             if(val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -726,7 +726,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         {
             // c2s_type is written even when it is 0, so a type of 0 still appears on the wire.
             int val = obj.c2s_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -772,7 +772,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if(obj.GetType() != typeof(global::pomelo.area.ArenaRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ArenaRewardResponse), obj.GetType());
         {
             int val = obj.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }{
             string val = obj.s2c_msg;
@@ -837,14 +837,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // object sees 0 either way.
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{
             int val = obj.signedCount;
             if(val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }{

@@ -1,5 +1,3 @@
-namespace pomelo
-{
     using System;
     using System.Collections.Generic;
     using global::ProtoBuf;
@@ -872,7 +870,7 @@ namespace pomelo
                                 // Each entry is bounded by its length prefix, so ReadDailyInfo
                                 // cannot read past it.
                                 SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                                global::pomelo.dailyActivity.DailyInfo item = ReadDailyInfo(null, b);
+                                global::pomelo.dailyActivity.DailyInfo item = ReadDailyInfo((global::pomelo.dailyActivity.DailyInfo)null, b);
                                 ProtoReader.EndSubItem(subItemToken, b);
                                 list.Add(item);
                             } while (b.TryReadFieldHeader(num2));
@@ -1009,4 +1007,3 @@ namespace pomelo
             return a;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace Pomelo.PomeloClient
-{
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -62,7 +60,7 @@ return obj;
             // s2c_code is written even when it is zero. A reader therefore always sees field 1,
             // while the other scalars in this message are skipped at their default.
             int tmp0 = (int)instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
 string tmp1 = instance.s2c_msg;
 // A null or empty message string is left off the wire. On read, an absent field keeps whatever the
@@ -92,12 +90,12 @@ int tmp3 = (int)instance.s2c_hard;
 // Zero is the default, so s2c_hard is omitted when it is 0. A reader that never sees field 4 keeps
 // its own starting value.
 if(tmp3 != default(int)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
 }
 int tmp5 = (int)instance.s2c_across;
 if(tmp5 != default(int)) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp5, writer);
 }
             // This is written last, after all known fields, so unknown fields kept from an earlier
@@ -183,7 +181,7 @@ while(en.MoveNext()) {
             // guideIds is written one header per value rather than packed. A reader that accepts
             // only packed data would see separate entries, but the reader below handles both
             // forms.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(en.Current, writer);
 }
 }
@@ -208,7 +206,7 @@ List<int> tmp0 = obj.guideIds ?? new List<int>();
 // writer always emits the unpacked form, but the reader must accept both.
 if(reader.WireType == WireType.String) {
 var token = ProtoReader.StartSubItem(reader);
-while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
  tmp0.Add(reader.ReadInt32());
 }
 ProtoReader.EndSubItem(token, reader);
@@ -242,10 +240,10 @@ return obj;
             // Both s2c_code and s2c_funGoId are always written, including zero. The two strings
             // and s2c_param are omitted when null, and the strings also when empty.
             int tmp0 = (int)instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
             int tmp1 = (int)instance.s2c_funGoId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp1, writer);
 string tmp2 = instance.s2c_itemCode;
 if(tmp2 != default(string) && !string.Equals(tmp2, "")) {
@@ -336,7 +334,7 @@ return obj;
         {
             if(instance.GetType() != typeof(global::pomelo.area.FunctionOpenListPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.FunctionOpenListPush), instance.GetType());
             int tmp0 = (int)instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
 string tmp1 = instance.s2c_msg;
 if(tmp1 != default(string) && !string.Equals(tmp1, "")) {
@@ -356,7 +354,7 @@ var __key = ProtoWriter.StartSubItem(en.Current, writer);
 }
 int tmp3 = (int)instance.s2c_isAll;
 if(tmp3 != default(int)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
 }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -461,7 +459,7 @@ return obj;
         {
             if(instance.GetType() != typeof(global::pomelo.area.GainMedalResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GainMedalResponse), instance.GetType());
             int tmp0 = (int)instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
 string tmp1 = instance.s2c_msg;
 if(tmp1 != default(string) && !string.Equals(tmp1, "")) {
@@ -511,22 +509,22 @@ return obj;
             // All six GameResult fields are written unconditionally. A result with every value 0
             // still produces six header and value pairs.
             int tmp0 = (int)instance.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
             int tmp1 = (int)instance.newScore;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp1, writer);
             int tmp2 = (int)instance.currScore;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
             int tmp3 = (int)instance.tokenChange;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
             int tmp5 = (int)instance.rankChange;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp5, writer);
             int tmp6 = (int)instance.currentRank;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp6, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -627,7 +625,7 @@ return obj;
         {
             if(instance.GetType() != typeof(global::pomelo.area.GetAliveMonsterLineInfoResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.GetAliveMonsterLineInfoResponse), instance.GetType());
             int tmp0 = (int)instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp0, writer);
 string tmp1 = instance.s2c_msg;
 if(tmp1 != default(string) && !string.Equals(tmp1, "")) {
@@ -641,7 +639,7 @@ if(tmp2 != null)
 {
 List<int>.Enumerator en = tmp2.GetEnumerator();
 while(en.MoveNext()) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(en.Current, writer);
 }
 }
@@ -649,4 +647,3 @@ while(en.MoveNext()) {
         }
         #endregion
     }
-}

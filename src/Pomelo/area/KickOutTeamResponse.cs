@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//KickOutTeamResponse
-	public partial class KickOutTeamResponse
+	public partial class KickOutTeamResponse : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Written to the wire as field 1 on every write, even when it is zero.

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//KickPlayerPush
-	public partial class KickPlayerPush
+	public partial class KickPlayerPush : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Carried as field 2; no field 1 is written or read for this push.

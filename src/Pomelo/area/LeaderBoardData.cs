@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaderBoardData
-	public partial class LeaderBoardData
+	public partial class LeaderBoardData : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Each entry goes out as its own repeated field 1; a null list writes nothing.

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaderBoardRequest
-	public partial class LeaderBoardRequest
+	public partial class LeaderBoardRequest : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Field 1, always written, so a zero kind still reaches the server.

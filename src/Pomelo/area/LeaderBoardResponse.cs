@@ -2,11 +2,10 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	using pomelo.area;
 	//LeaderBoardResponse
-	public partial class LeaderBoardResponse
+	public partial class LeaderBoardResponse : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Field 1 always written; field 2 holds the message and is skipped when empty.

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveAcrossMatchRequest
-	public partial class LeaveAcrossMatchRequest
+	public partial class LeaveAcrossMatchRequest : global::ProtoBuf.Extensible
 	{
 		
 	}

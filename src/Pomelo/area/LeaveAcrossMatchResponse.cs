@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveAcrossMatchResponse
-	public partial class LeaveAcrossMatchResponse
+	public partial class LeaveAcrossMatchResponse : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Always written as field 1, even when zero.

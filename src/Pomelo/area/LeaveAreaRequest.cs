@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveAreaRequest
-	public partial class LeaveAreaRequest
+	public partial class LeaveAreaRequest : global::ProtoBuf.Extensible
 	{
 		
 	}

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveAreaResponse
-	public partial class LeaveAreaResponse
+	public partial class LeaveAreaResponse : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Always written as field 1, even when zero.

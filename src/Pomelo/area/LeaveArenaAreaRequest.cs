@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveArenaAreaRequest
-	public partial class LeaveArenaAreaRequest
+	public partial class LeaveArenaAreaRequest : global::ProtoBuf.Extensible
 	{
 		
 	}

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveArenaAreaResponse
-	public partial class LeaveArenaAreaResponse
+	public partial class LeaveArenaAreaResponse : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Always written as field 1, even when zero.

@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//LeaveDungeonRequest
-	public partial class LeaveDungeonRequest
+	public partial class LeaveDungeonRequest : global::ProtoBuf.Extensible
 	{
 		
 	}

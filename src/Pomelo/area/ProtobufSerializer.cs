@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace pomelo.area
-{
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -872,5 +870,4 @@ namespace pomelo.area
             return a;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

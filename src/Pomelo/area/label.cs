@@ -2,10 +2,9 @@ namespace pomelo.area
 {
 	using global::System;
 	using global::System.Collections.Generic;
-	using Pomelo.DotNetClient;
 		
 	//label
-	public partial class label
+	public partial class label : global::ProtoBuf.Extensible
 	{
 		/// <summary>
 		/// Field 1 on the wire, left out when it is zero.

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     using global::System;
 
 public sealed partial class ProtobufSerializer : TypeModel
@@ -745,7 +745,6 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     #endregion
-}
 }
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,6 @@
 #pragma warning disable 1591, 0612, 0618
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
 	/// <summary>
 	/// Provides protobuf serialization support for a number of types that can be defined at runtime
 	/// </summary>
@@ -484,6 +484,5 @@ namespace ProtoBuf.Meta
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}
 
 #pragma warning restore 1591, 0612, 0618

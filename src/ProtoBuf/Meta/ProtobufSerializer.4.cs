@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, NU1608, CS3021
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -653,5 +653,4 @@ namespace ProtoBuf.Meta
             return __result;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, NU1608, CS3021

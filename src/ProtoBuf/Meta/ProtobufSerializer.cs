@@ -3,8 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Serializers;
 
 #pragma warning disable 436
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -25,7 +24,7 @@ namespace ProtoBuf.Meta
                 // 0x08. A code of 200 then takes two varint bytes, and a negative value such as -1
                 // takes ten, because Int32 is sign-extended to 64 bits on the wire.
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -50,17 +49,17 @@ namespace ProtoBuf.Meta
             }
             {
                 int val = obj.friendLv;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = obj.friendExp;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = obj.validAwardsNum;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             // Unknown fields captured on read are written back after the known fields, so a
@@ -188,7 +187,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType()!=typeof(pomelo.area.FriendAgreeApplyResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.FriendAgreeApplyResponse), obj.GetType());
             {
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -320,7 +319,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType()!=typeof(pomelo.area.FriendAllAgreeApplyResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.FriendAllAgreeApplyResponse), obj.GetType());
             {
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -443,7 +442,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType()!=typeof(pomelo.area.FriendAllApplyResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.FriendAllApplyResponse), obj.GetType());
             {
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -565,7 +564,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType()!=typeof(pomelo.area.FriendAllDeleteChouRenResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.FriendAllDeleteChouRenResponse), obj.GetType());
             {
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -687,7 +686,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType()!=typeof(pomelo.area.FriendAllRefuceApplyResponse)) ThrowUnexpectedSubtype(typeof(pomelo.area.FriendAllRefuceApplyResponse), obj.GetType());
             {
                 int val = obj.s2c_code;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -792,5 +791,4 @@ namespace ProtoBuf.Meta
             return (pomelo.area.FriendApplyRequest)obj;
         }
     }
-}
 #pragma warning restore 436

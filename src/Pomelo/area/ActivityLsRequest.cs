@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ActivityLsRequest
+	public partial class ActivityLsRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

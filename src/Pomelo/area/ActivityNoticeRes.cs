@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ActivityNoticeRes
+	public partial class ActivityNoticeRes : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_context { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

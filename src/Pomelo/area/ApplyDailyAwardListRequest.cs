@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ApplyDailyAwardListRequest
+	public partial class ApplyDailyAwardListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//BattleRecordRequest
+	public partial class BattleRecordRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

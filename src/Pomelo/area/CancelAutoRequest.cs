@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//CancelAutoRequest
+	public partial class CancelAutoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//CancelMatchRequest
+	public partial class CancelMatchRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

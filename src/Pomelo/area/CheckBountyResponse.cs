@@ -1,0 +1,15 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//CheckBountyResponse
+	public partial class CheckBountyResponse : global::ProtoBuf.Extensible
+	{
+		public List<pomelo.area.BountyInfo> s2c_bounty { get; set; } = new List<pomelo.area.BountyInfo>();
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+		public int s2c_rewardNum { get; set; }
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ClientConfigPush
+	public partial class ClientConfigPush : global::ProtoBuf.Extensible
+	{
+		public string s2c_key { get; set; }
+		public string s2c_value { get; set; }
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ClientReadyRequest
+	public partial class ClientReadyRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ConsumeTotalRequest
+	public partial class ConsumeTotalRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ContinuousRechargeGetInfoRequest
+	public partial class ContinuousRechargeGetInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ContributeToGuildResponse
+	public partial class ContributeToGuildResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public pomelo.area.MyGuildInfo s2c_guildInfo { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

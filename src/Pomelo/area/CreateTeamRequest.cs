@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//CreateTeamRequest
+	public partial class CreateTeamRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DailyPayGiftInfoRequest
+	public partial class DailyPayGiftInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DailyRewardItem
+	public partial class DailyRewardItem : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DealApplyRequest
+	public partial class DealApplyRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DiscardTaskRequest
+	public partial class DiscardTaskRequest : global::ProtoBuf.Extensible
+	{
+		public int c2s_kind { get; set; }
+		public int c2s_templateId { get; set; }
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DrawRankRequest
+	public partial class DrawRankRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//EnterArenaAreaRequest
+	public partial class EnterArenaAreaRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

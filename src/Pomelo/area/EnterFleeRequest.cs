@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//EnterFleeRequest
+	public partial class EnterFleeRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

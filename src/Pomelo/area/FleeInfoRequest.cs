@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//FleeInfoRequest
+	public partial class FleeInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//FriendGetAllFriendsRequest
+	public partial class FriendGetAllFriendsRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

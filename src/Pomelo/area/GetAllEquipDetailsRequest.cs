@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetAllEquipDetailsRequest
+	public partial class GetAllEquipDetailsRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetAllPetsBaseInfoRequest
+	public partial class GetAllPetsBaseInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

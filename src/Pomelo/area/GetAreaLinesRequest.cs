@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetAreaLinesRequest
+	public partial class GetAreaLinesRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetExchangeListRequest
+	public partial class GetExchangeListRequest : global::ProtoBuf.Extensible
+	{
+		public string c2s_npcId { get; set; }
+		public int c2s_typeId { get; set; }
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetFunctionListRequest
+	public partial class GetFunctionListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

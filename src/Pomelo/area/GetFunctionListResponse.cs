@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetFunctionListResponse
+	public partial class GetFunctionListResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public List<pomelo.player.FunctionInfo> s2c_list { get; set; } = new List<pomelo.player.FunctionInfo>();
+		public string s2c_msg { get; set; }
+	}
+	
+}

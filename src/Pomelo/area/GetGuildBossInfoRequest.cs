@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetGuildBossInfoRequest
+	public partial class GetGuildBossInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

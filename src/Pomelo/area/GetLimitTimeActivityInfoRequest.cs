@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetLimitTimeActivityInfoRequest
+	public partial class GetLimitTimeActivityInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

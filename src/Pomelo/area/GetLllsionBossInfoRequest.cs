@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetLllsionBossInfoRequest
+	public partial class GetLllsionBossInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

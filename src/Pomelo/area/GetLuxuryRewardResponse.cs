@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetLuxuryRewardResponse
+	public partial class GetLuxuryRewardResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public pomelo.area.LuxuryInfo s2c_luxury { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetMallScoreItemListRequest
+	public partial class GetMallScoreItemListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

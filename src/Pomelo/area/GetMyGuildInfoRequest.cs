@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetMyGuildInfoRequest
+	public partial class GetMyGuildInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetMyGuildMembersRequest
+	public partial class GetMyGuildMembersRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetNearbyPlayersRequest
+	public partial class GetNearbyPlayersRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetPetInfoNewResponse
+	public partial class GetPetInfoNewResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+		public pomelo.area.PetDataInfo s2c_pet { get; set; }
+	}
+	
+}

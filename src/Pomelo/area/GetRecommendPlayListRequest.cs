@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetRecommendPlayListRequest
+	public partial class GetRecommendPlayListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

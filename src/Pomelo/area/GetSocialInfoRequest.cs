@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetSocialInfoRequest
+	public partial class GetSocialInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

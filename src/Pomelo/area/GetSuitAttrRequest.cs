@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetSuitAttrRequest
+	public partial class GetSuitAttrRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

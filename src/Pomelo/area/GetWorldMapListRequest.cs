@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetWorldMapListRequest
+	public partial class GetWorldMapListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

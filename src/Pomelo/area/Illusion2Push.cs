@@ -1,0 +1,16 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//Illusion2Push
+	public partial class Illusion2Push : global::ProtoBuf.Extensible
+	{
+		public List<pomelo.area.MJItemMax> item_info { get; set; } = new List<pomelo.area.MJItemMax>();
+		public int s2c_max_num { get; set; }
+		public int s2c_today_lv1 { get; set; }
+		public int s2c_today_lv2 { get; set; }
+		public int s2c_today_lv3 { get; set; }
+	}
+	
+}

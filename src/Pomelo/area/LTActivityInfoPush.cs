@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//LTActivityInfoPush
+	public partial class LTActivityInfoPush : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public List<pomelo.area.ActivityInfo> s2c_ltActivity { get; set; } = new List<pomelo.area.ActivityInfo>();
+	}
+	
+}

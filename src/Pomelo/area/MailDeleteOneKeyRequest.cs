@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//MailDeleteOneKeyRequest
+	public partial class MailDeleteOneKeyRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//MailGetAllRequest
+	public partial class MailGetAllRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

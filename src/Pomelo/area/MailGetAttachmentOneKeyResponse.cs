@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//MailGetAttachmentOneKeyResponse
+	public partial class MailGetAttachmentOneKeyResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public List<string> s2c_ids { get; set; } = new List<string>();
+		public string s2c_msg { get; set; }
+	}
+	
+}

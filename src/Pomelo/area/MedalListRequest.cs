@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//MedalListRequest
+	public partial class MedalListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//OneKeyTrainingResponse
+	public partial class OneKeyTrainingResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public pomelo.area.MountData s2c_data { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

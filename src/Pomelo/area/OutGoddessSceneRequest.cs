@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//OutGoddessSceneRequest
+	public partial class OutGoddessSceneRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

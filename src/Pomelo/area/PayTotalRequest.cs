@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//PayTotalRequest
+	public partial class PayTotalRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//PrepaidListRequest
+	public partial class PrepaidListRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

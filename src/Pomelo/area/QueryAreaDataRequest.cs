@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//QueryAreaDataRequest
+	public partial class QueryAreaDataRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//QuickFinishRequest
+	public partial class QuickFinishRequest : global::ProtoBuf.Extensible
+	{
+		public int c2s_kind { get; set; }
+		public string c2s_npcId { get; set; }
+		public int c2s_templateId { get; set; }
+	}
+	
+}

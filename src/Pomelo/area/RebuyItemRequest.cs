@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RebuyItemRequest
+	public partial class RebuyItemRequest : global::ProtoBuf.Extensible
+	{
+		public int c2s_gridIndex { get; set; }
+		public int c2s_num { get; set; }
+	}
+	
+}

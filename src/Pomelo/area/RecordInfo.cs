@@ -1,0 +1,18 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RecordInfo
+	public partial class RecordInfo : global::ProtoBuf.Extensible
+	{
+		public string build { get; set; }
+		public int recordType { get; set; }
+		public int resultNum { get; set; }
+		public string resultStr { get; set; }
+		public pomelo.area.RoleInfo role1 { get; set; }
+		public pomelo.area.RoleInfo role2 { get; set; }
+		public string time { get; set; }
+	}
+	
+}

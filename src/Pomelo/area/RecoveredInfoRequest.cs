@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RecoveredInfoRequest
+	public partial class RecoveredInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

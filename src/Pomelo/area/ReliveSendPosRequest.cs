@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//ReliveSendPosRequest
+	public partial class ReliveSendPosRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

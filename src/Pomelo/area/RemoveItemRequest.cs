@@ -1,0 +1,12 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RemoveItemRequest
+	public partial class RemoveItemRequest : global::ProtoBuf.Extensible
+	{
+		public List<int> c2s_indexs { get; set; } = new List<int>();
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RewardDeskRequest
+	public partial class RewardDeskRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

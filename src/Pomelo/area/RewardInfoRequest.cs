@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RewardInfoRequest
+	public partial class RewardInfoRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

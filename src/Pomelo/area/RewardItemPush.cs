@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RewardItemPush
+	public partial class RewardItemPush : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public List<pomelo.item.MiniItem> s2c_item { get; set; } = new List<pomelo.item.MiniItem>();
+	}
+	
+}

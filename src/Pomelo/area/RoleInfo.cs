@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RoleInfo
+	public partial class RoleInfo : global::ProtoBuf.Extensible
+	{
+		public string name { get; set; }
+		public int pro { get; set; }
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//SellItemsResponse
+	public partial class SellItemsResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

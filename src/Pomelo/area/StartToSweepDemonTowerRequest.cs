@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//StartToSweepDemonTowerRequest
+	public partial class StartToSweepDemonTowerRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//TradeOperateRequest
+	public partial class TradeOperateRequest : global::ProtoBuf.Extensible
+	{
+		public int c2s_diamond { get; set; }
+		public List<pomelo.area.TradeItem> c2s_items { get; set; } = new List<pomelo.area.TradeItem>();
+		public int c2s_operate { get; set; }
+	}
+	
+}

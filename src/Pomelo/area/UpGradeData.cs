@@ -1,0 +1,16 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpGradeData
+	public partial class UpGradeData : global::ProtoBuf.Extensible
+	{
+		public List<pomelo.AttributeBase> attrs { get; set; } = new List<pomelo.AttributeBase>();
+		public int downLevel { get; set; }
+		public int level { get; set; }
+		public int reqLevel { get; set; }
+		public int upLevel { get; set; }
+	}
+	
+}

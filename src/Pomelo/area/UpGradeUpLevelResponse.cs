@@ -1,0 +1,14 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpGradeUpLevelResponse
+	public partial class UpGradeUpLevelResponse : global::ProtoBuf.Extensible
+	{
+		public pomelo.area.PetDataInfo petInfo { get; set; }
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

@@ -1,0 +1,15 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpMountStageResponse
+	public partial class UpMountStageResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public int s2c_curLuckyValue { get; set; }
+		public pomelo.area.MountData s2c_data { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpgradeClassRequest
+	public partial class UpgradeClassRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

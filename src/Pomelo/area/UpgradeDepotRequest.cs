@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpgradeDepotRequest
+	public partial class UpgradeDepotRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpgradeGuildLevelRequest
+	public partial class UpgradeGuildLevelRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

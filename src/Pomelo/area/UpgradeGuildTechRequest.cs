@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//UpgradeGuildTechRequest
+	public partial class UpgradeGuildTechRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

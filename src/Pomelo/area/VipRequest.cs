@@ -1,0 +1,11 @@
+namespace pomelo.area
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//VipRequest
+	public partial class VipRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace pomelo.auction
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//AuctionResponse
+	public partial class AuctionResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

@@ -1,0 +1,12 @@
+namespace pomelo.connector
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DeletePlayerRequest
+	public partial class DeletePlayerRequest : global::ProtoBuf.Extensible
+	{
+		public string c2s_playerId { get; set; }
+	}
+	
+}

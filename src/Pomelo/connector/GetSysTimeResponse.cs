@@ -1,0 +1,14 @@
+namespace pomelo.connector
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetSysTimeResponse
+	public partial class GetSysTimeResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+		public string s2c_time { get; set; }
+	}
+	
+}

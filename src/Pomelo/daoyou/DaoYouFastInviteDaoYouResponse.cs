@@ -1,0 +1,13 @@
+namespace pomelo.daoyou
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//DaoYouFastInviteDaoYouResponse
+	public partial class DaoYouFastInviteDaoYouResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

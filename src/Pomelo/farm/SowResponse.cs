@@ -1,0 +1,13 @@
+namespace pomelo.farm
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//SowResponse
+	public partial class SowResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

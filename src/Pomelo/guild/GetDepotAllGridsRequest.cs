@@ -1,0 +1,11 @@
+namespace pomelo.guild
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetDepotAllGridsRequest
+	public partial class GetDepotAllGridsRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}

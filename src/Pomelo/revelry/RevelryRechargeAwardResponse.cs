@@ -1,0 +1,13 @@
+namespace pomelo.revelry
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//RevelryRechargeAwardResponse
+	public partial class RevelryRechargeAwardResponse : global::ProtoBuf.Extensible
+	{
+		public int s2c_code { get; set; }
+		public string s2c_msg { get; set; }
+	}
+	
+}

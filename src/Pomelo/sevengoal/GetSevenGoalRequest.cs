@@ -1,0 +1,11 @@
+namespace pomelo.sevengoal
+{
+	using global::System;
+	using global::System.Collections.Generic;
+		
+	//GetSevenGoalRequest
+	public partial class GetSevenGoalRequest : global::ProtoBuf.Extensible
+	{
+	}
+	
+}
