@@ -339,6 +339,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (value == null) { var tmp = new pomelo.area.SkillDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					List<pomelo.area.ReqItem> list1 = value.reqItems;
 					if (list1 == null) { list1 = new List<pomelo.area.ReqItem>(); }
+				    int j = source.FieldNumber;
 				    do
 				    {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -347,12 +348,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						pomelo.area.ReqItem item = ReadReqItem(null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list1.Add(item);
-				    } while (source.TryReadFieldHeader(source.FieldNumber));
+				    } while (source.TryReadFieldHeader(j));
 					break;
 				case 5:
 					if (value == null) { var tmp = new pomelo.area.SkillDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					List<pomelo.area.TalentDetail> list2 = value.TalentList;
 					if (list2 == null) { list2 = new List<pomelo.area.TalentDetail>(); }
+				    int k = source.FieldNumber;
 				    do
 				    {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -361,7 +363,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						pomelo.area.TalentDetail item = ReadTalentDetail(null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
-				    } while (source.TryReadFieldHeader(source.FieldNumber));
+				    } while (source.TryReadFieldHeader(k));
 					break;
 				case 6:
 					if (value == null) { var tmp = new pomelo.area.SkillDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -558,13 +560,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				    // Consumes consecutive field 2 entries. If field 2 entries are split by
 				    // another field, the outer loop re-enters this case and appends to the same
 				    // list.
+				    int j = source.FieldNumber;
 				    do
 				    {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						pomelo.SkillKeyStruct item = ReadSkillKeyStruct(null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list0.Add(item);
-				    } while (source.TryReadFieldHeader(source.FieldNumber));
+				    } while (source.TryReadFieldHeader(j));
 					break;
 				default:
 					if (value == null) { var tmp = new pomelo.area.SkillKeyUpdatePush(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -628,13 +631,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (value == null) { var tmp = new pomelo.area.SkillUpdatePush(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					List<pomelo.area.SkillBasic> list0 = value.s2c_data;
 					if (list0 == null) { list0 = new List<pomelo.area.SkillBasic>(); }
+				    int j = source.FieldNumber;
 				    do
 				    {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						pomelo.area.SkillBasic item = ReadSkillBasic(null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list0.Add(item);
-				    } while (source.TryReadFieldHeader(source.FieldNumber));
+				    } while (source.TryReadFieldHeader(j));
 					break;
 				case 3:
 					if (value == null) { var tmp = new pomelo.area.SkillUpdatePush(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }

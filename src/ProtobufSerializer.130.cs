@@ -100,6 +100,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         // Each list entry has its own field header. The do/while reads one entry
                         // per pass, so a run of consecutive field-4 entries is consumed here
                         // without going back to the switch.
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -108,7 +109,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             pomelo.player.PlayerBasic item = ReadPlayerBasic(null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             s2c_players.Add(item);
-                        } while (reader.TryReadFieldHeader(reader.FieldNumber));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     default:
@@ -587,13 +588,14 @@ public sealed partial class ProtobufSerializer : TypeModel
                         {
                             s2c_players = new List<pomelo.player.PlayerBasic>();
                         }
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             pomelo.player.PlayerBasic item = ReadPlayerBasic(null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             s2c_players.Add(item);
-                        } while (reader.TryReadFieldHeader(reader.FieldNumber));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     default:
