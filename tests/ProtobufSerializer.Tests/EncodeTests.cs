@@ -1,4 +1,8 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using pomelo;
+using pomelo.area;
 using Xunit;
 
 public class EncodeTests
@@ -13,5 +17,45 @@ public class EncodeTests
         stream.Position = 0;
         var back = (pomelo.area.LeaderBoardRequest)model.Deserialize(stream, null, typeof(pomelo.area.LeaderBoardRequest));
         Assert.Equal(3, back.c2s_kind);
+    }
+
+    [Fact]
+    public void ResponseWritesZeroCodeListAndNestedMessageButNotEmptyMsg()
+    {
+        var response = new LeaderBoardResponse
+        {
+            s2c_code = 0,
+            s2c_msg = "",
+            s2c_lists = new List<LeaderBoardData>
+            {
+                new LeaderBoardData
+                {
+                    contents = new List<string> { "a" },
+                    avatars = new List<Avatar> { new Avatar { tag = 1 } },
+                },
+            },
+            s2c_myData = new LeaderBoardData(),
+        };
+        Assert.Equal(
+            new byte[] { 0x08, 0x00, 0x1A, 0x09, 0x0A, 0x01, 0x61, 0x12, 0x04, 0x08, 0x01, 0x18, 0x00, 0x22, 0x00 },
+            Wire.Encode(response));
+    }
+
+    [Fact]
+    public void EveryResponseWritesZeroCodeAndLeavesOutEmptyMsg()
+    {
+        var responses = typeof(ProtobufSerializer).Assembly.GetTypes()
+            .Where(t => t.Name.EndsWith("Response") && t.GetProperty("s2c_code") != null).ToList();
+        var wrong = new List<string>();
+        foreach (var type in responses)
+        {
+            var response = System.Activator.CreateInstance(type);
+            type.GetProperty("s2c_msg").SetValue(response, "");
+            var bytes = Wire.Encode(response);
+            if (bytes.Length < 2 || bytes[0] != 0x08 || bytes[1] != 0x00 || (bytes.Length > 2 && bytes[2] == 0x12))
+                wrong.Add(type.FullName);
+        }
+        Assert.True(responses.Count > 500);
+        Assert.Empty(wrong);
     }
 }
