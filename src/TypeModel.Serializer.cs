@@ -717,7 +717,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 683: return ReadGuildInfoRequest((pomelo.area.GuildInfoRequest)value, source);
             case 684: return ReadGuildInfoResponse((pomelo.area.GuildInfoResponse)value, source);
             case 685: return ReadGuildInvitePush((pomelo.area.GuildInvitePush)value, source);
-            // GuildLvChangePush and GuildNoticeChangePush (686 and 687) pass value uncast, like
+            // The enums GuildJob and GuildMode (686 and 687) pass value uncast, like
             // key 224.
             case 686: return _686(value, source);
             case 687: return _687(value, source);
@@ -851,7 +851,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 814: return ReadMessage((pomelo.area.Message)value, source);
             case 815: return ReadMJItemMax((pomelo.area.MJItemMax)value, source);
             case 816: return ReadMoneyInfo((pomelo.area.MoneyInfo)value, source);
-            // MonsterDieWaveResultPush passes value uncast, like key 224.
+            // The enum MoneyType passes value uncast, like key 224.
             case 817: return _817(value, source);
             case 818: return ReadMonsterInfo((pomelo.area.MonsterInfo)value, source);
             case 819: return ReadMountData((pomelo.area.MountData)value, source);
@@ -927,7 +927,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 889: return ReadOpenSevenDayResponse((pomelo.area.OpenSevenDayResponse)value, source);
             case 890: return ReadOpenTreasureRequest((pomelo.area.OpenTreasureRequest)value, source);
             case 891: return ReadOpenTreasureResponse((pomelo.area.OpenTreasureResponse)value, source);
-            // OutEffectMapPush passes value uncast, like key 224.
+            // The enum OpenType passes value uncast, like key 224.
             case 892: return _892(value, source);
             case 893: return ReadOutGoddessSceneRequest((pomelo.area.OutGoddessSceneRequest)value, source);
             case 894: return ReadOutGoddessSceneResponse((pomelo.area.OutGoddessSceneResponse)value, source);
@@ -1534,7 +1534,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 1481: return ReadRecordInfo((pomelo.guild.RecordInfo)value, source);
             case 1482: return ReadRoleInfo((pomelo.guild.RoleInfo)value, source);
             case 1483: return ReadUseCond((pomelo.guild.UseCond)value, source);
-            // StoreDetail passes value uncast, like key 224. It sits between the guild and item
+            // The enum BindType passes value uncast, like key 224. It sits between the guild and item
             // blocks.
             case 1484: return _1484(value, source);
             case 1485: return ReadCombine((pomelo.item.Combine)value, source);
