@@ -856,6 +856,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 if ((list = a.currentAttrs) == null)
                 {
                     list = new List<AttributeBase>();
+                    a.currentAttrs = list;
                 }
                 // Consecutive entries with the same field number are read in one pass.
                 // TryReadFieldHeader only consumes the next header when it matches this field, so
@@ -884,6 +885,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 if ((list2 = a.nextAttrs) == null)
                 {
                     list2 = new List<AttributeBase>();
+                    a.nextAttrs = list2;
                 }
                 // Same run-reading rule as field 2, but here entries are collected into the
                 // next-level attribute list.
