@@ -40,6 +40,15 @@ public class DecodeTests
     }
 
     [Fact]
+    public void DecodeIntoInstanceWithNullListsStoresTheNewLists()
+    {
+        var buff = new GuildBuff { currentAttrs = null, nextAttrs = null };
+        Wire.Decode(new byte[] { 0x12, 0x00, 0x1A, 0x00 }, buff);
+        Assert.Single(buff.currentAttrs);
+        Assert.Single(buff.nextAttrs);
+    }
+
+    [Fact]
     public void DeepCloneGivesEqualSeparateMessage()
     {
         var original = Wire.Decode<LeaderBoardResponse>(CodeRowAndMyData);
