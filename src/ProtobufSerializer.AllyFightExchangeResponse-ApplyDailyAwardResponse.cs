@@ -10,10 +10,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// the message or sub-item. Fields 1 (s2c_code), 2 (s2c_msg) and 3 (s2c_data) are mapped. Any
 	/// other field number goes to extension data, so it is written out again later.
 	/// </summary>
-	private static pomelo.area.AllyFightExchangeResponse ReadAllyFightExchangeResponse(pomelo.area.AllyFightExchangeResponse a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.AllyFightExchangeResponse ReadAllyFightExchangeResponse(pomelo.area.AllyFightExchangeResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -24,92 +24,92 @@ public sealed partial class ProtobufSerializer : TypeModel
 						// The instance is created only when the first field arrives. NoteObject
 						// registers it with the reader before any of its content is read, and
 						// every branch repeats this same guard.
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.AllyFightExchangeResponse allyFightExchangeResponse = new pomelo.area.AllyFightExchangeResponse();
-							ProtoReader.NoteObject(allyFightExchangeResponse, b);
-							a = allyFightExchangeResponse;
+							ProtoReader.NoteObject(allyFightExchangeResponse, reader);
+							instance = allyFightExchangeResponse;
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.AllyFightExchangeResponse allyFightExchangeResponse2 = new pomelo.area.AllyFightExchangeResponse();
-							ProtoReader.NoteObject(allyFightExchangeResponse2, b);
-							a = allyFightExchangeResponse2;
+							ProtoReader.NoteObject(allyFightExchangeResponse2, reader);
+							instance = allyFightExchangeResponse2;
 						}
 						// The existing s2c_data is passed in, so a second field-3 entry merges
 						// into the same ExchangeData object rather than replacing it.
-						pomelo.area.ExchangeData s2c_data = a.s2c_data;
+						pomelo.area.ExchangeData s2c_data = instance.s2c_data;
 						// StartSubItem and EndSubItem must enclose exactly one nested read. If
 						// they are unbalanced, the reader loses its place in the outer message.
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						pomelo.area.ExchangeData exchangeData = ProtobufSerializer.ReadExchangeData(s2c_data, b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						pomelo.area.ExchangeData exchangeData = ProtobufSerializer.ReadExchangeData(s2c_data, reader);
+						ProtoReader.EndSubItem(token, reader);
 						pomelo.area.ExchangeData exchangeData2 = exchangeData;
 						// A null result leaves the current s2c_data unchanged.
 						if (exchangeData2 != null)
 						{
-							a.s2c_data = exchangeData2;
+							instance.s2c_data = exchangeData2;
 						}
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.AllyFightExchangeResponse allyFightExchangeResponse3 = new pomelo.area.AllyFightExchangeResponse();
-						ProtoReader.NoteObject(allyFightExchangeResponse3, b);
-						a = allyFightExchangeResponse3;
+						ProtoReader.NoteObject(allyFightExchangeResponse3, reader);
+						instance = allyFightExchangeResponse3;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.AllyFightExchangeResponse allyFightExchangeResponse4 = new pomelo.area.AllyFightExchangeResponse();
-					ProtoReader.NoteObject(allyFightExchangeResponse4, b);
-					a = allyFightExchangeResponse4;
+					ProtoReader.NoteObject(allyFightExchangeResponse4, reader);
+					instance = allyFightExchangeResponse4;
 				}
-				int s2c_code = b.ReadInt32();
-				a.s2c_code = s2c_code;
+				int s2c_code = reader.ReadInt32();
+				instance.s2c_code = s2c_code;
 			}
 		}
 		// An empty payload, with no fields at all, still returns a fresh instance and never null.
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.AllyFightExchangeResponse allyFightExchangeResponse5 = new pomelo.area.AllyFightExchangeResponse();
-			ProtoReader.NoteObject(allyFightExchangeResponse5, b);
-			a = allyFightExchangeResponse5;
+			ProtoReader.NoteObject(allyFightExchangeResponse5, reader);
+			instance = allyFightExchangeResponse5;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes AmuletEquipNewPush in field order 1 to 5, then any extension data kept from an
 	/// earlier read.
 	/// </summary>
-	private static void WriteAmuletEquipNewPush(pomelo.area.AmuletEquipNewPush a, ProtoBuf.ProtoWriter b)
+	private static void WriteAmuletEquipNewPush(pomelo.area.AmuletEquipNewPush instance, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it throws instead of losing data silently.
-		if (a.GetType() != typeof(pomelo.area.AmuletEquipNewPush))
+		if (instance.GetType() != typeof(pomelo.area.AmuletEquipNewPush))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AmuletEquipNewPush), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AmuletEquipNewPush), instance.GetType());
 		}
 		// s2c_code is always written, even when it is 0. A reader therefore always sees field 1.
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		// Both null and "" leave field 2 out. After a round trip, a reader cannot tell them apart
 		// and ends up with the default value.
 		if (s2c_msg == null)
@@ -117,33 +117,33 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		int s2c_totalCount = a.s2c_totalCount;
+		int s2c_totalCount = instance.s2c_totalCount;
 		// A zero count is left out, following proto3 default-value rules. The read side leaves the
 		// property at 0 when the field is missing.
 		if (s2c_totalCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(s2c_totalCount, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(s2c_totalCount, writer);
 		}
 		else
 		{
 		}
-		int s2c_maxCount = a.s2c_maxCount;
+		int s2c_maxCount = instance.s2c_maxCount;
 		if (s2c_maxCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(s2c_maxCount, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(s2c_maxCount, writer);
 		}
 		else
 		{
 		}
-		List<pomelo.item.ItemDetail> s2c_data = a.s2c_data;
+		List<pomelo.item.ItemDetail> s2c_data = instance.s2c_data;
 		if (s2c_data == null)
 		{
 		}
@@ -154,24 +154,24 @@ public sealed partial class ProtobufSerializer : TypeModel
 			// empty or null list writes nothing.
 			foreach (pomelo.item.ItemDetail itemDetail in list)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(itemDetail, b);
-				ProtobufSerializer.WriteItemDetail(itemDetail, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(itemDetail, writer);
+				ProtobufSerializer.WriteItemDetail(itemDetail, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Extension data goes last, so unknown fields from an earlier read come after the known
 		// ones.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Mirrors WriteAmuletEquipNewPush. Field numbers 1 to 5 must stay in step with the writer.
 	/// </summary>
-	private static pomelo.area.AmuletEquipNewPush ReadAmuletEquipNewPush(pomelo.area.AmuletEquipNewPush a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.AmuletEquipNewPush ReadAmuletEquipNewPush(pomelo.area.AmuletEquipNewPush instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			int num2;
 			if (num != 1)
@@ -184,25 +184,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 						{
 							if (num != 5)
 							{
-								if (a == null)
+								if (instance == null)
 								{
 									pomelo.area.AmuletEquipNewPush amuletEquipNewPush = new pomelo.area.AmuletEquipNewPush();
-									ProtoReader.NoteObject(amuletEquipNewPush, b);
-									a = amuletEquipNewPush;
+									ProtoReader.NoteObject(amuletEquipNewPush, reader);
+									instance = amuletEquipNewPush;
 								}
-								b.AppendExtensionData(a);
+								reader.AppendExtensionData(instance);
 							}
 							else
 							{
-								if (a == null)
+								if (instance == null)
 								{
 									pomelo.area.AmuletEquipNewPush amuletEquipNewPush2 = new pomelo.area.AmuletEquipNewPush();
-									ProtoReader.NoteObject(amuletEquipNewPush2, b);
-									a = amuletEquipNewPush2;
+									ProtoReader.NoteObject(amuletEquipNewPush2, reader);
+									instance = amuletEquipNewPush2;
 								}
 								// The list is taken from the instance when it exists, otherwise a
 								// new one is created here.
-								List<pomelo.item.ItemDetail> list = a.s2c_data;
+								List<pomelo.item.ItemDetail> list = instance.s2c_data;
 								if (list == null)
 								{
 									list = new List<pomelo.item.ItemDetail>();
@@ -211,282 +211,282 @@ public sealed partial class ProtobufSerializer : TypeModel
 								// TryReadFieldHeader to consume consecutive field-5 entries in one
 								// pass. Entries that are not consecutive come back through the
 								// outer loop.
-								num2 = b.FieldNumber;
+								num2 = reader.FieldNumber;
 								do
 								{
 									List<pomelo.item.ItemDetail> list2 = list;
-									SubItemToken token = ProtoReader.StartSubItem(b);
+									SubItemToken token = ProtoReader.StartSubItem(reader);
 									// Each item is read with null, so each one gets a new
 									// ItemDetail instead of merging into an earlier one.
-									pomelo.item.ItemDetail itemDetail = ProtobufSerializer.ReadItemDetail(null, b);
-									ProtoReader.EndSubItem(token, b);
+									pomelo.item.ItemDetail itemDetail = ProtobufSerializer.ReadItemDetail(null, reader);
+									ProtoReader.EndSubItem(token, reader);
 									list2.Add(itemDetail);
 								}
-								while (b.TryReadFieldHeader(num2));
+								while (reader.TryReadFieldHeader(num2));
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (instance == null)
 							{
 								pomelo.area.AmuletEquipNewPush amuletEquipNewPush3 = new pomelo.area.AmuletEquipNewPush();
-								ProtoReader.NoteObject(amuletEquipNewPush3, b);
-								a = amuletEquipNewPush3;
+								ProtoReader.NoteObject(amuletEquipNewPush3, reader);
+								instance = amuletEquipNewPush3;
 							}
-							num2 = b.ReadInt32();
-							a.s2c_maxCount = num2;
+							num2 = reader.ReadInt32();
+							instance.s2c_maxCount = num2;
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.AmuletEquipNewPush amuletEquipNewPush4 = new pomelo.area.AmuletEquipNewPush();
-							ProtoReader.NoteObject(amuletEquipNewPush4, b);
-							a = amuletEquipNewPush4;
+							ProtoReader.NoteObject(amuletEquipNewPush4, reader);
+							instance = amuletEquipNewPush4;
 						}
-						num2 = b.ReadInt32();
-						a.s2c_totalCount = num2;
+						num2 = reader.ReadInt32();
+						instance.s2c_totalCount = num2;
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.AmuletEquipNewPush amuletEquipNewPush5 = new pomelo.area.AmuletEquipNewPush();
-						ProtoReader.NoteObject(amuletEquipNewPush5, b);
-						a = amuletEquipNewPush5;
+						ProtoReader.NoteObject(amuletEquipNewPush5, reader);
+						instance = amuletEquipNewPush5;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					// A null string from the reader leaves s2c_msg unchanged.
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.AmuletEquipNewPush amuletEquipNewPush6 = new pomelo.area.AmuletEquipNewPush();
-					ProtoReader.NoteObject(amuletEquipNewPush6, b);
-					a = amuletEquipNewPush6;
+					ProtoReader.NoteObject(amuletEquipNewPush6, reader);
+					instance = amuletEquipNewPush6;
 				}
-				num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 			}
 		}
 		// No fields read still gives a non-null default instance.
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.AmuletEquipNewPush amuletEquipNewPush7 = new pomelo.area.AmuletEquipNewPush();
-			ProtoReader.NoteObject(amuletEquipNewPush7, b);
-			a = amuletEquipNewPush7;
+			ProtoReader.NoteObject(amuletEquipNewPush7, reader);
+			instance = amuletEquipNewPush7;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes only areaId as field 1, always, even when it is 0.
 	/// </summary>
-	private static void WriteApplyAccessRequest(pomelo.area.ApplyAccessRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyAccessRequest(pomelo.area.ApplyAccessRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyAccessRequest))
+		if (instance.GetType() != typeof(pomelo.area.ApplyAccessRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessRequest), instance.GetType());
 		}
-		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(areaId, b);
-		ProtoWriter.AppendExtensionData(a, b);
+		int areaId = instance.areaId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(areaId, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 1 is areaId. Every other field is kept as extension data.
 	/// </summary>
-	private static pomelo.area.ApplyAccessRequest ReadApplyAccessRequest(pomelo.area.ApplyAccessRequest a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyAccessRequest ReadApplyAccessRequest(pomelo.area.ApplyAccessRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyAccessRequest applyAccessRequest = new pomelo.area.ApplyAccessRequest();
-					ProtoReader.NoteObject(applyAccessRequest, b);
-					a = applyAccessRequest;
+					ProtoReader.NoteObject(applyAccessRequest, reader);
+					instance = applyAccessRequest;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyAccessRequest applyAccessRequest2 = new pomelo.area.ApplyAccessRequest();
-					ProtoReader.NoteObject(applyAccessRequest2, b);
-					a = applyAccessRequest2;
+					ProtoReader.NoteObject(applyAccessRequest2, reader);
+					instance = applyAccessRequest2;
 				}
-				int areaId = b.ReadInt32();
-				a.areaId = areaId;
+				int areaId = reader.ReadInt32();
+				instance.areaId = areaId;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyAccessRequest applyAccessRequest3 = new pomelo.area.ApplyAccessRequest();
-			ProtoReader.NoteObject(applyAccessRequest3, b);
-			a = applyAccessRequest3;
+			ProtoReader.NoteObject(applyAccessRequest3, reader);
+			instance = applyAccessRequest3;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes s2c_code always, and s2c_msg only when it is non-empty.
 	/// </summary>
-	private static void WriteApplyAccessResponse(pomelo.area.ApplyAccessResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyAccessResponse(pomelo.area.ApplyAccessResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyAccessResponse))
+		if (instance.GetType() != typeof(pomelo.area.ApplyAccessResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAccessResponse), instance.GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg == null)
 		{
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 1 is s2c_code and field 2 is s2c_msg. Other fields are kept as extension data.
 	/// </summary>
-	private static pomelo.area.ApplyAccessResponse ReadApplyAccessResponse(pomelo.area.ApplyAccessResponse a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyAccessResponse ReadApplyAccessResponse(pomelo.area.ApplyAccessResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyAccessResponse applyAccessResponse = new pomelo.area.ApplyAccessResponse();
-						ProtoReader.NoteObject(applyAccessResponse, b);
-						a = applyAccessResponse;
+						ProtoReader.NoteObject(applyAccessResponse, reader);
+						instance = applyAccessResponse;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyAccessResponse applyAccessResponse2 = new pomelo.area.ApplyAccessResponse();
-						ProtoReader.NoteObject(applyAccessResponse2, b);
-						a = applyAccessResponse2;
+						ProtoReader.NoteObject(applyAccessResponse2, reader);
+						instance = applyAccessResponse2;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyAccessResponse applyAccessResponse3 = new pomelo.area.ApplyAccessResponse();
-					ProtoReader.NoteObject(applyAccessResponse3, b);
-					a = applyAccessResponse3;
+					ProtoReader.NoteObject(applyAccessResponse3, reader);
+					instance = applyAccessResponse3;
 				}
-				int s2c_code = b.ReadInt32();
-				a.s2c_code = s2c_code;
+				int s2c_code = reader.ReadInt32();
+				instance.s2c_code = s2c_code;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyAccessResponse applyAccessResponse4 = new pomelo.area.ApplyAccessResponse();
-			ProtoReader.NoteObject(applyAccessResponse4, b);
-			a = applyAccessResponse4;
+			ProtoReader.NoteObject(applyAccessResponse4, reader);
+			instance = applyAccessResponse4;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// This request has no known fields. Only extension data kept from a read is written.
 	/// </summary>
-	private static void WriteApplyAllReportListRequest(pomelo.area.ApplyAllReportListRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyAllReportListRequest(pomelo.area.ApplyAllReportListRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyAllReportListRequest))
+		if (instance.GetType() != typeof(pomelo.area.ApplyAllReportListRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAllReportListRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAllReportListRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Every incoming field is unknown here, so each one is appended to extension data. The
 	/// instance is still created the first time a field arrives.
 	/// </summary>
-	private static pomelo.area.ApplyAllReportListRequest ReadApplyAllReportListRequest(pomelo.area.ApplyAllReportListRequest a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyAllReportListRequest ReadApplyAllReportListRequest(pomelo.area.ApplyAllReportListRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (instance == null)
 			{
 				pomelo.area.ApplyAllReportListRequest applyAllReportListRequest = new pomelo.area.ApplyAllReportListRequest();
-				ProtoReader.NoteObject(applyAllReportListRequest, b);
-				a = applyAllReportListRequest;
+				ProtoReader.NoteObject(applyAllReportListRequest, reader);
+				instance = applyAllReportListRequest;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyAllReportListRequest applyAllReportListRequest2 = new pomelo.area.ApplyAllReportListRequest();
-			ProtoReader.NoteObject(applyAllReportListRequest2, b);
-			a = applyAllReportListRequest2;
+			ProtoReader.NoteObject(applyAllReportListRequest2, reader);
+			instance = applyAllReportListRequest2;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes code, message, then each ReportList as a separate field-3 sub-message.
 	/// </summary>
-	private static void WriteApplyAllReportListResponse(pomelo.area.ApplyAllReportListResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyAllReportListResponse(pomelo.area.ApplyAllReportListResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyAllReportListResponse))
+		if (instance.GetType() != typeof(pomelo.area.ApplyAllReportListResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAllReportListResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyAllReportListResponse), instance.GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg == null)
 		{
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		List<pomelo.area.ReportList> reportList = a.reportList;
+		List<pomelo.area.ReportList> reportList = instance.reportList;
 		if (reportList == null)
 		{
 		}
@@ -497,23 +497,23 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				// Every element needs its own header. A field 3 that is length-delimited and
 				// repeats once per entry is what ReadApplyAllReportListResponse expects.
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(reportList2, b);
-				ProtobufSerializer.WriteReportList(reportList2, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(reportList2, writer);
+				ProtobufSerializer.WriteReportList(reportList2, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 3 entries are gathered by the do/while over TryReadFieldHeader, in the same way as the
 	/// amulet push reader.
 	/// </summary>
-	private static pomelo.area.ApplyAllReportListResponse ReadApplyAllReportListResponse(pomelo.area.ApplyAllReportListResponse a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyAllReportListResponse ReadApplyAllReportListResponse(pomelo.area.ApplyAllReportListResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			int num2;
 			if (num != 1)
@@ -522,278 +522,278 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.ApplyAllReportListResponse applyAllReportListResponse = new pomelo.area.ApplyAllReportListResponse();
-							ProtoReader.NoteObject(applyAllReportListResponse, b);
-							a = applyAllReportListResponse;
+							ProtoReader.NoteObject(applyAllReportListResponse, reader);
+							instance = applyAllReportListResponse;
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.ApplyAllReportListResponse applyAllReportListResponse2 = new pomelo.area.ApplyAllReportListResponse();
-							ProtoReader.NoteObject(applyAllReportListResponse2, b);
-							a = applyAllReportListResponse2;
+							ProtoReader.NoteObject(applyAllReportListResponse2, reader);
+							instance = applyAllReportListResponse2;
 						}
-						List<pomelo.area.ReportList> list = a.reportList;
+						List<pomelo.area.ReportList> list = instance.reportList;
 						if (list == null)
 						{
 							list = new List<pomelo.area.ReportList>();
 						}
 						// num2 first holds the repeated field number here, and in the field-1
 						// branch it holds s2c_code. The two uses never overlap.
-						num2 = b.FieldNumber;
+						num2 = reader.FieldNumber;
 						do
 						{
 							List<pomelo.area.ReportList> list2 = list;
-							SubItemToken token = ProtoReader.StartSubItem(b);
+							SubItemToken token = ProtoReader.StartSubItem(reader);
 							// Each ReportList is read with null, so each entry is a new object.
-							pomelo.area.ReportList reportList = ProtobufSerializer.ReadReportList(null, b);
-							ProtoReader.EndSubItem(token, b);
+							pomelo.area.ReportList reportList = ProtobufSerializer.ReadReportList(null, reader);
+							ProtoReader.EndSubItem(token, reader);
 							list2.Add(reportList);
 						}
-						while (b.TryReadFieldHeader(num2));
+						while (reader.TryReadFieldHeader(num2));
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyAllReportListResponse applyAllReportListResponse3 = new pomelo.area.ApplyAllReportListResponse();
-						ProtoReader.NoteObject(applyAllReportListResponse3, b);
-						a = applyAllReportListResponse3;
+						ProtoReader.NoteObject(applyAllReportListResponse3, reader);
+						instance = applyAllReportListResponse3;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyAllReportListResponse applyAllReportListResponse4 = new pomelo.area.ApplyAllReportListResponse();
-					ProtoReader.NoteObject(applyAllReportListResponse4, b);
-					a = applyAllReportListResponse4;
+					ProtoReader.NoteObject(applyAllReportListResponse4, reader);
+					instance = applyAllReportListResponse4;
 				}
-				num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyAllReportListResponse applyAllReportListResponse5 = new pomelo.area.ApplyAllReportListResponse();
-			ProtoReader.NoteObject(applyAllReportListResponse5, b);
-			a = applyAllReportListResponse5;
+			ProtoReader.NoteObject(applyAllReportListResponse5, reader);
+			instance = applyAllReportListResponse5;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Same layout as ApplyAccessRequest: areaId is always written as field 1.
 	/// </summary>
-	private static void WriteApplyCancelFundRequest(pomelo.area.ApplyCancelFundRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyCancelFundRequest(pomelo.area.ApplyCancelFundRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyCancelFundRequest))
+		if (instance.GetType() != typeof(pomelo.area.ApplyCancelFundRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundRequest), instance.GetType());
 		}
-		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(areaId, b);
-		ProtoWriter.AppendExtensionData(a, b);
+		int areaId = instance.areaId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(areaId, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 1 is areaId. Other fields are kept as extension data.
 	/// </summary>
-	private static pomelo.area.ApplyCancelFundRequest ReadApplyCancelFundRequest(pomelo.area.ApplyCancelFundRequest a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyCancelFundRequest ReadApplyCancelFundRequest(pomelo.area.ApplyCancelFundRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyCancelFundRequest applyCancelFundRequest = new pomelo.area.ApplyCancelFundRequest();
-					ProtoReader.NoteObject(applyCancelFundRequest, b);
-					a = applyCancelFundRequest;
+					ProtoReader.NoteObject(applyCancelFundRequest, reader);
+					instance = applyCancelFundRequest;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyCancelFundRequest applyCancelFundRequest2 = new pomelo.area.ApplyCancelFundRequest();
-					ProtoReader.NoteObject(applyCancelFundRequest2, b);
-					a = applyCancelFundRequest2;
+					ProtoReader.NoteObject(applyCancelFundRequest2, reader);
+					instance = applyCancelFundRequest2;
 				}
-				int areaId = b.ReadInt32();
-				a.areaId = areaId;
+				int areaId = reader.ReadInt32();
+				instance.areaId = areaId;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyCancelFundRequest applyCancelFundRequest3 = new pomelo.area.ApplyCancelFundRequest();
-			ProtoReader.NoteObject(applyCancelFundRequest3, b);
-			a = applyCancelFundRequest3;
+			ProtoReader.NoteObject(applyCancelFundRequest3, reader);
+			instance = applyCancelFundRequest3;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes s2c_code always, and s2c_msg only when it is non-null and non-empty.
 	/// </summary>
-	private static void WriteApplyCancelFundResponse(pomelo.area.ApplyCancelFundResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyCancelFundResponse(pomelo.area.ApplyCancelFundResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyCancelFundResponse))
+		if (instance.GetType() != typeof(pomelo.area.ApplyCancelFundResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyCancelFundResponse), instance.GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg == null)
 		{
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 1 is s2c_code and field 2 is s2c_msg. Other fields are kept as extension data.
 	/// </summary>
-	private static pomelo.area.ApplyCancelFundResponse ReadApplyCancelFundResponse(pomelo.area.ApplyCancelFundResponse a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyCancelFundResponse ReadApplyCancelFundResponse(pomelo.area.ApplyCancelFundResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyCancelFundResponse applyCancelFundResponse = new pomelo.area.ApplyCancelFundResponse();
-						ProtoReader.NoteObject(applyCancelFundResponse, b);
-						a = applyCancelFundResponse;
+						ProtoReader.NoteObject(applyCancelFundResponse, reader);
+						instance = applyCancelFundResponse;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyCancelFundResponse applyCancelFundResponse2 = new pomelo.area.ApplyCancelFundResponse();
-						ProtoReader.NoteObject(applyCancelFundResponse2, b);
-						a = applyCancelFundResponse2;
+						ProtoReader.NoteObject(applyCancelFundResponse2, reader);
+						instance = applyCancelFundResponse2;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyCancelFundResponse applyCancelFundResponse3 = new pomelo.area.ApplyCancelFundResponse();
-					ProtoReader.NoteObject(applyCancelFundResponse3, b);
-					a = applyCancelFundResponse3;
+					ProtoReader.NoteObject(applyCancelFundResponse3, reader);
+					instance = applyCancelFundResponse3;
 				}
-				int s2c_code = b.ReadInt32();
-				a.s2c_code = s2c_code;
+				int s2c_code = reader.ReadInt32();
+				instance.s2c_code = s2c_code;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyCancelFundResponse applyCancelFundResponse4 = new pomelo.area.ApplyCancelFundResponse();
-			ProtoReader.NoteObject(applyCancelFundResponse4, b);
-			a = applyCancelFundResponse4;
+			ProtoReader.NoteObject(applyCancelFundResponse4, reader);
+			instance = applyCancelFundResponse4;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// No known fields. Only stored extension data is written.
 	/// </summary>
-	private static void WriteApplyDailyAwardListRequest(pomelo.area.ApplyDailyAwardListRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyDailyAwardListRequest(pomelo.area.ApplyDailyAwardListRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyDailyAwardListRequest))
+		if (instance.GetType() != typeof(pomelo.area.ApplyDailyAwardListRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardListRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardListRequest), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// All fields go to extension data. An empty payload still yields a fresh instance.
 	/// </summary>
-	private static pomelo.area.ApplyDailyAwardListRequest ReadApplyDailyAwardListRequest(pomelo.area.ApplyDailyAwardListRequest a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyDailyAwardListRequest ReadApplyDailyAwardListRequest(pomelo.area.ApplyDailyAwardListRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (instance == null)
 			{
 				pomelo.area.ApplyDailyAwardListRequest applyDailyAwardListRequest = new pomelo.area.ApplyDailyAwardListRequest();
-				ProtoReader.NoteObject(applyDailyAwardListRequest, b);
-				a = applyDailyAwardListRequest;
+				ProtoReader.NoteObject(applyDailyAwardListRequest, reader);
+				instance = applyDailyAwardListRequest;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyDailyAwardListRequest applyDailyAwardListRequest2 = new pomelo.area.ApplyDailyAwardListRequest();
-			ProtoReader.NoteObject(applyDailyAwardListRequest2, b);
-			a = applyDailyAwardListRequest2;
+			ProtoReader.NoteObject(applyDailyAwardListRequest2, reader);
+			instance = applyDailyAwardListRequest2;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Code and message as in the other responses, then each AreaAward as its own field-3
 	/// sub-message.
 	/// </summary>
-	private static void WriteApplyDailyAwardListResponse(pomelo.area.ApplyDailyAwardListResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyDailyAwardListResponse(pomelo.area.ApplyDailyAwardListResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyDailyAwardListResponse))
+		if (instance.GetType() != typeof(pomelo.area.ApplyDailyAwardListResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardListResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardListResponse), instance.GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg == null)
 		{
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		List<pomelo.area.AreaAward> areaAwardList = a.areaAwardList;
+		List<pomelo.area.AreaAward> areaAwardList = instance.areaAwardList;
 		if (areaAwardList == null)
 		{
 		}
@@ -802,23 +802,23 @@ public sealed partial class ProtobufSerializer : TypeModel
 			List<pomelo.area.AreaAward> list = areaAwardList;
 			foreach (pomelo.area.AreaAward areaAward in list)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(areaAward, b);
-				ProtobufSerializer.WriteAreaAward(areaAward, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(areaAward, writer);
+				ProtobufSerializer.WriteAreaAward(areaAward, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 3 gathers AreaAward entries. Each one is read with null, so each entry is a separate
 	/// object.
 	/// </summary>
-	private static pomelo.area.ApplyDailyAwardListResponse ReadApplyDailyAwardListResponse(pomelo.area.ApplyDailyAwardListResponse a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyDailyAwardListResponse ReadApplyDailyAwardListResponse(pomelo.area.ApplyDailyAwardListResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -826,156 +826,156 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.ApplyDailyAwardListResponse applyDailyAwardListResponse = new pomelo.area.ApplyDailyAwardListResponse();
-							ProtoReader.NoteObject(applyDailyAwardListResponse, b);
-							a = applyDailyAwardListResponse;
+							ProtoReader.NoteObject(applyDailyAwardListResponse, reader);
+							instance = applyDailyAwardListResponse;
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							pomelo.area.ApplyDailyAwardListResponse applyDailyAwardListResponse2 = new pomelo.area.ApplyDailyAwardListResponse();
-							ProtoReader.NoteObject(applyDailyAwardListResponse2, b);
-							a = applyDailyAwardListResponse2;
+							ProtoReader.NoteObject(applyDailyAwardListResponse2, reader);
+							instance = applyDailyAwardListResponse2;
 						}
-						List<pomelo.area.AreaAward> list = a.areaAwardList;
+						List<pomelo.area.AreaAward> list = instance.areaAwardList;
 						if (list == null)
 						{
 							list = new List<pomelo.area.AreaAward>();
 						}
 						// num2 is declared in this branch and again in the field-1 branch. Each
 						// declaration is local to its block.
-						int num2 = b.FieldNumber;
+						int num2 = reader.FieldNumber;
 						do
 						{
 							List<pomelo.area.AreaAward> list2 = list;
-							SubItemToken token = ProtoReader.StartSubItem(b);
-							pomelo.area.AreaAward areaAward = ProtobufSerializer.ReadAreaAward(null, b);
-							ProtoReader.EndSubItem(token, b);
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							pomelo.area.AreaAward areaAward = ProtobufSerializer.ReadAreaAward(null, reader);
+							ProtoReader.EndSubItem(token, reader);
 							list2.Add(areaAward);
 						}
-						while (b.TryReadFieldHeader(num2));
+						while (reader.TryReadFieldHeader(num2));
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						pomelo.area.ApplyDailyAwardListResponse applyDailyAwardListResponse3 = new pomelo.area.ApplyDailyAwardListResponse();
-						ProtoReader.NoteObject(applyDailyAwardListResponse3, b);
-						a = applyDailyAwardListResponse3;
+						ProtoReader.NoteObject(applyDailyAwardListResponse3, reader);
+						instance = applyDailyAwardListResponse3;
 					}
-					string s2c_msg = b.ReadString();
+					string s2c_msg = reader.ReadString();
 					if (s2c_msg != null)
 					{
-						a.s2c_msg = s2c_msg;
+						instance.s2c_msg = s2c_msg;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyDailyAwardListResponse applyDailyAwardListResponse4 = new pomelo.area.ApplyDailyAwardListResponse();
-					ProtoReader.NoteObject(applyDailyAwardListResponse4, b);
-					a = applyDailyAwardListResponse4;
+					ProtoReader.NoteObject(applyDailyAwardListResponse4, reader);
+					instance = applyDailyAwardListResponse4;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyDailyAwardListResponse applyDailyAwardListResponse5 = new pomelo.area.ApplyDailyAwardListResponse();
-			ProtoReader.NoteObject(applyDailyAwardListResponse5, b);
-			a = applyDailyAwardListResponse5;
+			ProtoReader.NoteObject(applyDailyAwardListResponse5, reader);
+			instance = applyDailyAwardListResponse5;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// areaId is always written as field 1, even when it is 0.
 	/// </summary>
-	private static void WriteApplyDailyAwardRequest(pomelo.area.ApplyDailyAwardRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyDailyAwardRequest(pomelo.area.ApplyDailyAwardRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyDailyAwardRequest))
+		if (instance.GetType() != typeof(pomelo.area.ApplyDailyAwardRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardRequest), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardRequest), instance.GetType());
 		}
-		int areaId = a.areaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(areaId, b);
-		ProtoWriter.AppendExtensionData(a, b);
+		int areaId = instance.areaId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(areaId, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Field 1 is areaId. Other fields are kept as extension data.
 	/// </summary>
-	private static pomelo.area.ApplyDailyAwardRequest ReadApplyDailyAwardRequest(pomelo.area.ApplyDailyAwardRequest a, ProtoBuf.ProtoReader b)
+	private static pomelo.area.ApplyDailyAwardRequest ReadApplyDailyAwardRequest(pomelo.area.ApplyDailyAwardRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyDailyAwardRequest applyDailyAwardRequest = new pomelo.area.ApplyDailyAwardRequest();
-					ProtoReader.NoteObject(applyDailyAwardRequest, b);
-					a = applyDailyAwardRequest;
+					ProtoReader.NoteObject(applyDailyAwardRequest, reader);
+					instance = applyDailyAwardRequest;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					pomelo.area.ApplyDailyAwardRequest applyDailyAwardRequest2 = new pomelo.area.ApplyDailyAwardRequest();
-					ProtoReader.NoteObject(applyDailyAwardRequest2, b);
-					a = applyDailyAwardRequest2;
+					ProtoReader.NoteObject(applyDailyAwardRequest2, reader);
+					instance = applyDailyAwardRequest2;
 				}
-				int areaId = b.ReadInt32();
-				a.areaId = areaId;
+				int areaId = reader.ReadInt32();
+				instance.areaId = areaId;
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			pomelo.area.ApplyDailyAwardRequest applyDailyAwardRequest3 = new pomelo.area.ApplyDailyAwardRequest();
-			ProtoReader.NoteObject(applyDailyAwardRequest3, b);
-			a = applyDailyAwardRequest3;
+			ProtoReader.NoteObject(applyDailyAwardRequest3, reader);
+			instance = applyDailyAwardRequest3;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes s2c_code always, and s2c_msg only when it is non-empty, then extension data.
 	/// </summary>
-	private static void WriteApplyDailyAwardResponse(pomelo.area.ApplyDailyAwardResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteApplyDailyAwardResponse(pomelo.area.ApplyDailyAwardResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(pomelo.area.ApplyDailyAwardResponse))
+		if (instance.GetType() != typeof(pomelo.area.ApplyDailyAwardResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardResponse), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ApplyDailyAwardResponse), instance.GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if (s2c_msg == null)
 		{
 		}
 		else if (!(s2c_msg == ""))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(s2c_msg, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 }

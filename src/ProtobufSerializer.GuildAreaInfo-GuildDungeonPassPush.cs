@@ -11,138 +11,138 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// Fields are applied onto an existing instance when one is passed in. Fields missing from the
     /// stream keep their current values, and fields that are present overwrite them.
     /// </summary>
-    private static GuildAreaInfo ReadGuildAreaInfo(GuildAreaInfo a, ProtoReader b)
+    private static GuildAreaInfo ReadGuildAreaInfo(GuildAreaInfo instance, ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Fields may arrive in any order, and if a field repeats, the last value wins.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             int num2;
             if (num == 1)
             {
                 // The target is created lazily on the first field, so a caller-supplied instance
                 // is reused as it is.
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo = new GuildAreaInfo();
                     // NoteObject registers the new instance with the reader before its fields are
                     // filled, so reference tracking can resolve it while its fields are still
                     // being read.
-                    ProtoReader.NoteObject(guildAreaInfo, b);
-                    a = guildAreaInfo;
+                    ProtoReader.NoteObject(guildAreaInfo, reader);
+                    instance = guildAreaInfo;
                 }
-                num2 = b.ReadInt32();
-                a.areaId = num2;
+                num2 = reader.ReadInt32();
+                instance.areaId = num2;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo2 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo2, b);
-                    a = guildAreaInfo2;
+                    ProtoReader.NoteObject(guildAreaInfo2, reader);
+                    instance = guildAreaInfo2;
                 }
-                num2 = b.ReadInt32();
-                a.applied = num2;
+                num2 = reader.ReadInt32();
+                instance.applied = num2;
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo3 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo3, b);
-                    a = guildAreaInfo3;
+                    ProtoReader.NoteObject(guildAreaInfo3, reader);
+                    instance = guildAreaInfo3;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 // A null result leaves the existing value untouched. An empty string from the
                 // stream is still assigned.
                 if (text != null)
                 {
-                    a.guildId = text;
+                    instance.guildId = text;
                 }
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo4 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo4, b);
-                    a = guildAreaInfo4;
+                    ProtoReader.NoteObject(guildAreaInfo4, reader);
+                    instance = guildAreaInfo4;
                 }
-                string text2 = b.ReadString();
+                string text2 = reader.ReadString();
                 if (text2 != null)
                 {
-                    a.guildName = text2;
+                    instance.guildName = text2;
                 }
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo5 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo5, b);
-                    a = guildAreaInfo5;
+                    ProtoReader.NoteObject(guildAreaInfo5, reader);
+                    instance = guildAreaInfo5;
                 }
-                string text3 = b.ReadString();
+                string text3 = reader.ReadString();
                 if (text3 != null)
                 {
-                    a.guildName1 = text3;
+                    instance.guildName1 = text3;
                 }
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo6 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo6, b);
-                    a = guildAreaInfo6;
+                    ProtoReader.NoteObject(guildAreaInfo6, reader);
+                    instance = guildAreaInfo6;
                 }
-                string text4 = b.ReadString();
+                string text4 = reader.ReadString();
                 if (text4 != null)
                 {
-                    a.guildName2 = text4;
+                    instance.guildName2 = text4;
                 }
             }
             else
             {
                 // Unknown field numbers are kept as raw extension data instead of being dropped,
                 // so a newer sender's fields survive a read followed by a write.
-                if (a == null)
+                if (instance == null)
                 {
                     GuildAreaInfo guildAreaInfo7 = new GuildAreaInfo();
-                    ProtoReader.NoteObject(guildAreaInfo7, b);
-                    a = guildAreaInfo7;
+                    ProtoReader.NoteObject(guildAreaInfo7, reader);
+                    instance = guildAreaInfo7;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
         // An empty message, with no fields at all, still yields a new default instance rather than
         // null.
-        if (a == null)
+        if (instance == null)
         {
             GuildAreaInfo guildAreaInfo8 = new GuildAreaInfo();
-            ProtoReader.NoteObject(guildAreaInfo8, b);
-            a = guildAreaInfo8;
+            ProtoReader.NoteObject(guildAreaInfo8, reader);
+            instance = guildAreaInfo8;
         }
-        return a;
+        return instance;
     }
 
     /// <summary>
     /// Field numbers 1 to 14 are the wire contract. The read method must map the same numbers to
     /// the same members, and renumbering breaks compatibility with peers.
     /// </summary>
-    private static void WriteGuildBaseInfo(GuildBaseInfo a, ProtoWriter b)
+    private static void WriteGuildBaseInfo(GuildBaseInfo instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildBaseInfo);
+        bool flag = instance.GetType() != typeof(GuildBaseInfo);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBaseInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBaseInfo), instance.GetType());
         }
         // Strings follow the skip-default rule: null and "" are both left out, and both read back
         // as the type's default. So an empty string and null cannot be told apart after a round
         // trip.
-        string guildId = a.guildId;
+        string guildId = instance.guildId;
         bool flag2 = guildId == null;
         if (!flag2)
         {
@@ -151,22 +151,22 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 // Field 1 with the String wire type (2) gives the single header byte (1 << 3) | 2
                 // = 0x0A, followed by the UTF-8 length and bytes.
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(guildId, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoWriter.WriteString(guildId, writer);
             }
         }
-        string name = a.name;
+        string name = instance.name;
         bool flag4 = name == null;
         if (!flag4)
         {
             bool flag5 = name != "";
             if (flag5)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(name, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(name, writer);
             }
         }
-        int level = a.level;
+        int level = instance.level;
         // Zero integers are omitted, and the reader then leaves the field at its default of zero,
         // so the decoded value is still correct. Example: level 300 is written as header 0x18
         // followed by the varint bytes 0xAC 0x02.
@@ -175,612 +175,612 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             // WriteInt32 with a negative value produces a 10-byte varint, so negative values cost
             // the most space.
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(level, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        string presidentId = a.presidentId;
+        string presidentId = instance.presidentId;
         bool flag7 = presidentId == null;
         if (!flag7)
         {
             bool flag8 = presidentId != "";
             if (flag8)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(presidentId, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                ProtoWriter.WriteString(presidentId, writer);
             }
         }
-        string presidentName = a.presidentName;
+        string presidentName = instance.presidentName;
         bool flag9 = presidentName == null;
         if (!flag9)
         {
             bool flag10 = presidentName != "";
             if (flag10)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                ProtoWriter.WriteString(presidentName, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                ProtoWriter.WriteString(presidentName, writer);
             }
         }
-        int memberNum = a.memberNum;
+        int memberNum = instance.memberNum;
         bool flag11 = memberNum != 0;
         if (flag11)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(memberNum, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(memberNum, writer);
         }
-        int memberMax = a.memberMax;
+        int memberMax = instance.memberMax;
         bool flag12 = memberMax != 0;
         if (flag12)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(memberMax, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(memberMax, writer);
         }
-        int entryLevel = a.entryLevel;
+        int entryLevel = instance.entryLevel;
         bool flag13 = entryLevel != 0;
         if (flag13)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(entryLevel, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(entryLevel, writer);
         }
-        int guildMode = a.guildMode;
+        int guildMode = instance.guildMode;
         bool flag14 = guildMode != 0;
         if (flag14)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(guildMode, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guildMode, writer);
         }
-        string guildIcon = a.guildIcon;
+        string guildIcon = instance.guildIcon;
         bool flag15 = guildIcon == null;
         if (!flag15)
         {
             bool flag16 = guildIcon != "";
             if (flag16)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-                ProtoWriter.WriteString(guildIcon, b);
+                ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                ProtoWriter.WriteString(guildIcon, writer);
             }
         }
-        int presidentPro = a.presidentPro;
+        int presidentPro = instance.presidentPro;
         bool flag17 = presidentPro != 0;
         if (flag17)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(presidentPro, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(presidentPro, writer);
         }
-        int presidentLevel = a.presidentLevel;
+        int presidentLevel = instance.presidentLevel;
         bool flag18 = presidentLevel != 0;
         if (flag18)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(presidentLevel, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(presidentLevel, writer);
         }
-        int entryUpLevel = a.entryUpLevel;
+        int entryUpLevel = instance.entryUpLevel;
         bool flag19 = entryUpLevel != 0;
         if (flag19)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(entryUpLevel, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(entryUpLevel, writer);
         }
-        string createTime = a.createTime;
+        string createTime = instance.createTime;
         bool flag20 = createTime == null;
         if (!flag20)
         {
             bool flag21 = createTime != "";
             if (flag21)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-                ProtoWriter.WriteString(createTime, b);
+                ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+                ProtoWriter.WriteString(createTime, writer);
             }
         }
         // Extension data is written last, after all known fields, so unknown fields appear after
         // the known ones in the output.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// This mirrors the writer: each known field number is assigned directly, and any other number
     /// goes to extension data.
     /// </summary>
-    private static GuildBaseInfo ReadGuildBaseInfo(GuildBaseInfo a, ProtoReader b)
+    private static GuildBaseInfo ReadGuildBaseInfo(GuildBaseInfo instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo, b);
-                    a = guildBaseInfo;
+                    ProtoReader.NoteObject(guildBaseInfo, reader);
+                    instance = guildBaseInfo;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.guildId = text;
+                    instance.guildId = text;
                 }
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo2 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo2, b);
-                    a = guildBaseInfo2;
+                    ProtoReader.NoteObject(guildBaseInfo2, reader);
+                    instance = guildBaseInfo2;
                 }
-                string text2 = b.ReadString();
+                string text2 = reader.ReadString();
                 if (text2 != null)
                 {
-                    a.name = text2;
+                    instance.name = text2;
                 }
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo3 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo3, b);
-                    a = guildBaseInfo3;
+                    ProtoReader.NoteObject(guildBaseInfo3, reader);
+                    instance = guildBaseInfo3;
                 }
                 // A missing field is never written as zero, so this assignment only runs when the
                 // sender held a non-zero value or wrote zero explicitly.
-                int num2 = b.ReadInt32();
-                a.level = num2;
+                int num2 = reader.ReadInt32();
+                instance.level = num2;
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo4 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo4, b);
-                    a = guildBaseInfo4;
+                    ProtoReader.NoteObject(guildBaseInfo4, reader);
+                    instance = guildBaseInfo4;
                 }
-                string text3 = b.ReadString();
+                string text3 = reader.ReadString();
                 if (text3 != null)
                 {
-                    a.presidentId = text3;
+                    instance.presidentId = text3;
                 }
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo5 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo5, b);
-                    a = guildBaseInfo5;
+                    ProtoReader.NoteObject(guildBaseInfo5, reader);
+                    instance = guildBaseInfo5;
                 }
-                string text4 = b.ReadString();
+                string text4 = reader.ReadString();
                 if (text4 != null)
                 {
-                    a.presidentName = text4;
+                    instance.presidentName = text4;
                 }
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo6 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo6, b);
-                    a = guildBaseInfo6;
+                    ProtoReader.NoteObject(guildBaseInfo6, reader);
+                    instance = guildBaseInfo6;
                 }
-                int num2 = b.ReadInt32();
-                a.memberNum = num2;
+                int num2 = reader.ReadInt32();
+                instance.memberNum = num2;
             }
             else if (num == 7)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo7 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo7, b);
-                    a = guildBaseInfo7;
+                    ProtoReader.NoteObject(guildBaseInfo7, reader);
+                    instance = guildBaseInfo7;
                 }
-                int num2 = b.ReadInt32();
-                a.memberMax = num2;
+                int num2 = reader.ReadInt32();
+                instance.memberMax = num2;
             }
             else if (num == 8)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo8 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo8, b);
-                    a = guildBaseInfo8;
+                    ProtoReader.NoteObject(guildBaseInfo8, reader);
+                    instance = guildBaseInfo8;
                 }
-                int num2 = b.ReadInt32();
-                a.entryLevel = num2;
+                int num2 = reader.ReadInt32();
+                instance.entryLevel = num2;
             }
             else if (num == 9)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo9 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo9, b);
-                    a = guildBaseInfo9;
+                    ProtoReader.NoteObject(guildBaseInfo9, reader);
+                    instance = guildBaseInfo9;
                 }
-                int num2 = b.ReadInt32();
-                a.guildMode = num2;
+                int num2 = reader.ReadInt32();
+                instance.guildMode = num2;
             }
             else if (num == 10)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo10 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo10, b);
-                    a = guildBaseInfo10;
+                    ProtoReader.NoteObject(guildBaseInfo10, reader);
+                    instance = guildBaseInfo10;
                 }
-                string text5 = b.ReadString();
+                string text5 = reader.ReadString();
                 if (text5 != null)
                 {
-                    a.guildIcon = text5;
+                    instance.guildIcon = text5;
                 }
             }
             else if (num == 11)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo11 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo11, b);
-                    a = guildBaseInfo11;
+                    ProtoReader.NoteObject(guildBaseInfo11, reader);
+                    instance = guildBaseInfo11;
                 }
-                int num2 = b.ReadInt32();
-                a.presidentPro = num2;
+                int num2 = reader.ReadInt32();
+                instance.presidentPro = num2;
             }
             else if (num == 12)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo12 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo12, b);
-                    a = guildBaseInfo12;
+                    ProtoReader.NoteObject(guildBaseInfo12, reader);
+                    instance = guildBaseInfo12;
                 }
-                int num2 = b.ReadInt32();
-                a.presidentLevel = num2;
+                int num2 = reader.ReadInt32();
+                instance.presidentLevel = num2;
             }
             else if (num == 13)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo13 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo13, b);
-                    a = guildBaseInfo13;
+                    ProtoReader.NoteObject(guildBaseInfo13, reader);
+                    instance = guildBaseInfo13;
                 }
-                int num2 = b.ReadInt32();
-                a.entryUpLevel = num2;
+                int num2 = reader.ReadInt32();
+                instance.entryUpLevel = num2;
             }
             else if (num == 14)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo14 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo14, b);
-                    a = guildBaseInfo14;
+                    ProtoReader.NoteObject(guildBaseInfo14, reader);
+                    instance = guildBaseInfo14;
                 }
-                string text6 = b.ReadString();
+                string text6 = reader.ReadString();
                 if (text6 != null)
                 {
-                    a.createTime = text6;
+                    instance.createTime = text6;
                 }
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBaseInfo guildBaseInfo15 = new GuildBaseInfo();
-                    ProtoReader.NoteObject(guildBaseInfo15, b);
-                    a = guildBaseInfo15;
+                    ProtoReader.NoteObject(guildBaseInfo15, reader);
+                    instance = guildBaseInfo15;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildBaseInfo guildBaseInfo16 = new GuildBaseInfo();
-            ProtoReader.NoteObject(guildBaseInfo16, b);
-            a = guildBaseInfo16;
+            ProtoReader.NoteObject(guildBaseInfo16, reader);
+            instance = guildBaseInfo16;
         }
-        return a;
+        return instance;
     }
 
     /// <summary>
     /// The request index is written even when it is zero, so the reader always finds field 1 and a
     /// zero index still appears on the wire.
     /// </summary>
-    private static void WriteGuildBossInspireRequest(GuildBossInspireRequest a, ProtoWriter b)
+    private static void WriteGuildBossInspireRequest(GuildBossInspireRequest instance, ProtoWriter writer)
     {
         // Only the exact type is accepted, because this writer has no encoding for subclasses; a
         // derived instance would lose its extra members without anyone noticing, so it throws
         // instead.
-        bool flag = a.GetType() != typeof(GuildBossInspireRequest);
+        bool flag = instance.GetType() != typeof(GuildBossInspireRequest);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossInspireRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossInspireRequest), instance.GetType());
         }
         // Unlike the optional members, this field has no zero check.
-        int c2s_index = a.c2s_index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(c2s_index, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int c2s_index = instance.c2s_index;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(c2s_index, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// An empty request reads back with an index of zero, which is the same value as an explicitly
     /// written zero.
     /// </summary>
-    private static GuildBossInspireRequest ReadGuildBossInspireRequest(GuildBossInspireRequest a, ProtoReader b)
+    private static GuildBossInspireRequest ReadGuildBossInspireRequest(GuildBossInspireRequest instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossInspireRequest guildBossInspireRequest = new GuildBossInspireRequest();
-                    ProtoReader.NoteObject(guildBossInspireRequest, b);
-                    a = guildBossInspireRequest;
+                    ProtoReader.NoteObject(guildBossInspireRequest, reader);
+                    instance = guildBossInspireRequest;
                 }
-                int num2 = b.ReadInt32();
-                a.c2s_index = num2;
+                int num2 = reader.ReadInt32();
+                instance.c2s_index = num2;
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossInspireRequest guildBossInspireRequest2 = new GuildBossInspireRequest();
-                    ProtoReader.NoteObject(guildBossInspireRequest2, b);
-                    a = guildBossInspireRequest2;
+                    ProtoReader.NoteObject(guildBossInspireRequest2, reader);
+                    instance = guildBossInspireRequest2;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildBossInspireRequest guildBossInspireRequest3 = new GuildBossInspireRequest();
-            ProtoReader.NoteObject(guildBossInspireRequest3, b);
-            a = guildBossInspireRequest3;
+            ProtoReader.NoteObject(guildBossInspireRequest3, reader);
+            instance = guildBossInspireRequest3;
         }
-        return a;
+        return instance;
     }
 
-    private static void WriteGuildBossInspireResponse(GuildBossInspireResponse a, ProtoWriter b)
+    private static void WriteGuildBossInspireResponse(GuildBossInspireResponse instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildBossInspireResponse);
+        bool flag = instance.GetType() != typeof(GuildBossInspireResponse);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossInspireResponse), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossInspireResponse), instance.GetType());
         }
         // The status code is always written, even when zero, so the reader always receives field
         // 1. The message text, by contrast, is dropped when it is null or empty.
-        int s2c_code = a.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(s2c_code, b);
-        string s2c_msg = a.s2c_msg;
+        int s2c_code = instance.s2c_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         bool flag2 = s2c_msg == null;
         if (!flag2)
         {
             bool flag3 = s2c_msg != "";
             if (flag3)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(s2c_msg, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(s2c_msg, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// A response with only field 2 still produces an instance whose code keeps its default value.
     /// </summary>
-    private static GuildBossInspireResponse ReadGuildBossInspireResponse(GuildBossInspireResponse a, ProtoReader b)
+    private static GuildBossInspireResponse ReadGuildBossInspireResponse(GuildBossInspireResponse instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossInspireResponse guildBossInspireResponse = new GuildBossInspireResponse();
-                    ProtoReader.NoteObject(guildBossInspireResponse, b);
-                    a = guildBossInspireResponse;
+                    ProtoReader.NoteObject(guildBossInspireResponse, reader);
+                    instance = guildBossInspireResponse;
                 }
-                int num2 = b.ReadInt32();
-                a.s2c_code = num2;
+                int num2 = reader.ReadInt32();
+                instance.s2c_code = num2;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossInspireResponse guildBossInspireResponse3 = new GuildBossInspireResponse();
-                    ProtoReader.NoteObject(guildBossInspireResponse3, b);
-                    a = guildBossInspireResponse3;
+                    ProtoReader.NoteObject(guildBossInspireResponse3, reader);
+                    instance = guildBossInspireResponse3;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossInspireResponse guildBossInspireResponse4 = new GuildBossInspireResponse();
-                    ProtoReader.NoteObject(guildBossInspireResponse4, b);
-                    a = guildBossInspireResponse4;
+                    ProtoReader.NoteObject(guildBossInspireResponse4, reader);
+                    instance = guildBossInspireResponse4;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildBossInspireResponse guildBossInspireResponse5 = new GuildBossInspireResponse();
-            ProtoReader.NoteObject(guildBossInspireResponse5, b);
-            a = guildBossInspireResponse5;
+            ProtoReader.NoteObject(guildBossInspireResponse5, reader);
+            instance = guildBossInspireResponse5;
         }
-        return a;
+        return instance;
     }
 
-    private static void WriteGuildBossRankInfo(GuildBossRankInfo a, ProtoWriter b)
+    private static void WriteGuildBossRankInfo(GuildBossRankInfo instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildBossRankInfo);
+        bool flag = instance.GetType() != typeof(GuildBossRankInfo);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossRankInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBossRankInfo), instance.GetType());
         }
         // Every number in this message is written unconditionally, even when zero. A rank entry
         // therefore always carries rank, pro, damage and level.
-        int rank = a.rank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(rank, b);
-        string id = a.id;
+        int rank = instance.rank;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(rank, writer);
+        string id = instance.id;
         // Only null is skipped here. An empty id is still written as a zero-length string, unlike
         // the guild profile, which drops "".
         bool flag2 = id == null;
         if (!flag2)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(id, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(id, writer);
         }
-        int pro = a.pro;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(pro, b);
-        string name = a.name;
+        int pro = instance.pro;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(pro, writer);
+        string name = instance.name;
         bool flag3 = name == null;
         if (!flag3)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(name, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
         // Damage uses a 64-bit varint. Values above Int32.MaxValue (2147483647) need up to 9 bytes
         // for positive numbers.
-        long damage = a.damage;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt64(damage, b);
-        int level = a.level;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteInt32(level, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        long damage = instance.damage;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(damage, writer);
+        int level = instance.level;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(level, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// Reads rank entries in any field order. An entry without a damage field keeps its default of
     /// zero.
     /// </summary>
-    private static GuildBossRankInfo ReadGuildBossRankInfo(GuildBossRankInfo a, ProtoReader b)
+    private static GuildBossRankInfo ReadGuildBossRankInfo(GuildBossRankInfo instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo, b);
-                    a = guildBossRankInfo;
+                    ProtoReader.NoteObject(guildBossRankInfo, reader);
+                    instance = guildBossRankInfo;
                 }
-                int num2 = b.ReadInt32();
-                a.rank = num2;
+                int num2 = reader.ReadInt32();
+                instance.rank = num2;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo2 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo2, b);
-                    a = guildBossRankInfo2;
+                    ProtoReader.NoteObject(guildBossRankInfo2, reader);
+                    instance = guildBossRankInfo2;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.id = text;
+                    instance.id = text;
                 }
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo3 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo3, b);
-                    a = guildBossRankInfo3;
+                    ProtoReader.NoteObject(guildBossRankInfo3, reader);
+                    instance = guildBossRankInfo3;
                 }
-                int num2 = b.ReadInt32();
-                a.pro = num2;
+                int num2 = reader.ReadInt32();
+                instance.pro = num2;
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo4 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo4, b);
-                    a = guildBossRankInfo4;
+                    ProtoReader.NoteObject(guildBossRankInfo4, reader);
+                    instance = guildBossRankInfo4;
                 }
-                string text2 = b.ReadString();
+                string text2 = reader.ReadString();
                 if (text2 != null)
                 {
-                    a.name = text2;
+                    instance.name = text2;
                 }
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo5 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo5, b);
-                    a = guildBossRankInfo5;
+                    ProtoReader.NoteObject(guildBossRankInfo5, reader);
+                    instance = guildBossRankInfo5;
                 }
                 // Damage must be read with ReadInt64 to match the writer. A 32-bit read would fail
                 // or truncate on large damage values.
-                long damage = b.ReadInt64();
-                a.damage = damage;
+                long damage = reader.ReadInt64();
+                instance.damage = damage;
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo6 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo6, b);
-                    a = guildBossRankInfo6;
+                    ProtoReader.NoteObject(guildBossRankInfo6, reader);
+                    instance = guildBossRankInfo6;
                 }
-                int num2 = b.ReadInt32();
-                a.level = num2;
+                int num2 = reader.ReadInt32();
+                instance.level = num2;
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBossRankInfo guildBossRankInfo7 = new GuildBossRankInfo();
-                    ProtoReader.NoteObject(guildBossRankInfo7, b);
-                    a = guildBossRankInfo7;
+                    ProtoReader.NoteObject(guildBossRankInfo7, reader);
+                    instance = guildBossRankInfo7;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildBossRankInfo guildBossRankInfo8 = new GuildBossRankInfo();
-            ProtoReader.NoteObject(guildBossRankInfo8, b);
-            a = guildBossRankInfo8;
+            ProtoReader.NoteObject(guildBossRankInfo8, reader);
+            instance = guildBossRankInfo8;
         }
-        return a;
+        return instance;
     }
 
-    private static void WriteGuildBuff(GuildBuff a, ProtoWriter b)
+    private static void WriteGuildBuff(GuildBuff instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildBuff);
+        bool flag = instance.GetType() != typeof(GuildBuff);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBuff), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildBuff), instance.GetType());
         }
-        int level = a.level;
+        int level = instance.level;
         // Buff level and fund are skipped when zero, while the attribute lists are written for
         // every element present.
         bool flag2 = level != 0;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(level, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        List<AttributeBase> currentAttrs = a.currentAttrs;
+        List<AttributeBase> currentAttrs = instance.currentAttrs;
         // A null list writes nothing, and so does an empty list. Neither can be told apart from an
         // absent field when reading.
         bool flag3 = currentAttrs != null;
@@ -791,250 +791,250 @@ public sealed partial class ProtobufSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     AttributeBase attributeBase = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested bytes are known, so every write between them must belong to this
                     // attribute.
-                    SubItemToken token = ProtoWriter.StartSubItem(attributeBase, b);
-                    WriteAttributeBase(attributeBase, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(attributeBase, writer);
+                    WriteAttributeBase(attributeBase, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        List<AttributeBase> nextAttrs = a.nextAttrs;
+        List<AttributeBase> nextAttrs = instance.nextAttrs;
         bool flag4 = nextAttrs != null;
         if (flag4)
         {
             foreach (AttributeBase attributeBase2 in nextAttrs)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(attributeBase2, b);
-                WriteAttributeBase(attributeBase2, b);
-                ProtoWriter.EndSubItem(token2, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token2 = ProtoWriter.StartSubItem(attributeBase2, writer);
+                WriteAttributeBase(attributeBase2, writer);
+                ProtoWriter.EndSubItem(token2, writer);
             }
         }
-        int needFund = a.needFund;
+        int needFund = instance.needFund;
         bool flag5 = needFund != 0;
         if (flag5)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(needFund, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(needFund, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// Nested attributes are delegated to ReadAttributeBase within their own sub-item bounds, so a
     /// malformed attribute cannot consume bytes from the fields that follow it.
     /// </summary>
-    private static GuildBuff ReadGuildBuff(GuildBuff a, ProtoReader b)
+    private static GuildBuff ReadGuildBuff(GuildBuff instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBuff guildBuff = new GuildBuff();
-                    ProtoReader.NoteObject(guildBuff, b);
-                    a = guildBuff;
+                    ProtoReader.NoteObject(guildBuff, reader);
+                    instance = guildBuff;
                 }
-                int num2 = b.ReadInt32();
-                a.level = num2;
+                int num2 = reader.ReadInt32();
+                instance.level = num2;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBuff guildBuff2 = new GuildBuff();
-                    ProtoReader.NoteObject(guildBuff2, b);
-                    a = guildBuff2;
+                    ProtoReader.NoteObject(guildBuff2, reader);
+                    instance = guildBuff2;
                 }
                 List<AttributeBase> list;
                 // An existing list on the target is reused and extended rather than replaced.
-                if ((list = a.currentAttrs) == null)
+                if ((list = instance.currentAttrs) == null)
                 {
                     list = new List<AttributeBase>();
-                    a.currentAttrs = list;
+                    instance.currentAttrs = list;
                 }
                 // Consecutive entries with the same field number are read in one pass.
                 // TryReadFieldHeader only consumes the next header when it matches this field, so
                 // a different field falls through to the outer loop.
-                int fieldNumber = b.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    SubItemToken token = ProtoReader.StartSubItem(b);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each attribute is read into a fresh object (null target), so entries never
                     // merge into one another.
-                    AttributeBase attributeBase = ReadAttributeBase(null, b);
-                    ProtoReader.EndSubItem(token, b);
+                    AttributeBase attributeBase = ReadAttributeBase(null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list.Add(attributeBase);
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBuff guildBuff3 = new GuildBuff();
-                    ProtoReader.NoteObject(guildBuff3, b);
-                    a = guildBuff3;
+                    ProtoReader.NoteObject(guildBuff3, reader);
+                    instance = guildBuff3;
                 }
                 List<AttributeBase> list2;
-                if ((list2 = a.nextAttrs) == null)
+                if ((list2 = instance.nextAttrs) == null)
                 {
                     list2 = new List<AttributeBase>();
-                    a.nextAttrs = list2;
+                    instance.nextAttrs = list2;
                 }
                 // Same run-reading rule as field 2, but here entries are collected into the
                 // next-level attribute list.
-                int fieldNumber2 = b.FieldNumber;
+                int fieldNumber2 = reader.FieldNumber;
                 do
                 {
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    AttributeBase attributeBase2 = ReadAttributeBase(null, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    AttributeBase attributeBase2 = ReadAttributeBase(null, reader);
+                    ProtoReader.EndSubItem(token2, reader);
                     list2.Add(attributeBase2);
                 }
-                while (b.TryReadFieldHeader(fieldNumber2));
+                while (reader.TryReadFieldHeader(fieldNumber2));
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBuff guildBuff4 = new GuildBuff();
-                    ProtoReader.NoteObject(guildBuff4, b);
-                    a = guildBuff4;
+                    ProtoReader.NoteObject(guildBuff4, reader);
+                    instance = guildBuff4;
                 }
-                int num2 = b.ReadInt32();
-                a.needFund = num2;
+                int num2 = reader.ReadInt32();
+                instance.needFund = num2;
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildBuff guildBuff5 = new GuildBuff();
-                    ProtoReader.NoteObject(guildBuff5, b);
-                    a = guildBuff5;
+                    ProtoReader.NoteObject(guildBuff5, reader);
+                    instance = guildBuff5;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildBuff guildBuff6 = new GuildBuff();
-            ProtoReader.NoteObject(guildBuff6, b);
-            a = guildBuff6;
+            ProtoReader.NoteObject(guildBuff6, reader);
+            instance = guildBuff6;
         }
-        return a;
+        return instance;
     }
 
-    private static void WriteGuildDungeonOpenPush(GuildDungeonOpenPush a, ProtoWriter b)
+    private static void WriteGuildDungeonOpenPush(GuildDungeonOpenPush instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildDungeonOpenPush);
+        bool flag = instance.GetType() != typeof(GuildDungeonOpenPush);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildDungeonOpenPush), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildDungeonOpenPush), instance.GetType());
         }
         // The open and clear notices share the response layout: the code is always present and the
         // message is optional.
-        int s2c_code = a.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(s2c_code, b);
-        string s2c_msg = a.s2c_msg;
+        int s2c_code = instance.s2c_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         bool flag2 = s2c_msg == null;
         if (!flag2)
         {
             bool flag3 = s2c_msg != "";
             if (flag3)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(s2c_msg, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(s2c_msg, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// Unknown fields in a push are kept for re-serialisation, just as in the request and response
     /// types.
     /// </summary>
-    private static GuildDungeonOpenPush ReadGuildDungeonOpenPush(GuildDungeonOpenPush a, ProtoReader b)
+    private static GuildDungeonOpenPush ReadGuildDungeonOpenPush(GuildDungeonOpenPush instance, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildDungeonOpenPush guildDungeonOpenPush = new GuildDungeonOpenPush();
-                    ProtoReader.NoteObject(guildDungeonOpenPush, b);
-                    a = guildDungeonOpenPush;
+                    ProtoReader.NoteObject(guildDungeonOpenPush, reader);
+                    instance = guildDungeonOpenPush;
                 }
-                int num2 = b.ReadInt32();
-                a.s2c_code = num2;
+                int num2 = reader.ReadInt32();
+                instance.s2c_code = num2;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildDungeonOpenPush guildDungeonOpenPush2 = new GuildDungeonOpenPush();
-                    ProtoReader.NoteObject(guildDungeonOpenPush2, b);
-                    a = guildDungeonOpenPush2;
+                    ProtoReader.NoteObject(guildDungeonOpenPush2, reader);
+                    instance = guildDungeonOpenPush2;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             }
             else
             {
-                if (a == null)
+                if (instance == null)
                 {
                     GuildDungeonOpenPush guildDungeonOpenPush3 = new GuildDungeonOpenPush();
-                    ProtoReader.NoteObject(guildDungeonOpenPush3, b);
-                    a = guildDungeonOpenPush3;
+                    ProtoReader.NoteObject(guildDungeonOpenPush3, reader);
+                    instance = guildDungeonOpenPush3;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             GuildDungeonOpenPush guildDungeonOpenPush4 = new GuildDungeonOpenPush();
-            ProtoReader.NoteObject(guildDungeonOpenPush4, b);
-            a = guildDungeonOpenPush4;
+            ProtoReader.NoteObject(guildDungeonOpenPush4, reader);
+            instance = guildDungeonOpenPush4;
         }
-        return a;
+        return instance;
     }
 
-    private static void WriteGuildDungeonPassPush(GuildDungeonPassPush a, ProtoWriter b)
+    private static void WriteGuildDungeonPassPush(GuildDungeonPassPush instance, ProtoWriter writer)
     {
-        bool flag = a.GetType() != typeof(GuildDungeonPassPush);
+        bool flag = instance.GetType() != typeof(GuildDungeonPassPush);
         if (flag)
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GuildDungeonPassPush), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GuildDungeonPassPush), instance.GetType());
         }
-        int s2c_code = a.s2c_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(s2c_code, b);
-        string s2c_msg = a.s2c_msg;
+        int s2c_code = instance.s2c_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         bool flag2 = s2c_msg == null;
         if (!flag2)
         {
             bool flag3 = s2c_msg != "";
             if (flag3)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(s2c_msg, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(s2c_msg, writer);
             }
         }
         // The dungeon count is written even when it is zero, so receivers always get field 3.
-        int dungeonCount = a.dungeonCount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(dungeonCount, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int dungeonCount = instance.dungeonCount;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(dungeonCount, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

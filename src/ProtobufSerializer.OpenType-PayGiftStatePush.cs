@@ -11,20 +11,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// The enum travels as field 1 with wire values 1 and 2; any other OpenType value throws rather
 	/// than writing an unknown number.
 	/// </summary>
-	private static void WriteOpenType(OpenType a, ProtoBuf.ProtoWriter b)
+	private static void WriteOpenType(OpenType instance, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		if(a == OpenType.nf_silver)
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		if(instance == OpenType.nf_silver)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(1, b);
+			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		}
-		else if(a == OpenType.nf_gold)
+		else if(instance == OpenType.nf_gold)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(2, b);
+			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
 		}
 	}
 
@@ -32,10 +32,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Mirrors WriteOpenType: only 1 and 2 are accepted, anything else throws, so both methods must
 	/// change together if a member is added.
 	/// </summary>
-	private static OpenType ReadOpenType(OpenType a, ProtoBuf.ProtoReader b)
+	private static OpenType ReadOpenType(OpenType instance, ProtoBuf.ProtoReader reader)
 	{
 		OpenType result = default(OpenType);
-		int num = b.ReadInt32();
+		int num = reader.ReadInt32();
 		if(num == 1)
 		{
 			result = OpenType.nf_silver;
@@ -46,63 +46,63 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			b.ThrowEnumException(typeof(OpenType), num);
+			reader.ThrowEnumException(typeof(OpenType), num);
 		}
 		return result;
 	}
 
-	private static void WriteOutGoddessSceneRequest(OutGoddessSceneRequest a, ProtoBuf.ProtoWriter b)
+	private static void WriteOutGoddessSceneRequest(OutGoddessSceneRequest instance, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is written; a derived instance throws because this serializer has no
 		// subtype fields for it.
-		if(((object)a).GetType() != typeof(OutGoddessSceneRequest))
+		if(((object)instance).GetType() != typeof(OutGoddessSceneRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneRequest), ((object)instance).GetType());
 		}
 		// The request has no fields of its own; only unknown fields kept from an earlier read are
 		// written back.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Every field is unknown to this type, so each one is kept as extension data instead of being
 	/// dropped.
 	/// </summary>
-	private static OutGoddessSceneRequest ReadOutGoddessSceneRequest(OutGoddessSceneRequest a, ProtoBuf.ProtoReader b)
+	private static OutGoddessSceneRequest ReadOutGoddessSceneRequest(OutGoddessSceneRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
-			if(a == null)
+			if(instance == null)
 			{
 				OutGoddessSceneRequest outGoddessSceneRequest = new OutGoddessSceneRequest();
-				ProtoBuf.ProtoReader.NoteObject(outGoddessSceneRequest, b);
-				a = outGoddessSceneRequest;
+				ProtoBuf.ProtoReader.NoteObject(outGoddessSceneRequest, reader);
+				instance = outGoddessSceneRequest;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
 		// An empty message still yields a new object, so callers never receive null.
-		if(a == null)
+		if(instance == null)
 		{
 			OutGoddessSceneRequest outGoddessSceneRequest2 = new OutGoddessSceneRequest();
-			ProtoBuf.ProtoReader.NoteObject(outGoddessSceneRequest2, b);
-			a = outGoddessSceneRequest2;
+			ProtoBuf.ProtoReader.NoteObject(outGoddessSceneRequest2, reader);
+			instance = outGoddessSceneRequest2;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WriteOutGoddessSceneResponse(OutGoddessSceneResponse a, ProtoBuf.ProtoWriter b)
+	private static void WriteOutGoddessSceneResponse(OutGoddessSceneResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(OutGoddessSceneResponse))
+		if(((object)instance).GetType() != typeof(OutGoddessSceneResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneResponse), ((object)instance).GetType());
 		}
 		// The code is always written, even when zero, so the reader sees field 1 on every
 		// response.
-		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		// Null and empty messages both omit field 2; after a round trip the reader cannot tell
 		// them apart.
 		if(s2c_msg == null)
@@ -110,36 +110,36 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if(!(s2c_msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Fields may arrive in any order and repeat; a repeated scalar keeps the last value read.
 	/// </summary>
-	private static OutGoddessSceneResponse ReadOutGoddessSceneResponse(OutGoddessSceneResponse a, ProtoBuf.ProtoReader b)
+	private static OutGoddessSceneResponse ReadOutGoddessSceneResponse(OutGoddessSceneResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					OutGoddessSceneResponse outGoddessSceneResponse = new OutGoddessSceneResponse();
-					ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse, b);
-					a = outGoddessSceneResponse;
+					ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse, reader);
+					instance = outGoddessSceneResponse;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 				continue;
 			}
 			if(num != 2)
@@ -147,126 +147,126 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					OutGoddessSceneResponse outGoddessSceneResponse2 = new OutGoddessSceneResponse();
-					ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse2, b);
-					a = outGoddessSceneResponse2;
+					ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse2, reader);
+					instance = outGoddessSceneResponse2;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				// A null result leaves any existing message untouched.
 				if(text != null)
 				{
-					a.s2c_msg = text;
+					instance.s2c_msg = text;
 				}
 				continue;
 			}
 			// Unrecognised field numbers are kept as extension data so they survive being written
 			// again.
-			if(a == null)
+			if(instance == null)
 			{
 				OutGoddessSceneResponse outGoddessSceneResponse3 = new OutGoddessSceneResponse();
-				ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse3, b);
-				a = outGoddessSceneResponse3;
+				ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse3, reader);
+				instance = outGoddessSceneResponse3;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			OutGoddessSceneResponse outGoddessSceneResponse4 = new OutGoddessSceneResponse();
-			ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse4, b);
-			a = outGoddessSceneResponse4;
+			ProtoBuf.ProtoReader.NoteObject(outGoddessSceneResponse4, reader);
+			instance = outGoddessSceneResponse4;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePackUpBagRequest(PackUpBagRequest a, ProtoBuf.ProtoWriter b)
+	private static void WritePackUpBagRequest(PackUpBagRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PackUpBagRequest))
+		if(((object)instance).GetType() != typeof(PackUpBagRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagRequest), ((object)instance).GetType());
 		}
 		// The sort type is always sent, including zero.
-		int c2s_type = a.c2s_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(c2s_type, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int c2s_type = instance.c2s_type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(c2s_type, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PackUpBagRequest ReadPackUpBagRequest(PackUpBagRequest a, ProtoBuf.ProtoReader b)
+	private static PackUpBagRequest ReadPackUpBagRequest(PackUpBagRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
-			else if(a == null)
+			else if(instance == null)
 			{
 				PackUpBagRequest packUpBagRequest = new PackUpBagRequest();
-				ProtoBuf.ProtoReader.NoteObject(packUpBagRequest, b);
-				a = packUpBagRequest;
-				int num2 = b.ReadInt32();
-				a.c2s_type = num2;
+				ProtoBuf.ProtoReader.NoteObject(packUpBagRequest, reader);
+				instance = packUpBagRequest;
+				int num2 = reader.ReadInt32();
+				instance.c2s_type = num2;
 				continue;
 			}
 			else
 			{
-				int num2 = b.ReadInt32();
-				a.c2s_type = num2;
+				int num2 = reader.ReadInt32();
+				instance.c2s_type = num2;
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PackUpBagRequest packUpBagRequest2 = new PackUpBagRequest();
-				ProtoBuf.ProtoReader.NoteObject(packUpBagRequest2, b);
-				a = packUpBagRequest2;
+				ProtoBuf.ProtoReader.NoteObject(packUpBagRequest2, reader);
+				instance = packUpBagRequest2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PackUpBagRequest packUpBagRequest3 = new PackUpBagRequest();
-			ProtoBuf.ProtoReader.NoteObject(packUpBagRequest3, b);
-			a = packUpBagRequest3;
+			ProtoBuf.ProtoReader.NoteObject(packUpBagRequest3, reader);
+			instance = packUpBagRequest3;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePackUpBagResponse(PackUpBagResponse a, ProtoBuf.ProtoWriter b)
+	private static void WritePackUpBagResponse(PackUpBagResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PackUpBagResponse))
+		if(((object)instance).GetType() != typeof(PackUpBagResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagResponse), ((object)instance).GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if(s2c_msg == null)
 		{
 		}
 		else if(!(s2c_msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
 		// A zero type is left out, so a reader gets the type's default value when the field is
 		// absent.
-		int s2c_type = a.s2c_type;
+		int s2c_type = instance.s2c_type;
 		if(s2c_type != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(s2c_type, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(s2c_type, writer);
 		}
 		else
 		{
 		}
 		// A null list and an empty list both write no field 4 entries.
-		List<Grid> s2c_bagGrids = a.s2c_bagGrids;
+		List<Grid> s2c_bagGrids = instance.s2c_bagGrids;
 		if(s2c_bagGrids == null)
 		{
 		}
@@ -276,36 +276,36 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			while(enumerator.MoveNext())
 			{
 				Grid current = enumerator.Current;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 				// Every grid is wrapped as a length-delimited sub-message; StartSubItem and
 				// EndSubItem must pair exactly, or the length prefix and all later fields are
 				// corrupted.
-				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
-				WriteGrid(current, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+				WriteGrid(current, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PackUpBagResponse ReadPackUpBagResponse(PackUpBagResponse a, ProtoBuf.ProtoReader b)
+	private static PackUpBagResponse ReadPackUpBagResponse(PackUpBagResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PackUpBagResponse packUpBagResponse = new PackUpBagResponse();
-					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse, b);
-					a = packUpBagResponse;
+					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse, reader);
+					instance = packUpBagResponse;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 				continue;
 			}
 			if(num != 2)
@@ -313,16 +313,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PackUpBagResponse packUpBagResponse2 = new PackUpBagResponse();
-					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse2, b);
-					a = packUpBagResponse2;
+					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse2, reader);
+					instance = packUpBagResponse2;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if(text != null)
 				{
-					a.s2c_msg = text;
+					instance.s2c_msg = text;
 				}
 				continue;
 			}
@@ -331,14 +331,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PackUpBagResponse packUpBagResponse3 = new PackUpBagResponse();
-					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse3, b);
-					a = packUpBagResponse3;
+					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse3, reader);
+					instance = packUpBagResponse3;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_type = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_type = num2;
 				continue;
 			}
 			if(num != 4)
@@ -346,13 +346,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PackUpBagResponse packUpBagResponse4 = new PackUpBagResponse();
-					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse4, b);
-					a = packUpBagResponse4;
+					ProtoBuf.ProtoReader.NoteObject(packUpBagResponse4, reader);
+					instance = packUpBagResponse4;
 				}
-				List<Grid> list = a.s2c_bagGrids;
+				List<Grid> list = instance.s2c_bagGrids;
 				if(list == null)
 				{
 					list = new List<Grid>();
@@ -361,76 +361,76 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				// loop keeps reading while the next header repeats this field number, so
 				// consecutive repeated entries are consumed in one pass and later ones are
 				// appended in order.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<Grid> val = list;
-					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					Grid val2 = ReadGrid(null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					Grid val2 = ReadGrid(null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					val.Add(val2);
 				}
-				while(b.TryReadFieldHeader(fieldNumber));
+				while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PackUpBagResponse packUpBagResponse5 = new PackUpBagResponse();
-				ProtoBuf.ProtoReader.NoteObject(packUpBagResponse5, b);
-				a = packUpBagResponse5;
+				ProtoBuf.ProtoReader.NoteObject(packUpBagResponse5, reader);
+				instance = packUpBagResponse5;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PackUpBagResponse packUpBagResponse6 = new PackUpBagResponse();
-			ProtoBuf.ProtoReader.NoteObject(packUpBagResponse6, b);
-			a = packUpBagResponse6;
+			ProtoBuf.ProtoReader.NoteObject(packUpBagResponse6, reader);
+			instance = packUpBagResponse6;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePalaceInfo(PalaceInfo a, ProtoBuf.ProtoWriter b)
+	private static void WritePalaceInfo(PalaceInfo instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PalaceInfo))
+		if(((object)instance).GetType() != typeof(PalaceInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceInfo), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceInfo), ((object)instance).GetType());
 		}
-		int mapId = a.mapId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(mapId, b);
-		int monsterId = a.monsterId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(monsterId, b);
+		int mapId = instance.mapId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
+		int monsterId = instance.monsterId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
 		// The time is written as a 64-bit varint; values above the 32-bit range need the Int64
 		// read on the other side.
-		long time = a.time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(time, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		long time = instance.time;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(time, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Fields 1 to 3 fill map, monster and time; missing fields keep the type's defaults.
 	/// </summary>
-	private static PalaceInfo ReadPalaceInfo(PalaceInfo a, ProtoBuf.ProtoReader b)
+	private static PalaceInfo ReadPalaceInfo(PalaceInfo instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceInfo palaceInfo = new PalaceInfo();
-					ProtoBuf.ProtoReader.NoteObject(palaceInfo, b);
-					a = palaceInfo;
+					ProtoBuf.ProtoReader.NoteObject(palaceInfo, reader);
+					instance = palaceInfo;
 				}
-				int num2 = b.ReadInt32();
-				a.mapId = num2;
+				int num2 = reader.ReadInt32();
+				instance.mapId = num2;
 				continue;
 			}
 			if(num != 2)
@@ -438,14 +438,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceInfo palaceInfo2 = new PalaceInfo();
-					ProtoBuf.ProtoReader.NoteObject(palaceInfo2, b);
-					a = palaceInfo2;
+					ProtoBuf.ProtoReader.NoteObject(palaceInfo2, reader);
+					instance = palaceInfo2;
 				}
-				int num2 = b.ReadInt32();
-				a.monsterId = num2;
+				int num2 = reader.ReadInt32();
+				instance.monsterId = num2;
 				continue;
 			}
 			if(num != 3)
@@ -453,108 +453,108 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceInfo palaceInfo3 = new PalaceInfo();
-					ProtoBuf.ProtoReader.NoteObject(palaceInfo3, b);
-					a = palaceInfo3;
+					ProtoBuf.ProtoReader.NoteObject(palaceInfo3, reader);
+					instance = palaceInfo3;
 				}
-				long num3 = b.ReadInt64();
-				a.time = num3;
+				long num3 = reader.ReadInt64();
+				instance.time = num3;
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PalaceInfo palaceInfo4 = new PalaceInfo();
-				ProtoBuf.ProtoReader.NoteObject(palaceInfo4, b);
-				a = palaceInfo4;
+				ProtoBuf.ProtoReader.NoteObject(palaceInfo4, reader);
+				instance = palaceInfo4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PalaceInfo palaceInfo5 = new PalaceInfo();
-			ProtoBuf.ProtoReader.NoteObject(palaceInfo5, b);
-			a = palaceInfo5;
+			ProtoBuf.ProtoReader.NoteObject(palaceInfo5, reader);
+			instance = palaceInfo5;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePalaceListRequest(PalaceListRequest a, ProtoBuf.ProtoWriter b)
+	private static void WritePalaceListRequest(PalaceListRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PalaceListRequest))
+		if(((object)instance).GetType() != typeof(PalaceListRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListRequest), ((object)instance).GetType());
 		}
 		// Field 1 is always written, even when zero.
-		int s2c_type = a.s2c_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_type, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int s2c_type = instance.s2c_type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_type, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PalaceListRequest ReadPalaceListRequest(PalaceListRequest a, ProtoBuf.ProtoReader b)
+	private static PalaceListRequest ReadPalaceListRequest(PalaceListRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
-			else if(a == null)
+			else if(instance == null)
 			{
 				PalaceListRequest palaceListRequest = new PalaceListRequest();
-				ProtoBuf.ProtoReader.NoteObject(palaceListRequest, b);
-				a = palaceListRequest;
-				int num2 = b.ReadInt32();
-				a.s2c_type = num2;
+				ProtoBuf.ProtoReader.NoteObject(palaceListRequest, reader);
+				instance = palaceListRequest;
+				int num2 = reader.ReadInt32();
+				instance.s2c_type = num2;
 				continue;
 			}
 			else
 			{
-				int num2 = b.ReadInt32();
-				a.s2c_type = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_type = num2;
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PalaceListRequest palaceListRequest2 = new PalaceListRequest();
-				ProtoBuf.ProtoReader.NoteObject(palaceListRequest2, b);
-				a = palaceListRequest2;
+				ProtoBuf.ProtoReader.NoteObject(palaceListRequest2, reader);
+				instance = palaceListRequest2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PalaceListRequest palaceListRequest3 = new PalaceListRequest();
-			ProtoBuf.ProtoReader.NoteObject(palaceListRequest3, b);
-			a = palaceListRequest3;
+			ProtoBuf.ProtoReader.NoteObject(palaceListRequest3, reader);
+			instance = palaceListRequest3;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePalaceListResponse(PalaceListResponse a, ProtoBuf.ProtoWriter b)
+	private static void WritePalaceListResponse(PalaceListResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PalaceListResponse))
+		if(((object)instance).GetType() != typeof(PalaceListResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListResponse), ((object)instance).GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if(s2c_msg == null)
 		{
 		}
 		else if(!(s2c_msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		List<PalaceInfo> s2c_palaceInfos = a.s2c_palaceInfos;
+		List<PalaceInfo> s2c_palaceInfos = instance.s2c_palaceInfos;
 		if(s2c_palaceInfos == null)
 		{
 		}
@@ -564,35 +564,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			while(enumerator.MoveNext())
 			{
 				PalaceInfo current = enumerator.Current;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// Each PalaceInfo is written as its own length-delimited entry under field 3, one
 				// header per element, in list order; a null list writes nothing.
-				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
-				WritePalaceInfo(current, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+				WritePalaceInfo(current, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PalaceListResponse ReadPalaceListResponse(PalaceListResponse a, ProtoBuf.ProtoReader b)
+	private static PalaceListResponse ReadPalaceListResponse(PalaceListResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceListResponse palaceListResponse = new PalaceListResponse();
-					ProtoBuf.ProtoReader.NoteObject(palaceListResponse, b);
-					a = palaceListResponse;
+					ProtoBuf.ProtoReader.NoteObject(palaceListResponse, reader);
+					instance = palaceListResponse;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 				continue;
 			}
 			if(num != 2)
@@ -600,16 +600,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceListResponse palaceListResponse2 = new PalaceListResponse();
-					ProtoBuf.ProtoReader.NoteObject(palaceListResponse2, b);
-					a = palaceListResponse2;
+					ProtoBuf.ProtoReader.NoteObject(palaceListResponse2, reader);
+					instance = palaceListResponse2;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if(text != null)
 				{
-					a.s2c_msg = text;
+					instance.s2c_msg = text;
 				}
 				continue;
 			}
@@ -618,13 +618,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PalaceListResponse palaceListResponse3 = new PalaceListResponse();
-					ProtoBuf.ProtoReader.NoteObject(palaceListResponse3, b);
-					a = palaceListResponse3;
+					ProtoBuf.ProtoReader.NoteObject(palaceListResponse3, reader);
+					instance = palaceListResponse3;
 				}
-				List<PalaceInfo> list = a.s2c_palaceInfos;
+				List<PalaceInfo> list = instance.s2c_palaceInfos;
 				if(list == null)
 				{
 					list = new List<PalaceInfo>();
@@ -632,82 +632,82 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				// Repeated field 3 is read as a run of length-prefixed PalaceInfo messages, each
 				// through its own sub-item token; ReadPalaceInfo gets null so every entry is a
 				// fresh object.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<PalaceInfo> val = list;
-					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					PalaceInfo val2 = ReadPalaceInfo(null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PalaceInfo val2 = ReadPalaceInfo(null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					val.Add(val2);
 				}
-				while(b.TryReadFieldHeader(fieldNumber));
+				while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PalaceListResponse palaceListResponse4 = new PalaceListResponse();
-				ProtoBuf.ProtoReader.NoteObject(palaceListResponse4, b);
-				a = palaceListResponse4;
+				ProtoBuf.ProtoReader.NoteObject(palaceListResponse4, reader);
+				instance = palaceListResponse4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PalaceListResponse palaceListResponse5 = new PalaceListResponse();
-			ProtoBuf.ProtoReader.NoteObject(palaceListResponse5, b);
-			a = palaceListResponse5;
+			ProtoBuf.ProtoReader.NoteObject(palaceListResponse5, reader);
+			instance = palaceListResponse5;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Field 1 holds the code string and field 2 the group count.
 	/// </summary>
-	private static void WritePayAward(PayAward a, ProtoBuf.ProtoWriter b)
+	private static void WritePayAward(PayAward instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PayAward))
+		if(((object)instance).GetType() != typeof(PayAward))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayAward), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayAward), ((object)instance).GetType());
 		}
 		// Unlike the response messages, an empty code is still written; only null is skipped, so
 		// empty survives a round trip.
-		string code = a.code;
+		string code = instance.code;
 		if(code == null)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(code, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(code, writer);
 		}
 		// The group count is always written, including zero.
-		int groupCount = a.groupCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(groupCount, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int groupCount = instance.groupCount;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(groupCount, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PayAward ReadPayAward(PayAward a, ProtoBuf.ProtoReader b)
+	private static PayAward ReadPayAward(PayAward instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayAward payAward = new PayAward();
-					ProtoBuf.ProtoReader.NoteObject(payAward, b);
-					a = payAward;
+					ProtoBuf.ProtoReader.NoteObject(payAward, reader);
+					instance = payAward;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if(text != null)
 				{
-					a.code = text;
+					instance.code = text;
 				}
 				continue;
 			}
@@ -716,92 +716,92 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayAward payAward2 = new PayAward();
-					ProtoBuf.ProtoReader.NoteObject(payAward2, b);
-					a = payAward2;
+					ProtoBuf.ProtoReader.NoteObject(payAward2, reader);
+					instance = payAward2;
 				}
-				int num2 = b.ReadInt32();
-				a.groupCount = num2;
+				int num2 = reader.ReadInt32();
+				instance.groupCount = num2;
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PayAward payAward3 = new PayAward();
-				ProtoBuf.ProtoReader.NoteObject(payAward3, b);
-				a = payAward3;
+				ProtoBuf.ProtoReader.NoteObject(payAward3, reader);
+				instance = payAward3;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PayAward payAward4 = new PayAward();
-			ProtoBuf.ProtoReader.NoteObject(payAward4, b);
-			a = payAward4;
+			ProtoBuf.ProtoReader.NoteObject(payAward4, reader);
+			instance = payAward4;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// The request carries no fields; only retained extension data is written.
 	/// </summary>
-	private static void WritePayFirstRequest(PayFirstRequest a, ProtoBuf.ProtoWriter b)
+	private static void WritePayFirstRequest(PayFirstRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PayFirstRequest))
+		if(((object)instance).GetType() != typeof(PayFirstRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstRequest), ((object)instance).GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Any field present is unknown here and is stored as extension data.
 	/// </summary>
-	private static PayFirstRequest ReadPayFirstRequest(PayFirstRequest a, ProtoBuf.ProtoReader b)
+	private static PayFirstRequest ReadPayFirstRequest(PayFirstRequest instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
-			if(a == null)
+			if(instance == null)
 			{
 				PayFirstRequest payFirstRequest = new PayFirstRequest();
-				ProtoBuf.ProtoReader.NoteObject(payFirstRequest, b);
-				a = payFirstRequest;
+				ProtoBuf.ProtoReader.NoteObject(payFirstRequest, reader);
+				instance = payFirstRequest;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PayFirstRequest payFirstRequest2 = new PayFirstRequest();
-			ProtoBuf.ProtoReader.NoteObject(payFirstRequest2, b);
-			a = payFirstRequest2;
+			ProtoBuf.ProtoReader.NoteObject(payFirstRequest2, reader);
+			instance = payFirstRequest2;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void WritePayFirstResponse(PayFirstResponse a, ProtoBuf.ProtoWriter b)
+	private static void WritePayFirstResponse(PayFirstResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PayFirstResponse))
+		if(((object)instance).GetType() != typeof(PayFirstResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstResponse), ((object)instance).GetType());
 		}
-		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
-		string s2c_msg = a.s2c_msg;
+		int s2c_code = instance.s2c_code;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+		string s2c_msg = instance.s2c_msg;
 		if(s2c_msg == null)
 		{
 		}
 		else if(!(s2c_msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
 		}
 		else
 		{
 		}
-		List<MiniItem> s2c_awardItems = a.s2c_awardItems;
+		List<MiniItem> s2c_awardItems = instance.s2c_awardItems;
 		if(s2c_awardItems == null)
 		{
 		}
@@ -811,43 +811,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			while(enumerator.MoveNext())
 			{
 				MiniItem current = enumerator.Current;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// Each award item becomes a separate length-delimited field 3 entry; the token
 				// must be closed before the next header is written.
-				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
-				WriteMiniItem(current, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+				WriteMiniItem(current, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// State and award id are always written, even when zero, as fields 4 and 5 after the item
 		// list.
-		int s2c_state = a.s2c_state;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_state, b);
-		int s2c_awardId = a.s2c_awardId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(s2c_awardId, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int s2c_state = instance.s2c_state;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_state, writer);
+		int s2c_awardId = instance.s2c_awardId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_awardId, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static PayFirstResponse ReadPayFirstResponse(PayFirstResponse a, ProtoBuf.ProtoReader b)
+	private static PayFirstResponse ReadPayFirstResponse(PayFirstResponse instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
 			if(num != 1)
 			{
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayFirstResponse payFirstResponse = new PayFirstResponse();
-					ProtoBuf.ProtoReader.NoteObject(payFirstResponse, b);
-					a = payFirstResponse;
+					ProtoBuf.ProtoReader.NoteObject(payFirstResponse, reader);
+					instance = payFirstResponse;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_code = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_code = num2;
 				continue;
 			}
 			if(num != 2)
@@ -855,16 +855,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayFirstResponse payFirstResponse2 = new PayFirstResponse();
-					ProtoBuf.ProtoReader.NoteObject(payFirstResponse2, b);
-					a = payFirstResponse2;
+					ProtoBuf.ProtoReader.NoteObject(payFirstResponse2, reader);
+					instance = payFirstResponse2;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if(text != null)
 				{
-					a.s2c_msg = text;
+					instance.s2c_msg = text;
 				}
 				continue;
 			}
@@ -873,13 +873,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayFirstResponse payFirstResponse3 = new PayFirstResponse();
-					ProtoBuf.ProtoReader.NoteObject(payFirstResponse3, b);
-					a = payFirstResponse3;
+					ProtoBuf.ProtoReader.NoteObject(payFirstResponse3, reader);
+					instance = payFirstResponse3;
 				}
-				List<MiniItem> list = a.s2c_awardItems;
+				List<MiniItem> list = instance.s2c_awardItems;
 				if(list == null)
 				{
 					list = new List<MiniItem>();
@@ -887,16 +887,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				// Award items arrive as consecutive length-prefixed entries of field 3;
 				// TryReadFieldHeader keeps the loop going only while the next header is field 3
 				// again.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<MiniItem> val = list;
-					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					MiniItem val2 = ReadMiniItem(null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					MiniItem val2 = ReadMiniItem(null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					val.Add(val2);
 				}
-				while(b.TryReadFieldHeader(fieldNumber));
+				while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if(num != 4)
@@ -904,14 +904,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayFirstResponse payFirstResponse4 = new PayFirstResponse();
-					ProtoBuf.ProtoReader.NoteObject(payFirstResponse4, b);
-					a = payFirstResponse4;
+					ProtoBuf.ProtoReader.NoteObject(payFirstResponse4, reader);
+					instance = payFirstResponse4;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_state = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_state = num2;
 				continue;
 			}
 			if(num != 5)
@@ -919,67 +919,67 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if(a == null)
+				if(instance == null)
 				{
 					PayFirstResponse payFirstResponse5 = new PayFirstResponse();
-					ProtoBuf.ProtoReader.NoteObject(payFirstResponse5, b);
-					a = payFirstResponse5;
+					ProtoBuf.ProtoReader.NoteObject(payFirstResponse5, reader);
+					instance = payFirstResponse5;
 				}
-				int num2 = b.ReadInt32();
-				a.s2c_awardId = num2;
+				int num2 = reader.ReadInt32();
+				instance.s2c_awardId = num2;
 				continue;
 			}
-			if(a == null)
+			if(instance == null)
 			{
 				PayFirstResponse payFirstResponse6 = new PayFirstResponse();
-				ProtoBuf.ProtoReader.NoteObject(payFirstResponse6, b);
-				a = payFirstResponse6;
+				ProtoBuf.ProtoReader.NoteObject(payFirstResponse6, reader);
+				instance = payFirstResponse6;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PayFirstResponse payFirstResponse7 = new PayFirstResponse();
-			ProtoBuf.ProtoReader.NoteObject(payFirstResponse7, b);
-			a = payFirstResponse7;
+			ProtoBuf.ProtoReader.NoteObject(payFirstResponse7, reader);
+			instance = payFirstResponse7;
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// The notice carries no fields; only retained extension data is written.
 	/// </summary>
-	private static void WritePayGiftStatePush(PayGiftStatePush a, ProtoBuf.ProtoWriter b)
+	private static void WritePayGiftStatePush(PayGiftStatePush instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)a).GetType() != typeof(PayGiftStatePush))
+		if(((object)instance).GetType() != typeof(PayGiftStatePush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayGiftStatePush), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayGiftStatePush), ((object)instance).GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Every incoming field is kept as extension data; an empty notice still returns a new object.
 	/// </summary>
-	private static PayGiftStatePush ReadPayGiftStatePush(PayGiftStatePush a, ProtoBuf.ProtoReader b)
+	private static PayGiftStatePush ReadPayGiftStatePush(PayGiftStatePush instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num = b.ReadFieldHeader()) > 0)
+		while((num = reader.ReadFieldHeader()) > 0)
 		{
-			if(a == null)
+			if(instance == null)
 			{
 				PayGiftStatePush payGiftStatePush = new PayGiftStatePush();
-				ProtoBuf.ProtoReader.NoteObject(payGiftStatePush, b);
-				a = payGiftStatePush;
+				ProtoBuf.ProtoReader.NoteObject(payGiftStatePush, reader);
+				instance = payGiftStatePush;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if(a == null)
+		if(instance == null)
 		{
 			PayGiftStatePush payGiftStatePush2 = new PayGiftStatePush();
-			ProtoBuf.ProtoReader.NoteObject(payGiftStatePush2, b);
-			a = payGiftStatePush2;
+			ProtoBuf.ProtoReader.NoteObject(payGiftStatePush2, reader);
+			instance = payGiftStatePush2;
 		}
-		return a;
+		return instance;
 	}
 }

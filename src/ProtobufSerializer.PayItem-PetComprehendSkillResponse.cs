@@ -6,265 +6,265 @@ using scg = global::System.Collections.Generic;
 
 public sealed partial class ProtobufSerializer : TypeModel
 {
-  private static void WritePayItem(PayItem a, ProtoWriter b)
+  private static void WritePayItem(PayItem instance, ProtoWriter writer)
   {
     // Only the exact type is accepted; a subclass would lose its extra fields, so it throws
     // instead.
-    if (a.GetType() != typeof(PayItem)) TypeModel.ThrowUnexpectedSubtype(typeof(PayItem), a.GetType());
-    int num = a.itemNumId;
+    if (instance.GetType() != typeof(PayItem)) TypeModel.ThrowUnexpectedSubtype(typeof(PayItem), instance.GetType());
+    int num = instance.itemNumId;
     // Int fields are written even when zero, so a reader always sees them explicitly. A negative
     // int32 takes ten bytes as a varint.
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num, b);
-    string num2 = a.itemStrId;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num, writer);
+    string num2 = instance.itemStrId;
     // A null string is omitted, and on read the property keeps its default. An empty string is
     // still written here, unlike s2c_msg in the response types.
     if (num2 != null)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteString(num2, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(num2, writer);
     }
-    string num3 = a.itemName;
+    string num3 = instance.itemName;
     if (num3 != null)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-      ProtoWriter.WriteString(num3, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      ProtoWriter.WriteString(num3, writer);
     }
-    string num4 = a.icon;
+    string num4 = instance.icon;
     if (num4 != null)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-      ProtoWriter.WriteString(num4, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      ProtoWriter.WriteString(num4, writer);
     }
-    string num5 = a.desc;
+    string num5 = instance.desc;
     if (num5 != null)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-      ProtoWriter.WriteString(num5, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+      ProtoWriter.WriteString(num5, writer);
     }
-    int num6 = a.price;
-    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num6, b);
-    int num7 = a.diamond;
-    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num7, b);
-    int num8 = a.ticket;
-    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num8, b);
-    int num9 = a.flag;
-    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num9, b);
+    int num6 = instance.price;
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num6, writer);
+    int num7 = instance.diamond;
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num7, writer);
+    int num8 = instance.ticket;
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num8, writer);
+    int num9 = instance.flag;
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num9, writer);
     // Preserved unknown fields go last, after every known field. Protobuf readers accept fields in
     // any order, so they still round-trip.
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PayItem ReadPayItem(PayItem a, ProtoReader b)
+  private static PayItem ReadPayItem(PayItem instance, ProtoReader reader)
   {
     int num;
     // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. Fields
     // may arrive in any order and repeat; a repeated scalar keeps the last value.
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
         // The target is created lazily, on the first field that needs it, and registered with
         // NoteObject so the reader's object tracking sees it before any nested data is read.
-        if (a == null)
+        if (instance == null)
         {
           PayItem val = new PayItem();
-          ProtoReader.NoteObject(val, b);
-          a = val;
+          ProtoReader.NoteObject(val, reader);
+          instance = val;
         }
-        a.itemNumId = b.ReadInt32();
+        instance.itemNumId = reader.ReadInt32();
         continue;
       }
 
       string text;
       if (num == 2)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val2 = new PayItem();
-          ProtoReader.NoteObject(val2, b);
-          a = val2;
+          ProtoReader.NoteObject(val2, reader);
+          instance = val2;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         // ReadString yields a string for a present field. This guard only keeps a null from
         // overwriting an existing value.
         if (text != null)
         {
-          a.itemStrId = text;
+          instance.itemStrId = text;
         }
         continue;
       }
 
       if (num == 3)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val3 = new PayItem();
-          ProtoReader.NoteObject(val3, b);
-          a = val3;
+          ProtoReader.NoteObject(val3, reader);
+          instance = val3;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.itemName = text;
+          instance.itemName = text;
         }
         continue;
       }
 
       if (num == 4)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val4 = new PayItem();
-          ProtoReader.NoteObject(val4, b);
-          a = val4;
+          ProtoReader.NoteObject(val4, reader);
+          instance = val4;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.icon = text;
+          instance.icon = text;
         }
         continue;
       }
 
       if (num == 5)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val5 = new PayItem();
-          ProtoReader.NoteObject(val5, b);
-          a = val5;
+          ProtoReader.NoteObject(val5, reader);
+          instance = val5;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.desc = text;
+          instance.desc = text;
         }
         continue;
       }
 
       if (num == 6)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val6 = new PayItem();
-          ProtoReader.NoteObject(val6, b);
-          a = val6;
+          ProtoReader.NoteObject(val6, reader);
+          instance = val6;
         }
-        a.price = b.ReadInt32();
+        instance.price = reader.ReadInt32();
         continue;
       }
 
       if (num == 7)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val7 = new PayItem();
-          ProtoReader.NoteObject(val7, b);
-          a = val7;
+          ProtoReader.NoteObject(val7, reader);
+          instance = val7;
         }
-        a.diamond = b.ReadInt32();
+        instance.diamond = reader.ReadInt32();
         continue;
       }
 
       if (num == 8)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val8 = new PayItem();
-          ProtoReader.NoteObject(val8, b);
-          a = val8;
+          ProtoReader.NoteObject(val8, reader);
+          instance = val8;
         }
-        a.ticket = b.ReadInt32();
+        instance.ticket = reader.ReadInt32();
         continue;
       }
 
       if (num == 9)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayItem val9 = new PayItem();
-          ProtoReader.NoteObject(val9, b);
-          a = val9;
+          ProtoReader.NoteObject(val9, reader);
+          instance = val9;
         }
-        a.flag = b.ReadInt32();
+        instance.flag = reader.ReadInt32();
         continue;
       }
 
       // Any field number this reader does not know, such as a newer server field, is stored as
       // extension data rather than dropped. The writer appends it back unchanged.
-      if (a == null)
+      if (instance == null)
       {
         PayItem val10 = new PayItem();
-        ProtoReader.NoteObject(val10, b);
-        a = val10;
+        ProtoReader.NoteObject(val10, reader);
+        instance = val10;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
     // An empty payload still yields a new default instance, never null, so callers do not need a
     // null check.
-    if (a == null)
+    if (instance == null)
     {
       PayItem val11 = new PayItem();
-      ProtoReader.NoteObject(val11, b);
-      a = val11;
+      ProtoReader.NoteObject(val11, reader);
+      instance = val11;
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// This request carries no known fields. The body holds only preserved extension data, so an
   /// empty request encodes to zero bytes.
   /// </summary>
-  private static void WritePaySecondRequest(PaySecondRequest a, ProtoWriter b)
+  private static void WritePaySecondRequest(PaySecondRequest instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PaySecondRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PaySecondRequest), a.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    if (instance.GetType() != typeof(PaySecondRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PaySecondRequest), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PaySecondRequest ReadPaySecondRequest(PaySecondRequest a, ProtoReader b)
+  private static PaySecondRequest ReadPaySecondRequest(PaySecondRequest instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (instance == null)
       {
         PaySecondRequest val = new PaySecondRequest();
-        ProtoReader.NoteObject(val, b);
-        a = val;
+        ProtoReader.NoteObject(val, reader);
+        instance = val;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PaySecondRequest val2 = new PaySecondRequest();
-      ProtoReader.NoteObject(val2, b);
-      a = val2;
+      ProtoReader.NoteObject(val2, reader);
+      instance = val2;
     }
-    return a;
+    return instance;
   }
 
-  private static void WritePaySecondResponse(PaySecondResponse a, ProtoWriter b)
+  private static void WritePaySecondResponse(PaySecondResponse instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PaySecondResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PaySecondResponse), a.GetType());
-    int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num, b);
-    string num2 = a.s2c_msg;
+    if (instance.GetType() != typeof(PaySecondResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PaySecondResponse), instance.GetType());
+    int num = instance.s2c_code;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num, writer);
+    string num2 = instance.s2c_msg;
     // s2c_msg is skipped when null or empty, so an empty message and a missing one look the same
     // on the wire. Both decode to the type's default.
     if (!(num2 == null) && !(num2 == ""))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteString(num2, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(num2, writer);
     }
-    scg::List<MiniItem> num3 = a.s2c_awardItems;
+    scg::List<MiniItem> num3 = instance.s2c_awardItems;
     if (num3 != null)
     {
       scg::List<MiniItem> val = num3;
@@ -273,392 +273,392 @@ public sealed partial class ProtobufSerializer : TypeModel
       // checked here.
       foreach (MiniItem item in val)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
         // StartSubItem and EndSubItem must pair around the nested write so the length prefix
         // matches the bytes written between them.
-        SubItemToken val2 = ProtoWriter.StartSubItem(item, b);
-        WriteMiniItem(item, b);
-        ProtoWriter.EndSubItem(val2, b);
+        SubItemToken val2 = ProtoWriter.StartSubItem(item, writer);
+        WriteMiniItem(item, writer);
+        ProtoWriter.EndSubItem(val2, writer);
       }
     }
-    int state = a.s2c_state;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt32(state, b);
-    int awardId = a.s2c_awardId;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-    ProtoWriter.WriteInt32(awardId, b);
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    int state = instance.s2c_state;
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(state, writer);
+    int awardId = instance.s2c_awardId;
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(awardId, writer);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PaySecondResponse ReadPaySecondResponse(PaySecondResponse a, ProtoReader b)
+  private static PaySecondResponse ReadPaySecondResponse(PaySecondResponse instance, ProtoReader reader)
   {
     // The outer loop body runs once and returns. It has no effect on the result.
     while (true)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num == 1)
         {
-          if (a == null)
+          if (instance == null)
           {
             PaySecondResponse val = new PaySecondResponse();
-            ProtoReader.NoteObject(val, b);
-            a = val;
+            ProtoReader.NoteObject(val, reader);
+            instance = val;
           }
-          a.s2c_code = b.ReadInt32();
+          instance.s2c_code = reader.ReadInt32();
           continue;
         }
 
         string text;
         if (num == 2)
         {
-          if (a == null)
+          if (instance == null)
           {
             PaySecondResponse val2 = new PaySecondResponse();
-            ProtoReader.NoteObject(val2, b);
-            a = val2;
+            ProtoReader.NoteObject(val2, reader);
+            instance = val2;
           }
-          text = b.ReadString();
+          text = reader.ReadString();
           if (text != null)
           {
-            a.s2c_msg = text;
+            instance.s2c_msg = text;
           }
           continue;
         }
 
         if (num == 3)
         {
-          if (a == null)
+          if (instance == null)
           {
             PaySecondResponse val3 = new PaySecondResponse();
-            ProtoReader.NoteObject(val3, b);
-            a = val3;
+            ProtoReader.NoteObject(val3, reader);
+            instance = val3;
           }
           // Repeated MiniItem entries are appended to any list already on the instance, not
           // swapped in for it. Decoding into an existing response therefore merges award items
           // rather than resetting them.
-          scg::List<MiniItem> val4 = a.s2c_awardItems ?? new scg::List<MiniItem>();
+          scg::List<MiniItem> val4 = instance.s2c_awardItems ?? new scg::List<MiniItem>();
           // The current field number is captured so TryReadFieldHeader keeps consuming consecutive
           // field-3 entries in one pass. It stops at the first different header, which the outer
           // loop then handles.
-          num = b.FieldNumber;
+          num = reader.FieldNumber;
           do
           {
             scg::List<MiniItem> val5 = val4;
             // Each MiniItem is read into a fresh instance, null, so list elements never share
             // state with earlier ones.
-            SubItemToken val6 = ProtoReader.StartSubItem(b);
-            MiniItem item = ReadMiniItem(null, b);
-            ProtoReader.EndSubItem(val6, b);
+            SubItemToken val6 = ProtoReader.StartSubItem(reader);
+            MiniItem item = ReadMiniItem(null, reader);
+            ProtoReader.EndSubItem(val6, reader);
             val5.Add(item);
           }
-          while (b.TryReadFieldHeader(num));
+          while (reader.TryReadFieldHeader(num));
           continue;
         }
 
         if (num == 4)
         {
-          if (a == null)
+          if (instance == null)
           {
             PaySecondResponse val7 = new PaySecondResponse();
-            ProtoReader.NoteObject(val7, b);
-            a = val7;
+            ProtoReader.NoteObject(val7, reader);
+            instance = val7;
           }
-          a.s2c_state = b.ReadInt32();
+          instance.s2c_state = reader.ReadInt32();
           continue;
         }
 
         if (num == 5)
         {
-          if (a == null)
+          if (instance == null)
           {
             PaySecondResponse val8 = new PaySecondResponse();
-            ProtoReader.NoteObject(val8, b);
-            a = val8;
+            ProtoReader.NoteObject(val8, reader);
+            instance = val8;
           }
-          a.s2c_awardId = b.ReadInt32();
+          instance.s2c_awardId = reader.ReadInt32();
           continue;
         }
 
-        if (a == null)
+        if (instance == null)
         {
           PaySecondResponse val9 = new PaySecondResponse();
-          ProtoReader.NoteObject(val9, b);
-          a = val9;
+          ProtoReader.NoteObject(val9, reader);
+          instance = val9;
         }
-        b.AppendExtensionData((IExtensible)(object)a);
+        reader.AppendExtensionData((IExtensible)(object)instance);
       }
 
-      if (a == null)
+      if (instance == null)
       {
         PaySecondResponse val10 = new PaySecondResponse();
-        ProtoReader.NoteObject(val10, b);
-        a = val10;
+        ProtoReader.NoteObject(val10, reader);
+        instance = val10;
       }
-      return a;
+      return instance;
     }
   }
 
-  private static void WritePayTotalRequest(PayTotalRequest a, ProtoWriter b)
+  private static void WritePayTotalRequest(PayTotalRequest instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PayTotalRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PayTotalRequest), a.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    if (instance.GetType() != typeof(PayTotalRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PayTotalRequest), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PayTotalRequest ReadPayTotalRequest(PayTotalRequest a, ProtoReader b)
+  private static PayTotalRequest ReadPayTotalRequest(PayTotalRequest instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (instance == null)
       {
         PayTotalRequest val = new PayTotalRequest();
-        ProtoReader.NoteObject(val, b);
-        a = val;
+        ProtoReader.NoteObject(val, reader);
+        instance = val;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PayTotalRequest val2 = new PayTotalRequest();
-      ProtoReader.NoteObject(val2, b);
-      a = val2;
+      ProtoReader.NoteObject(val2, reader);
+      instance = val2;
     }
-    return a;
+    return instance;
   }
 
-  private static void WritePayTotalResponse(PayTotalResponse a, ProtoWriter b)
+  private static void WritePayTotalResponse(PayTotalResponse instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PayTotalResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PayTotalResponse), a.GetType());
-    int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num, b);
-    string num2 = a.s2c_msg;
+    if (instance.GetType() != typeof(PayTotalResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PayTotalResponse), instance.GetType());
+    int num = instance.s2c_code;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num, writer);
+    string num2 = instance.s2c_msg;
     if (!(num2 == null) && !(num2 == ""))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteString(num2, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(num2, writer);
     }
-    totalInfo num3 = a.s2c_data;
+    totalInfo num3 = instance.s2c_data;
     // A null s2c_data is left out entirely, and on read the property keeps whatever it had.
     if (num3 != null)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-      SubItemToken val = ProtoWriter.StartSubItem(num3, b);
-      WritetotalInfo(num3, b);
-      ProtoWriter.EndSubItem(val, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken val = ProtoWriter.StartSubItem(num3, writer);
+      WritetotalInfo(num3, writer);
+      ProtoWriter.EndSubItem(val, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PayTotalResponse ReadPayTotalResponse(PayTotalResponse a, ProtoReader b)
+  private static PayTotalResponse ReadPayTotalResponse(PayTotalResponse instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayTotalResponse val = new PayTotalResponse();
-          ProtoReader.NoteObject(val, b);
-          a = val;
+          ProtoReader.NoteObject(val, reader);
+          instance = val;
         }
-        a.s2c_code = b.ReadInt32();
+        instance.s2c_code = reader.ReadInt32();
         continue;
       }
 
       string text;
       if (num == 2)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayTotalResponse val2 = new PayTotalResponse();
-          ProtoReader.NoteObject(val2, b);
-          a = val2;
+          ProtoReader.NoteObject(val2, reader);
+          instance = val2;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.s2c_msg = text;
+          instance.s2c_msg = text;
         }
         continue;
       }
 
       if (num == 3)
       {
-        if (a == null)
+        if (instance == null)
         {
           PayTotalResponse val3 = new PayTotalResponse();
-          ProtoReader.NoteObject(val3, b);
-          a = val3;
+          ProtoReader.NoteObject(val3, reader);
+          instance = val3;
         }
         // The existing s2c_data is passed in so a second field-3 occurrence merges into the same
         // totalInfo instead of replacing it, as protobuf requires for embedded messages.
-        totalInfo val4 = a.s2c_data;
-        SubItemToken val5 = ProtoReader.StartSubItem(b);
-        totalInfo val6 = ReadtotalInfo(val4, b);
-        ProtoReader.EndSubItem(val5, b);
+        totalInfo val4 = instance.s2c_data;
+        SubItemToken val5 = ProtoReader.StartSubItem(reader);
+        totalInfo val6 = ReadtotalInfo(val4, reader);
+        ProtoReader.EndSubItem(val5, reader);
         totalInfo val7 = val6;
         // ReadtotalInfo never returns null in practice, since it always creates an instance, but
         // the guard keeps an existing value if it ever does.
         if (val7 != null)
         {
-          a.s2c_data = val7;
+          instance.s2c_data = val7;
         }
         continue;
       }
 
-      if (a == null)
+      if (instance == null)
       {
         PayTotalResponse val8 = new PayTotalResponse();
-        ProtoReader.NoteObject(val8, b);
-        a = val8;
+        ProtoReader.NoteObject(val8, reader);
+        instance = val8;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PayTotalResponse val9 = new PayTotalResponse();
-      ProtoReader.NoteObject(val9, b);
-      a = val9;
+      ProtoReader.NoteObject(val9, reader);
+      instance = val9;
     }
-    return a;
+    return instance;
   }
 
-  private static void WritePetBaseInfo(PetBaseInfo a, ProtoWriter b)
+  private static void WritePetBaseInfo(PetBaseInfo instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PetBaseInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PetBaseInfo), a.GetType());
-    string num = a.id;
+    if (instance.GetType() != typeof(PetBaseInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PetBaseInfo), instance.GetType());
+    string num = instance.id;
     if (num != null)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      ProtoWriter.WriteString(num, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      ProtoWriter.WriteString(num, writer);
     }
-    int num2 = a.level;
+    int num2 = instance.level;
     // Field numbers 3, 4, 22 and 30 are not contiguous. Numbers 2 and 5–21 are not read here, so
     // they land in extension data and are written back after these fields.
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
-    int hp = a.hp;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt32(hp, b);
-    int num3 = a.transformLevel;
-    ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
-    int templateId = a.templateId;
-    ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-    ProtoWriter.WriteInt32(templateId, b);
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num2, writer);
+    int hp = instance.hp;
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(hp, writer);
+    int num3 = instance.transformLevel;
+    ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num3, writer);
+    int templateId = instance.templateId;
+    ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(templateId, writer);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PetBaseInfo ReadPetBaseInfo(PetBaseInfo a, ProtoReader b)
+  private static PetBaseInfo ReadPetBaseInfo(PetBaseInfo instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       string text;
       if (num == 1)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetBaseInfo val = new PetBaseInfo();
-          ProtoReader.NoteObject(val, b);
-          a = val;
+          ProtoReader.NoteObject(val, reader);
+          instance = val;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.id = text;
+          instance.id = text;
         }
         continue;
       }
 
       if (num == 3)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetBaseInfo val2 = new PetBaseInfo();
-          ProtoReader.NoteObject(val2, b);
-          a = val2;
+          ProtoReader.NoteObject(val2, reader);
+          instance = val2;
         }
-        a.level = b.ReadInt32();
+        instance.level = reader.ReadInt32();
         continue;
       }
 
       if (num == 4)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetBaseInfo val3 = new PetBaseInfo();
-          ProtoReader.NoteObject(val3, b);
-          a = val3;
+          ProtoReader.NoteObject(val3, reader);
+          instance = val3;
         }
-        a.hp = b.ReadInt32();
+        instance.hp = reader.ReadInt32();
         continue;
       }
 
       if (num == 22)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetBaseInfo val4 = new PetBaseInfo();
-          ProtoReader.NoteObject(val4, b);
-          a = val4;
+          ProtoReader.NoteObject(val4, reader);
+          instance = val4;
         }
-        a.transformLevel = b.ReadInt32();
+        instance.transformLevel = reader.ReadInt32();
         continue;
       }
 
       if (num == 30)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetBaseInfo val5 = new PetBaseInfo();
-          ProtoReader.NoteObject(val5, b);
-          a = val5;
+          ProtoReader.NoteObject(val5, reader);
+          instance = val5;
         }
-        a.templateId = b.ReadInt32();
+        instance.templateId = reader.ReadInt32();
         continue;
       }
 
-      if (a == null)
+      if (instance == null)
       {
         PetBaseInfo val6 = new PetBaseInfo();
-        ProtoReader.NoteObject(val6, b);
-        a = val6;
+        ProtoReader.NoteObject(val6, reader);
+        instance = val6;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PetBaseInfo val7 = new PetBaseInfo();
-      ProtoReader.NoteObject(val7, b);
-      a = val7;
+      ProtoReader.NoteObject(val7, reader);
+      instance = val7;
     }
-    return a;
+    return instance;
   }
 
-  private static void WritePetComprehendSkillRequest(PetComprehendSkillRequest a, ProtoWriter b)
+  private static void WritePetComprehendSkillRequest(PetComprehendSkillRequest instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PetComprehendSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PetComprehendSkillRequest), a.GetType());
-    string num = a.s2c_petId;
+    if (instance.GetType() != typeof(PetComprehendSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PetComprehendSkillRequest), instance.GetType());
+    string num = instance.s2c_petId;
     if (num != null)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      ProtoWriter.WriteString(num, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      ProtoWriter.WriteString(num, writer);
     }
-    string num2 = a.s2c_skillBookCode;
+    string num2 = instance.s2c_skillBookCode;
     if (num2 != null)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteString(num2, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(num2, writer);
     }
-    scg::List<int> num3 = a.s2c_lockPos;
+    scg::List<int> num3 = instance.s2c_lockPos;
     if (num3 != null)
     {
       scg::List<int> val = num3;
@@ -666,202 +666,202 @@ public sealed partial class ProtobufSerializer : TypeModel
       // as is.
       foreach (int item in val)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(item, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(item, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PetComprehendSkillRequest ReadPetComprehendSkillRequest(PetComprehendSkillRequest a, ProtoReader b)
+  private static PetComprehendSkillRequest ReadPetComprehendSkillRequest(PetComprehendSkillRequest instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       string text;
       if (num == 1)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillRequest val = new PetComprehendSkillRequest();
-          ProtoReader.NoteObject(val, b);
-          a = val;
+          ProtoReader.NoteObject(val, reader);
+          instance = val;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.s2c_petId = text;
+          instance.s2c_petId = text;
         }
         continue;
       }
 
       if (num == 2)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillRequest val2 = new PetComprehendSkillRequest();
-          ProtoReader.NoteObject(val2, b);
-          a = val2;
+          ProtoReader.NoteObject(val2, reader);
+          instance = val2;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.s2c_skillBookCode = text;
+          instance.s2c_skillBookCode = text;
         }
         continue;
       }
 
       if (num == 3)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillRequest val3 = new PetComprehendSkillRequest();
-          ProtoReader.NoteObject(val3, b);
-          a = val3;
+          ProtoReader.NoteObject(val3, reader);
+          instance = val3;
         }
         // A null list is replaced by a new one, but the new list is only stored back on the object
         // if the property returns it. The shown code never assigns s2c_lockPos, so values read
         // into a freshly created list reach the object only when the getter hands back that same
         // instance.
-        scg::List<int> s2c_lockPos = a.s2c_lockPos ?? new scg::List<int>();
+        scg::List<int> s2c_lockPos = instance.s2c_lockPos ?? new scg::List<int>();
         // Field 3 accepts both encodings of a repeated int: one varint per header, or a packed
         // length-delimited block of varints. The writer always emits the unpacked form, but the
         // reader must take either, because the sender may pack.
-        if (b.WireType != WireType.String)
+        if (reader.WireType != WireType.String)
         {
-          num = b.FieldNumber;
+          num = reader.FieldNumber;
           do
           {
-            s2c_lockPos.Add(b.ReadInt32());
+            s2c_lockPos.Add(reader.ReadInt32());
           }
-          while (b.TryReadFieldHeader(num));
+          while (reader.TryReadFieldHeader(num));
         }
         else
         {
           // In packed form, varints are read until the length-delimited block is used up.
           // EndSubItem then checks that the reader consumed exactly that length.
-          SubItemToken val4 = ProtoReader.StartSubItem(b);
-          while (ProtoReader.HasSubValue(WireType.Variant, b))
+          SubItemToken val4 = ProtoReader.StartSubItem(reader);
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
           {
-            s2c_lockPos.Add(b.ReadInt32());
+            s2c_lockPos.Add(reader.ReadInt32());
           }
-          ProtoReader.EndSubItem(val4, b);
+          ProtoReader.EndSubItem(val4, reader);
         }
         continue;
       }
 
-      if (a == null)
+      if (instance == null)
       {
         PetComprehendSkillRequest val5 = new PetComprehendSkillRequest();
-        ProtoReader.NoteObject(val5, b);
-        a = val5;
+        ProtoReader.NoteObject(val5, reader);
+        instance = val5;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PetComprehendSkillRequest val6 = new PetComprehendSkillRequest();
-      ProtoReader.NoteObject(val6, b);
-      a = val6;
+      ProtoReader.NoteObject(val6, reader);
+      instance = val6;
     }
-    return a;
+    return instance;
   }
 
-  private static void WritePetComprehendSkillResponse(PetComprehendSkillResponse a, ProtoWriter b)
+  private static void WritePetComprehendSkillResponse(PetComprehendSkillResponse instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof(PetComprehendSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PetComprehendSkillResponse), a.GetType());
-    int num = a.s2c_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num, b);
-    string num2 = a.s2c_msg;
+    if (instance.GetType() != typeof(PetComprehendSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PetComprehendSkillResponse), instance.GetType());
+    int num = instance.s2c_code;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(num, writer);
+    string num2 = instance.s2c_msg;
     if (!(num2 == null) && !(num2 == ""))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      ProtoWriter.WriteString(num2, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(num2, writer);
     }
-    ResultData num3 = a.s2c_resultData;
+    ResultData num3 = instance.s2c_resultData;
     if (num3 != null)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-      SubItemToken val = ProtoWriter.StartSubItem(num3, b);
-      WriteResultData(num3, b);
-      ProtoWriter.EndSubItem(val, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken val = ProtoWriter.StartSubItem(num3, writer);
+      WriteResultData(num3, writer);
+      ProtoWriter.EndSubItem(val, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+    ProtoWriter.AppendExtensionData((IExtensible)(object)instance, writer);
   }
 
-  private static PetComprehendSkillResponse ReadPetComprehendSkillResponse(PetComprehendSkillResponse a, ProtoReader b)
+  private static PetComprehendSkillResponse ReadPetComprehendSkillResponse(PetComprehendSkillResponse instance, ProtoReader reader)
   {
     int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((num = reader.ReadFieldHeader()) > 0)
     {
       if (num == 1)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillResponse val = new PetComprehendSkillResponse();
-          ProtoReader.NoteObject(val, b);
-          a = val;
+          ProtoReader.NoteObject(val, reader);
+          instance = val;
         }
-        a.s2c_code = b.ReadInt32();
+        instance.s2c_code = reader.ReadInt32();
         continue;
       }
 
       string text;
       if (num == 2)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillResponse val2 = new PetComprehendSkillResponse();
-          ProtoReader.NoteObject(val2, b);
-          a = val2;
+          ProtoReader.NoteObject(val2, reader);
+          instance = val2;
         }
-        text = b.ReadString();
+        text = reader.ReadString();
         if (text != null)
         {
-          a.s2c_msg = text;
+          instance.s2c_msg = text;
         }
         continue;
       }
 
       if (num == 3)
       {
-        if (a == null)
+        if (instance == null)
         {
           PetComprehendSkillResponse val3 = new PetComprehendSkillResponse();
-          ProtoReader.NoteObject(val3, b);
-          a = val3;
+          ProtoReader.NoteObject(val3, reader);
+          instance = val3;
         }
         // As with totalInfo, the current s2c_resultData is handed to the reader so repeated
         // occurrences merge into one object.
-        ResultData val4 = a.s2c_resultData;
-        SubItemToken val5 = ProtoReader.StartSubItem(b);
-        ResultData val6 = ReadResultData(val4, b);
-        ProtoReader.EndSubItem(val5, b);
+        ResultData val4 = instance.s2c_resultData;
+        SubItemToken val5 = ProtoReader.StartSubItem(reader);
+        ResultData val6 = ReadResultData(val4, reader);
+        ProtoReader.EndSubItem(val5, reader);
         ResultData val7 = val6;
         if (val7 != null)
         {
-          a.s2c_resultData = val7;
+          instance.s2c_resultData = val7;
         }
         continue;
       }
 
-      if (a == null)
+      if (instance == null)
       {
         PetComprehendSkillResponse val8 = new PetComprehendSkillResponse();
-        ProtoReader.NoteObject(val8, b);
-        a = val8;
+        ProtoReader.NoteObject(val8, reader);
+        instance = val8;
       }
-      b.AppendExtensionData((IExtensible)(object)a);
+      reader.AppendExtensionData((IExtensible)(object)instance);
     }
 
-    if (a == null)
+    if (instance == null)
     {
       PetComprehendSkillResponse val9 = new PetComprehendSkillResponse();
-      ProtoReader.NoteObject(val9, b);
-      a = val9;
+      ProtoReader.NoteObject(val9, reader);
+      instance = val9;
     }
-    return a;
+    return instance;
   }
 }
