@@ -1,11 +1,11 @@
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Builds or merges into a DeleteBlackListRequest from the reader. A null x means no target
+    /// Builds or merges into a DeleteBlackListRequest from the reader. A null instance means no target
     /// object was supplied, so one is created only when the first field arrives or, for an empty
     /// message, after the loop.
     /// </summary>
-    private static pomelo.area.DeleteBlackListRequest ReadDeleteBlackListRequest(pomelo.area.DeleteBlackListRequest x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteBlackListRequest ReadDeleteBlackListRequest(pomelo.area.DeleteBlackListRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -15,22 +15,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
                             // The object is created lazily and registered with NoteObject straight
                             // away, so the reader's reference tracking sees it before any field
                             // value is assigned.
-                            var tmp = (((x = new pomelo.area.DeleteBlackListRequest())));
+                            var tmp = (((instance = new pomelo.area.DeleteBlackListRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
                         string tmp0;
                         // A null result leaves c2s_blackListId unchanged, so a value already on a
-                        // supplied x survives. If the field appears more than once, the last value
+                        // supplied instance survives. If the field appears more than once, the last value
                         // read wins.
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.c2s_blackListId = tmp0;
+                            instance.c2s_blackListId = tmp0;
                         }
 
                         continue;
@@ -38,28 +38,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteBlackListRequest())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteBlackListRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        // Fields this type does not know are stored as extension data on x rather
-                        // than dropped, so writing x back out keeps them. The break leaves only
+                        // Fields this type does not know are stored as extension data on instance rather
+                        // than dropped, so writing instance back out keeps them. The break leaves only
                         // the switch, not the while loop, so reading goes on.
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         // An empty message has no fields, so the loop never runs. Creating the object here means
         // callers always get a non-null result, even for zero bytes of input.
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_3 = (((x = new pomelo.area.DeleteBlackListRequest())));
+            var tmp_3 = (((instance = new pomelo.area.DeleteBlackListRequest())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Same lazy-create and merge pattern as ReadDeleteBlackListRequest. The field numbers here
     /// must match WriteDeleteBlackListResponse.
     /// </summary>
-    private static pomelo.area.DeleteBlackListResponse ReadDeleteBlackListResponse(pomelo.area.DeleteBlackListResponse x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteBlackListResponse ReadDeleteBlackListResponse(pomelo.area.DeleteBlackListResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -109,22 +109,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DeleteBlackListResponse())));
+                            var tmp = (((instance = new pomelo.area.DeleteBlackListResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
                         // A repeated field 1 overwrites the earlier value, so the last one wins.
-                        x.s2c_code = source.ReadInt32();
+                        instance.s2c_code = source.ReadInt32();
                         continue;
                     }
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteBlackListResponse())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteBlackListResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
@@ -134,7 +134,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // object already held.
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.s2c_msg = tmp0;
+                            instance.s2c_msg = tmp0;
                         }
 
                         continue;
@@ -142,23 +142,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DeleteBlackListResponse())));
+                            var tmp_3 = (((instance = new pomelo.area.DeleteBlackListResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_4 = (((x = new pomelo.area.DeleteBlackListResponse())));
+            var tmp_4 = (((instance = new pomelo.area.DeleteBlackListResponse())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -186,7 +186,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a DeleteFashionFlagRequest, following the same lazy-create and extension-data rules as
     /// the other Read methods.
     /// </summary>
-    private static pomelo.area.DeleteFashionFlagRequest ReadDeleteFashionFlagRequest(pomelo.area.DeleteFashionFlagRequest x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteFashionFlagRequest ReadDeleteFashionFlagRequest(pomelo.area.DeleteFashionFlagRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -194,16 +194,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DeleteFashionFlagRequest())));
+                            var tmp = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
                         string tmp0;
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.code = tmp0;
+                            instance.code = tmp0;
                         }
 
                         continue;
@@ -211,23 +211,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteFashionFlagRequest())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_3 = (((x = new pomelo.area.DeleteFashionFlagRequest())));
+            var tmp_3 = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -262,7 +262,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Mirror of WriteDeleteFashionFlagResponse. Unknown field numbers go to extension data.
     /// </summary>
-    private static pomelo.area.DeleteFashionFlagResponse ReadDeleteFashionFlagResponse(pomelo.area.DeleteFashionFlagResponse x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteFashionFlagResponse ReadDeleteFashionFlagResponse(pomelo.area.DeleteFashionFlagResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -270,28 +270,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DeleteFashionFlagResponse())));
+                            var tmp = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.s2c_code = source.ReadInt32();
+                        instance.s2c_code = source.ReadInt32();
                         continue;
                     }
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteFashionFlagResponse())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
                         string tmp0;
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.s2c_msg = tmp0;
+                            instance.s2c_msg = tmp0;
                         }
 
                         continue;
@@ -299,23 +299,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DeleteFashionFlagResponse())));
+                            var tmp_3 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_4 = (((x = new pomelo.area.DeleteFashionFlagResponse())));
+            var tmp_4 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -336,10 +336,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads a DeleteItemRequest. If field 1 is absent, c2s_fromIndex keeps the value it had on x
+    /// Reads a DeleteItemRequest. If field 1 is absent, c2s_fromIndex keeps the value it had on instance
     /// or on the newly constructed object.
     /// </summary>
-    private static pomelo.area.DeleteItemRequest ReadDeleteItemRequest(pomelo.area.DeleteItemRequest x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteItemRequest ReadDeleteItemRequest(pomelo.area.DeleteItemRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -347,35 +347,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DeleteItemRequest())));
+                            var tmp = (((instance = new pomelo.area.DeleteItemRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.c2s_fromIndex = source.ReadInt32();
+                        instance.c2s_fromIndex = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteItemRequest())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteItemRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_3 = (((x = new pomelo.area.DeleteItemRequest())));
+            var tmp_3 = (((instance = new pomelo.area.DeleteItemRequest())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -422,7 +422,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a DeleteItemResponse. Fields 1 to 3 match the writer above, and a repeated scalar
     /// field takes its last value.
     /// </summary>
-    private static pomelo.area.DeleteItemResponse ReadDeleteItemResponse(pomelo.area.DeleteItemResponse x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DeleteItemResponse ReadDeleteItemResponse(pomelo.area.DeleteItemResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -430,28 +430,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DeleteItemResponse())));
+                            var tmp = (((instance = new pomelo.area.DeleteItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.s2c_code = source.ReadInt32();
+                        instance.s2c_code = source.ReadInt32();
                         continue;
                     }
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DeleteItemResponse())));
+                            var tmp_2 = (((instance = new pomelo.area.DeleteItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
                         string tmp0;
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.s2c_msg = tmp0;
+                            instance.s2c_msg = tmp0;
                         }
 
                         continue;
@@ -459,35 +459,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 3:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DeleteItemResponse())));
+                            var tmp_3 = (((instance = new pomelo.area.DeleteItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        x.deleteCount = source.ReadInt32();
+                        instance.deleteCount = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_4 = (((x = new pomelo.area.DeleteItemResponse())));
+                            var tmp_4 = (((instance = new pomelo.area.DeleteItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_5 = (((x = new pomelo.area.DeleteItemResponse())));
+            var tmp_5 = (((instance = new pomelo.area.DeleteItemResponse())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a DemontTowerRewardItem. A null code from the reader keeps the current code.
     /// </summary>
-    private static pomelo.area.DemontTowerRewardItem ReadDemontTowerRewardItem(pomelo.area.DemontTowerRewardItem x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DemontTowerRewardItem ReadDemontTowerRewardItem(pomelo.area.DemontTowerRewardItem instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -527,16 +527,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DemontTowerRewardItem())));
+                            var tmp = (((instance = new pomelo.area.DemontTowerRewardItem())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
                         string tmp0;
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.code = tmp0;
+                            instance.code = tmp0;
                         }
 
                         continue;
@@ -544,35 +544,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DemontTowerRewardItem())));
+                            var tmp_2 = (((instance = new pomelo.area.DemontTowerRewardItem())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        x.value = source.ReadInt32();
+                        instance.value = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DemontTowerRewardItem())));
+                            var tmp_3 = (((instance = new pomelo.area.DemontTowerRewardItem())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_4 = (((x = new pomelo.area.DemontTowerRewardItem())));
+            var tmp_4 = (((instance = new pomelo.area.DemontTowerRewardItem())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -594,7 +594,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a DepositItemRequest with the same pattern as ReadDeleteItemRequest.
     /// </summary>
-    private static pomelo.area.DepositItemRequest ReadDepositItemRequest(pomelo.area.DepositItemRequest x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DepositItemRequest ReadDepositItemRequest(pomelo.area.DepositItemRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -602,35 +602,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DepositItemRequest())));
+                            var tmp = (((instance = new pomelo.area.DepositItemRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.c2s_fromIndex = source.ReadInt32();
+                        instance.c2s_fromIndex = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DepositItemRequest())));
+                            var tmp_2 = (((instance = new pomelo.area.DepositItemRequest())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_3 = (((x = new pomelo.area.DepositItemRequest())));
+            var tmp_3 = (((instance = new pomelo.area.DepositItemRequest())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -688,7 +688,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a DepositItemResponse. The nested Grid in field 3 is merged rather than replaced.
     /// </summary>
-    private static pomelo.area.DepositItemResponse ReadDepositItemResponse(pomelo.area.DepositItemResponse x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DepositItemResponse ReadDepositItemResponse(pomelo.area.DepositItemResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -696,28 +696,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DepositItemResponse())));
+                            var tmp = (((instance = new pomelo.area.DepositItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.s2c_code = source.ReadInt32();
+                        instance.s2c_code = source.ReadInt32();
                         continue;
                     }
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DepositItemResponse())));
+                            var tmp_2 = (((instance = new pomelo.area.DepositItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
                         string tmp0;
                         if ((tmp0 = source.ReadString()) != null)
                         {
-                            x.s2c_msg = tmp0;
+                            instance.s2c_msg = tmp0;
                         }
 
                         continue;
@@ -725,15 +725,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 3:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DepositItemResponse())));
+                            var tmp_3 = (((instance = new pomelo.area.DepositItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
                         // The current s2c_bagGrid is passed to ReadGrid so the sub-message merges
                         // into it. A null here lets ReadGrid create a new one.
-                        pomelo.item.Grid tmp1 = x.s2c_bagGrid;
+                        pomelo.item.Grid tmp1 = instance.s2c_bagGrid;
                         // StartSubItem limits reading to the sub-message's length. EndSubItem must
                         // follow, even for an empty Grid, or the outer reader stays out of step.
                         var tmp2 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -743,7 +743,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // A null result keeps the existing grid rather than clearing it.
                         if ((tmp4 = tmp3) != null)
                         {
-                            x.s2c_bagGrid = tmp4;
+                            instance.s2c_bagGrid = tmp4;
                         }
 
                         continue;
@@ -751,35 +751,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 4:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_5 = (((x = new pomelo.area.DepositItemResponse())));
+                            var tmp_5 = (((instance = new pomelo.area.DepositItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
                         }
 
-                        x.depositCount = source.ReadInt32();
+                        instance.depositCount = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_6 = (((x = new pomelo.area.DepositItemResponse())));
+                            var tmp_6 = (((instance = new pomelo.area.DepositItemResponse())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_6, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_7 = (((x = new pomelo.area.DepositItemResponse())));
+            var tmp_7 = (((instance = new pomelo.area.DepositItemResponse())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_7, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -833,7 +833,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a DepotCondition. Each nested field is merged into the current value, and a null
     /// result leaves that value unchanged.
     /// </summary>
-    private static pomelo.area.DepotCondition ReadDepotCondition(pomelo.area.DepotCondition x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DepotCondition ReadDepotCondition(pomelo.area.DepotCondition instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -841,13 +841,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DepotCondition())));
+                            var tmp = (((instance = new pomelo.area.DepotCondition())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        pomelo.area.UseCond tmp_2 = x.useCond;
+                        pomelo.area.UseCond tmp_2 = instance.useCond;
                         // Each nested read is bracketed by StartSubItem and EndSubItem so
                         // ReadUseCond stops at the end of field 1.
                         var tmp0 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -856,7 +856,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         pomelo.area.UseCond tmp2;
                         if ((tmp2 = tmp1) != null)
                         {
-                            x.useCond = tmp2;
+                            instance.useCond = tmp2;
                         }
 
                         continue;
@@ -864,13 +864,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DepotCondition())));
+                            var tmp_3 = (((instance = new pomelo.area.DepotCondition())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        pomelo.area.QualityCond tmp_4 = x.minCond;
+                        pomelo.area.QualityCond tmp_4 = instance.minCond;
                         var tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Field 2 always fills minCond and field 3 always fills maxCond, although
                         // both go through the same reader.
@@ -879,7 +879,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         pomelo.area.QualityCond tmp5;
                         if ((tmp5 = tmp4) != null)
                         {
-                            x.minCond = tmp5;
+                            instance.minCond = tmp5;
                         }
 
                         continue;
@@ -887,20 +887,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 case 3:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_5 = (((x = new pomelo.area.DepotCondition())));
+                            var tmp_5 = (((instance = new pomelo.area.DepotCondition())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
                         }
 
-                        pomelo.area.QualityCond tmp_6 = x.maxCond;
+                        pomelo.area.QualityCond tmp_6 = instance.maxCond;
                         var tmp6 = ProtoBuf.ProtoReader.StartSubItem(source);
                         pomelo.area.QualityCond tmp7 = ReadQualityCond(tmp_6, source);
                         ProtoBuf.ProtoReader.EndSubItem(tmp6, source);
                         pomelo.area.QualityCond tmp8;
                         if ((tmp8 = tmp7) != null)
                         {
-                            x.maxCond = tmp8;
+                            instance.maxCond = tmp8;
                         }
 
                         continue;
@@ -908,23 +908,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_8 = (((x = new pomelo.area.DepotCondition())));
+                            var tmp_8 = (((instance = new pomelo.area.DepotCondition())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_8, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_9 = (((x = new pomelo.area.DepotCondition())));
+            var tmp_9 = (((instance = new pomelo.area.DepotCondition())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_9, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>
@@ -966,10 +966,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads a DepotLevelInfo. Absent fields keep the value they had on x or on the newly
+    /// Reads a DepotLevelInfo. Absent fields keep the value they had on instance or on the newly
     /// constructed object.
     /// </summary>
-    private static pomelo.area.DepotLevelInfo ReadDepotLevelInfo(pomelo.area.DepotLevelInfo x, ProtoBuf.ProtoReader source)
+    private static pomelo.area.DepotLevelInfo ReadDepotLevelInfo(pomelo.area.DepotLevelInfo instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -977,59 +977,59 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp = (((x = new pomelo.area.DepotLevelInfo())));
+                            var tmp = (((instance = new pomelo.area.DepotLevelInfo())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
                         }
 
-                        x.level = source.ReadInt32();
+                        instance.level = source.ReadInt32();
                         continue;
                     }
 
                 case 2:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_2 = (((x = new pomelo.area.DepotLevelInfo())));
+                            var tmp_2 = (((instance = new pomelo.area.DepotLevelInfo())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
                         }
 
-                        x.bagGridCount = source.ReadInt32();
+                        instance.bagGridCount = source.ReadInt32();
                         continue;
                     }
 
                 case 3:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_3 = (((x = new pomelo.area.DepotLevelInfo())));
+                            var tmp_3 = (((instance = new pomelo.area.DepotLevelInfo())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
                         }
 
-                        x.bagTotalCount = source.ReadInt32();
+                        instance.bagTotalCount = source.ReadInt32();
                         continue;
                     }
 
                 default:
                     {
-                        if (x == null)
+                        if (instance == null)
                         {
-                            var tmp_4 = (((x = new pomelo.area.DepotLevelInfo())));
+                            var tmp_4 = (((instance = new pomelo.area.DepotLevelInfo())));
                             ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
                         }
 
-                        source.AppendExtensionData(x);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (x == null)
+        if (instance == null)
         {
-            var tmp_5 = (((x = new pomelo.area.DepotLevelInfo())));
+            var tmp_5 = (((instance = new pomelo.area.DepotLevelInfo())));
             ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
         }
 
-        return x;
+        return instance;
     }
 
     /// <summary>

@@ -468,21 +468,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
       
     }
-    private static pomelo.area.MoneyType ReadMoneyType(pomelo.area.MoneyType x, ProtoReader reader)
+    private static pomelo.area.MoneyType ReadMoneyType(pomelo.area.MoneyType instance, ProtoReader reader)
     {
       // The incoming value is discarded, so the result depends only on the number read.
-      x = default(pomelo.area.MoneyType);
+      instance = default(pomelo.area.MoneyType);
       int value = reader.ReadInt32();
       switch(value)
       {
-        case  1: x = pomelo.area.MoneyType.coin; break;
-        case  2: x = pomelo.area.MoneyType.envelope_coin; break;
-        case  3: x = pomelo.area.MoneyType.diamond; break;
-        case  4: x = pomelo.area.MoneyType.envelope_diamond; break;
-        case  8: x = pomelo.area.MoneyType.contribute; break;
+        case  1: instance = pomelo.area.MoneyType.coin; break;
+        case  2: instance = pomelo.area.MoneyType.envelope_coin; break;
+        case  3: instance = pomelo.area.MoneyType.diamond; break;
+        case  4: instance = pomelo.area.MoneyType.envelope_diamond; break;
+        case  8: instance = pomelo.area.MoneyType.contribute; break;
         default: reader.ThrowEnumException(typeof(pomelo.area.MoneyType), value); break;
       }
-      return x;
+      return instance;
     }
     private static void WriteMonsterInfo(pomelo.area.MonsterInfo obj, ProtoWriter writer)
     {

@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// number of times. Each scalar case overwrites the property, so when a field number repeats,
     /// the last value read wins.
     /// </summary>
-    private static pomelo.area.PrepaidOrderIdRequest ReadPrepaidOrderIdRequest(pomelo.area.PrepaidOrderIdRequest object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PrepaidOrderIdRequest ReadPrepaidOrderIdRequest(pomelo.area.PrepaidOrderIdRequest instance, ProtoBuf.ProtoReader reader) {
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. Every positive field number is handled by one of the cases below.
@@ -23,83 +23,83 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     // The instance is created only when the first field arrives, so a
                     // caller-supplied instance is filled in place rather than replaced.
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CProductId = new pomelo.area.PrepaidOrderIdRequest();
                         // The new instance is recorded with the reader as soon as it exists,
                         // before any field value is consumed. Every creation point in these
                         // methods keeps that same order.
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CProductId,reader);
-                        object_identity_key = cs2CProductId;
+                        instance = cs2CProductId;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.c2s_productId = newInt32;
+                    instance.c2s_productId = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CType = new pomelo.area.PrepaidOrderIdRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CType,reader);
-                        object_identity_key = cs2CType;
+                        instance = cs2CType;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.c2s_type = newInt32;
+                    instance.c2s_type = newInt32;
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CChannelId = new pomelo.area.PrepaidOrderIdRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CChannelId,reader);
-                        object_identity_key = cs2CChannelId;
+                        instance = cs2CChannelId;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.c2s_channelId = newInt32;
+                    instance.c2s_channelId = newInt32;
                     break;
                 }
                 case 4: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CImei = new pomelo.area.PrepaidOrderIdRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CImei,reader);
-                        object_identity_key = cs2CImei;
+                        instance = cs2CImei;
                     }
                     // Only a non-null result is stored, so a missing value never clears a string
                     // the instance already holds.
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.c2s_imei = newString;
+                        instance.c2s_imei = newString;
                     }
                     break;
                 }
                 case 5: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2COs = new pomelo.area.PrepaidOrderIdRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2COs,reader);
-                        object_identity_key = cs2COs;
+                        instance = cs2COs;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.c2s_os = newInt32;
+                    instance.c2s_os = newInt32;
                     break;
                 }
                 // Unknown field numbers are kept as extension data on the instance rather than
                 // dropped. A later write appends them again after the known fields.
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest orderIdRequest = new pomelo.area.PrepaidOrderIdRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) orderIdRequest,reader);
-                        object_identity_key = orderIdRequest;
+                        instance = orderIdRequest;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
         // An empty payload has no field headers, so the loop never runs. A fresh instance is still
         // created and recorded here, which means this method never returns null.
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PrepaidOrderIdRequest productId = new pomelo.area.PrepaidOrderIdRequest();
             ProtoBuf.ProtoReader.NoteObject((object) productId,reader);
-            object_identity_key = productId;
+            instance = productId;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -153,75 +153,75 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Mirrors WritePrepaidOrderIdResponse. s2c_code stays at the type's initial value when field 1
     /// is absent.
     /// </summary>
-    private static pomelo.area.PrepaidOrderIdResponse ReadPrepaidOrderIdResponse(pomelo.area.PrepaidOrderIdResponse object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PrepaidOrderIdResponse ReadPrepaidOrderIdResponse(pomelo.area.PrepaidOrderIdResponse instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             int newInt32;
             string newString;
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse msgCode = new pomelo.area.PrepaidOrderIdResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) msgCode,reader);
-                        object_identity_key = msgCode;
+                        instance = msgCode;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.s2c_code = newInt32;
+                    instance.s2c_code = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse s2CMsg = new pomelo.area.PrepaidOrderIdResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
-                        object_identity_key = s2CMsg;
+                        instance = s2CMsg;
                     }
                     newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_msg = newString;
+                        instance.s2c_msg = newString;
                     }
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse s2COrderId = new pomelo.area.PrepaidOrderIdResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2COrderId,reader);
-                        object_identity_key = s2COrderId;
+                        instance = s2COrderId;
                     }
                     newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_orderId = newString;
+                        instance.s2c_orderId = newString;
                     }
                     break;
                 }
                 case 4: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse appNotifyUrl = new pomelo.area.PrepaidOrderIdResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) appNotifyUrl,reader);
-                        object_identity_key = appNotifyUrl;
+                        instance = appNotifyUrl;
                     }
                     newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.app_notify_url = newString;
+                        instance.app_notify_url = newString;
                     }
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse prepaidOrderIdResponse = new pomelo.area.PrepaidOrderIdResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) prepaidOrderIdResponse,reader);
-                        object_identity_key = prepaidOrderIdResponse;
+                        instance = prepaidOrderIdResponse;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PrepaidOrderIdResponse msgCode2 = new pomelo.area.PrepaidOrderIdResponse();
             ProtoBuf.ProtoReader.NoteObject((object) msgCode2,reader);
-            object_identity_key = msgCode2;
+            instance = msgCode2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -247,39 +247,39 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Mirrors WritePrepaidSDKRequest. An empty string on the wire does arrive as an empty string,
     /// because only null is skipped when storing.
     /// </summary>
-    private static pomelo.area.PrepaidSDKRequest ReadPrepaidSDKRequest(pomelo.area.PrepaidSDKRequest object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PrepaidSDKRequest ReadPrepaidSDKRequest(pomelo.area.PrepaidSDKRequest instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKRequest s2CParam = new pomelo.area.PrepaidSDKRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CParam,reader);
-                        object_identity_key = s2CParam;
+                        instance = s2CParam;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_param = newString;
+                        instance.s2c_param = newString;
                     }
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKRequest prepaidSDKRequest = new pomelo.area.PrepaidSDKRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) prepaidSDKRequest,reader);
-                        object_identity_key = prepaidSDKRequest;
+                        instance = prepaidSDKRequest;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PrepaidSDKRequest s2CParam2 = new pomelo.area.PrepaidSDKRequest();
             ProtoBuf.ProtoReader.NoteObject((object) s2CParam2,reader);
-            object_identity_key = s2CParam2;
+            instance = s2CParam2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -315,61 +315,61 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WritePrepaidSDKResponse, with field 1 as code, 2 as message and 3 as data.
     /// </summary>
-    private static pomelo.area.PrepaidSDKResponse ReadPrepaidSDKResponse(pomelo.area.PrepaidSDKResponse object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PrepaidSDKResponse ReadPrepaidSDKResponse(pomelo.area.PrepaidSDKResponse instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CCode = new pomelo.area.PrepaidSDKResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
-                        object_identity_key = s2CCode;
+                        instance = s2CCode;
                     }
                     int newInt32 = reader.ReadInt32();
-                    object_identity_key.s2c_code = newInt32;
+                    instance.s2c_code = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CMsg = new pomelo.area.PrepaidSDKResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
-                        object_identity_key = s2CMsg;
+                        instance = s2CMsg;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_msg = newString;
+                        instance.s2c_msg = newString;
                     }
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CData = new pomelo.area.PrepaidSDKResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CData,reader);
-                        object_identity_key = s2CData;
+                        instance = s2CData;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_data = newString;
+                        instance.s2c_data = newString;
                     }
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PrepaidSDKResponse prepaidSDKResponse = new pomelo.area.PrepaidSDKResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) prepaidSDKResponse,reader);
-                        object_identity_key = prepaidSDKResponse;
+                        instance = prepaidSDKResponse;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PrepaidSDKResponse s2CCode2 = new pomelo.area.PrepaidSDKResponse();
             ProtoBuf.ProtoReader.NoteObject((object) s2CCode2,reader);
-            object_identity_key = s2CCode2;
+            instance = s2CCode2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -412,90 +412,90 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WritePropertyData. Fields 1 to 4 and 6 are ints, and field 5 is the string key.
     /// </summary>
-    private static pomelo.area.PropertyData ReadPropertyData(pomelo.area.PropertyData object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PropertyData ReadPropertyData(pomelo.area.PropertyData instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             int newInt32;
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CPos = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CPos,reader);
-                        object_identity_key = cs2CPos;
+                        instance = cs2CPos;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.pos = newInt32;
+                    instance.pos = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CId = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CId,reader);
-                        object_identity_key = cs2CId;
+                        instance = cs2CId;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.id = newInt32;
+                    instance.id = newInt32;
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CLevel = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel,reader);
-                        object_identity_key = cs2CLevel;
+                        instance = cs2CLevel;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.level = newInt32;
+                    instance.level = newInt32;
                     break;
                 }
                 case 4: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CExp = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CExp,reader);
-                        object_identity_key = cs2CExp;
+                        instance = cs2CExp;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.exp = newInt32;
+                    instance.exp = newInt32;
                     break;
                 }
                 case 5: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CPropertyKey = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CPropertyKey,reader);
-                        object_identity_key = cs2CPropertyKey;
+                        instance = cs2CPropertyKey;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.propertyKey = newString;
+                        instance.propertyKey = newString;
                     }
                     break;
                 }
                 case 6: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData cs2CPropertyValue = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CPropertyValue,reader);
-                        object_identity_key = cs2CPropertyValue;
+                        instance = cs2CPropertyValue;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.propertyValue = newInt32;
+                    instance.propertyValue = newInt32;
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PropertyData propertyData = new pomelo.area.PropertyData();
                         ProtoBuf.ProtoReader.NoteObject((object) propertyData,reader);
-                        object_identity_key = propertyData;
+                        instance = propertyData;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PropertyData cs2CPos2 = new pomelo.area.PropertyData();
             ProtoBuf.ProtoReader.NoteObject((object) cs2CPos2,reader);
-            object_identity_key = cs2CPos2;
+            instance = cs2CPos2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -519,39 +519,39 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WritePublicItemRequest.
     /// </summary>
-    private static pomelo.area.PublicItemRequest ReadPublicItemRequest(pomelo.area.PublicItemRequest object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PublicItemRequest ReadPublicItemRequest(pomelo.area.PublicItemRequest instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PublicItemRequest cs2CId = new pomelo.area.PublicItemRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CId,reader);
-                        object_identity_key = cs2CId;
+                        instance = cs2CId;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.id = newString;
+                        instance.id = newString;
                     }
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PublicItemRequest publicItemRequest = new pomelo.area.PublicItemRequest();
                         ProtoBuf.ProtoReader.NoteObject((object) publicItemRequest,reader);
-                        object_identity_key = publicItemRequest;
+                        instance = publicItemRequest;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PublicItemRequest cs2CId2 = new pomelo.area.PublicItemRequest();
             ProtoBuf.ProtoReader.NoteObject((object) cs2CId2,reader);
-            object_identity_key = cs2CId2;
+            instance = cs2CId2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -578,49 +578,49 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WritePublicItemResponse.
     /// </summary>
-    private static pomelo.area.PublicItemResponse ReadPublicItemResponse(pomelo.area.PublicItemResponse object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.PublicItemResponse ReadPublicItemResponse(pomelo.area.PublicItemResponse instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PublicItemResponse s2CCode = new pomelo.area.PublicItemResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
-                        object_identity_key = s2CCode;
+                        instance = s2CCode;
                     }
                     int newInt32 = reader.ReadInt32();
-                    object_identity_key.s2c_code = newInt32;
+                    instance.s2c_code = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PublicItemResponse s2CMsg = new pomelo.area.PublicItemResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
-                        object_identity_key = s2CMsg;
+                        instance = s2CMsg;
                     }
                     string newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_msg = newString;
+                        instance.s2c_msg = newString;
                     }
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.PublicItemResponse publicItemResponse = new pomelo.area.PublicItemResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) publicItemResponse,reader);
-                        object_identity_key = publicItemResponse;
+                        instance = publicItemResponse;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.PublicItemResponse msgCode = new pomelo.area.PublicItemResponse();
             ProtoBuf.ProtoReader.NoteObject((object) msgCode,reader);
-            object_identity_key = msgCode;
+            instance = msgCode;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -658,58 +658,58 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WriteQualityCond. Field 1 is level, 2 is upLevel and 3 is qColor.
     /// </summary>
-    private static pomelo.area.QualityCond ReadQualityCond(pomelo.area.QualityCond object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.QualityCond ReadQualityCond(pomelo.area.QualityCond instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             int newInt32;
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QualityCond cs2CLevel = new pomelo.area.QualityCond();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel,reader);
-                        object_identity_key = cs2CLevel;
+                        instance = cs2CLevel;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.level = newInt32;
+                    instance.level = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QualityCond cs2CUpLevel = new pomelo.area.QualityCond();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CUpLevel,reader);
-                        object_identity_key = cs2CUpLevel;
+                        instance = cs2CUpLevel;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.upLevel = newInt32;
+                    instance.upLevel = newInt32;
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QualityCond cs2CQColor = new pomelo.area.QualityCond();
                         ProtoBuf.ProtoReader.NoteObject((object) cs2CQColor,reader);
-                        object_identity_key = cs2CQColor;
+                        instance = cs2CQColor;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.qColor = newInt32;
+                    instance.qColor = newInt32;
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QualityCond qualityCond = new pomelo.area.QualityCond();
                         ProtoBuf.ProtoReader.NoteObject((object) qualityCond,reader);
-                        object_identity_key = qualityCond;
+                        instance = qualityCond;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.QualityCond cs2CLevel2 = new pomelo.area.QualityCond();
             ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel2,reader);
-            object_identity_key = cs2CLevel2;
+            instance = cs2CLevel2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -726,24 +726,24 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// With no known fields, every field read here goes to extension data.
     /// </summary>
-    private static pomelo.area.QueryAllAreasRequest ReadQueryAllAreasRequest(pomelo.area.QueryAllAreasRequest object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.QueryAllAreasRequest ReadQueryAllAreasRequest(pomelo.area.QueryAllAreasRequest instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             // The instance is still created lazily on the first field, the same as the per-case
             // creation in the other readers.
-            if (object_identity_key == null) {
+            if (instance == null) {
                 pomelo.area.QueryAllAreasRequest queryAllAreasRequest = new pomelo.area.QueryAllAreasRequest();
                 ProtoBuf.ProtoReader.NoteObject((object) queryAllAreasRequest,reader);
-                object_identity_key = queryAllAreasRequest;
+                instance = queryAllAreasRequest;
             }
-            reader.AppendExtensionData(object_identity_key);
+            reader.AppendExtensionData(instance);
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.QueryAllAreasRequest request = new pomelo.area.QueryAllAreasRequest();
             ProtoBuf.ProtoReader.NoteObject((object) request,reader);
-            object_identity_key = request;
+            instance = request;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -788,43 +788,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors WriteQueryAllAreasResponse. Field 3 may appear any number of times, once per area.
     /// </summary>
-    private static pomelo.area.QueryAllAreasResponse ReadQueryAllAreasResponse(pomelo.area.QueryAllAreasResponse object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.QueryAllAreasResponse ReadQueryAllAreasResponse(pomelo.area.QueryAllAreasResponse instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
             int newInt32;
             string newString;
             switch (num) {
                 case 1: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CCode = new pomelo.area.QueryAllAreasResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
-                        object_identity_key = s2CCode;
+                        instance = s2CCode;
                     }
                     newInt32 = reader.ReadInt32();
-                    object_identity_key.s2c_code = newInt32;
+                    instance.s2c_code = newInt32;
                     break;
                 }
                 case 2: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CMsg = new pomelo.area.QueryAllAreasResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
-                        object_identity_key = s2CMsg;
+                        instance = s2CMsg;
                     }
                     newString = reader.ReadString();
                     if (newString != null) {
-                        object_identity_key.s2c_msg = newString;
+                        instance.s2c_msg = newString;
                     }
                     break;
                 }
                 case 3: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CAreasDetail = new pomelo.area.QueryAllAreasResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) s2CAreasDetail,reader);
-                        object_identity_key = s2CAreasDetail;
+                        instance = s2CAreasDetail;
                     }
                     // The element list is obtained or created before reading, so a field-3 run has
                     // somewhere to add entries.
-                    List<pomelo.area.OfflineAreaDetail> cs2CAreasDetail = object_identity_key.s2c_areasDetail;
+                    List<pomelo.area.OfflineAreaDetail> cs2CAreasDetail = instance.s2c_areasDetail;
                     if (cs2CAreasDetail == null) {
                         cs2CAreasDetail = new List<pomelo.area.OfflineAreaDetail>();
                     }
@@ -846,22 +846,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 default: {
-                    if (object_identity_key == null) {
+                    if (instance == null) {
                         pomelo.area.QueryAllAreasResponse queryAllAreasResponse = new pomelo.area.QueryAllAreasResponse();
                         ProtoBuf.ProtoReader.NoteObject((object) queryAllAreasResponse,reader);
-                        object_identity_key = queryAllAreasResponse;
+                        instance = queryAllAreasResponse;
                     }
-                    reader.AppendExtensionData(object_identity_key);
+                    reader.AppendExtensionData(instance);
                     break;
                 }
             }
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.QueryAllAreasResponse s2CCode2 = new pomelo.area.QueryAllAreasResponse();
             ProtoBuf.ProtoReader.NoteObject((object) s2CCode2,reader);
-            object_identity_key = s2CCode2;
+            instance = s2CCode2;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
@@ -878,22 +878,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Every field read here is unknown and goes to extension data. An empty payload yields a new
     /// instance.
     /// </summary>
-    private static pomelo.area.QueryAreaDataRequest ReadQueryAreaDataRequest(pomelo.area.QueryAreaDataRequest object_identity_key, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.QueryAreaDataRequest ReadQueryAreaDataRequest(pomelo.area.QueryAreaDataRequest instance, ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
-            if (object_identity_key == null) {
+            if (instance == null) {
                 pomelo.area.QueryAreaDataRequest queryAreaDataRequest = new pomelo.area.QueryAreaDataRequest();
                 ProtoBuf.ProtoReader.NoteObject((object) queryAreaDataRequest,reader);
-                object_identity_key = queryAreaDataRequest;
+                instance = queryAreaDataRequest;
             }
-            reader.AppendExtensionData(object_identity_key);
+            reader.AppendExtensionData(instance);
         }
-        if (object_identity_key == null) {
+        if (instance == null) {
             pomelo.area.QueryAreaDataRequest request = new pomelo.area.QueryAreaDataRequest();
             ProtoBuf.ProtoReader.NoteObject((object) request,reader);
-            object_identity_key = request;
+            instance = request;
         }
-        return object_identity_key;
+        return instance;
     }
 
     /// <summary>
