@@ -442,8 +442,8 @@ public sealed partial class ProtobufSerializer : TypeModel
         // the two apart.
         if (_tmped_val3 != null)
         {
-            List<KeyValueStruct> diterator = _tmped_val3;
-            foreach (KeyValueStruct _tmpval in diterator)
+            List<KeyValueStruct> list = _tmped_val3;
+            foreach (KeyValueStruct _tmpval in list)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // StartSubItem reserves the length prefix, and EndSubItem fills it in after the
@@ -493,13 +493,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                 field = source.FieldNumber;
                 do
                 {
-                    List<KeyValueStruct> diterator = _val;
+                    List<KeyValueStruct> list = _val;
                     SubItemToken _tmptoken = ProtoReader.StartSubItem(source);
                     // null is passed, so each element is a new object and never merges with a
                     // previous one.
                     KeyValueStruct _tmpval = ReadKeyValueStruct(null, source);
                     ProtoReader.EndSubItem(_tmptoken, source);
-                    diterator.Add(_tmpval);
+                    list.Add(_tmpval);
                 }
                 while (source.TryReadFieldHeader(field));
             }
@@ -576,8 +576,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         if (_tmped_val3 != null)
         {
-            List<DailyRewardItem> diterator = _tmped_val3;
-            foreach (DailyRewardItem _tmpval in diterator)
+            List<DailyRewardItem> list = _tmped_val3;
+            foreach (DailyRewardItem _tmpval in list)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken _tmptoken = ProtoWriter.StartSubItem(_tmpval, dest);
@@ -623,12 +623,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 field = source.FieldNumber;
                 do
                 {
-                    List<DailyRewardItem> diterator = _val;
+                    List<DailyRewardItem> list = _val;
                     SubItemToken _tmptoken = ProtoReader.StartSubItem(source);
                     // Each item is read fresh with null, so entries never share an object.
                     DailyRewardItem _tmpval = ReadDailyRewardItem(null, source);
                     ProtoReader.EndSubItem(_tmptoken, source);
-                    diterator.Add(_tmpval);
+                    list.Add(_tmpval);
                 }
                 while (source.TryReadFieldHeader(field));
             }
@@ -664,9 +664,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         if (_tmped_val2 != null)
         {
-            List<string> diterator = _tmped_val2;
+            List<string> list = _tmped_val2;
             // List order is kept on the wire, and the reader appends in the same order.
-            foreach (string _tmpval in diterator)
+            foreach (string _tmpval in list)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(_tmpval, dest);

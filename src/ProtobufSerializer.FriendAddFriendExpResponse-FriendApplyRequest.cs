@@ -292,12 +292,12 @@ using ProtoBuf.Meta;
                                 {
                                     // The field number is captured before reading the value,
                                     // because TryReadFieldHeader needs it to test the next header.
-                                    int _knownTypeField_ = source.FieldNumber;
+                                    int fieldNumber = source.FieldNumber;
                                     tmp.Add(source.ReadString());
                                     // TryReadFieldHeader consumes the next header only if it has
                                     // the same field number. Otherwise the header is left for the
                                     // outer ReadFieldHeader, so no field is lost or read twice.
-                                    if(!source.TryReadFieldHeader(_knownTypeField_)) break;
+                                    if(!source.TryReadFieldHeader(fieldNumber)) break;
                                 }
                         continue;
                     default:
@@ -419,9 +419,9 @@ using ProtoBuf.Meta;
                         // the outer switch, to save one header dispatch per item.
                         for(System.Collections.Generic.List<string> tmp = ((pomelo.area.FriendAllApplyRequest)obj).c2s_toPlayerIds ?? new System.Collections.Generic.List<string>();;)
                                 {
-                                    int _knownTypeField_ = source.FieldNumber;
+                                    int fieldNumber = source.FieldNumber;
                                     tmp.Add(source.ReadString());
-                                    if(!source.TryReadFieldHeader(_knownTypeField_)) break;
+                                    if(!source.TryReadFieldHeader(fieldNumber)) break;
                                 }
                         continue;
                     default:
@@ -541,9 +541,9 @@ using ProtoBuf.Meta;
                         // field 1 or the input ends.
                         for(System.Collections.Generic.List<string> tmp = ((pomelo.area.FriendAllDeleteChouRenRequest)obj).c2s_chouRenIds ?? new System.Collections.Generic.List<string>();;)
                                 {
-                                    int _knownTypeField_ = source.FieldNumber;
+                                    int fieldNumber = source.FieldNumber;
                                     tmp.Add(source.ReadString());
-                                    if(!source.TryReadFieldHeader(_knownTypeField_)) break;
+                                    if(!source.TryReadFieldHeader(fieldNumber)) break;
                                 }
                         continue;
                     default:
@@ -663,9 +663,9 @@ using ProtoBuf.Meta;
                         // header or the end of input is reached.
                         for(System.Collections.Generic.List<string> tmp = ((pomelo.area.FriendAllRefuceApplyRequest)obj).c2s_requestIds ?? new System.Collections.Generic.List<string>();;)
                                 {
-                                    int _knownTypeField_ = source.FieldNumber;
+                                    int fieldNumber = source.FieldNumber;
                                     tmp.Add(source.ReadString());
-                                    if(!source.TryReadFieldHeader(_knownTypeField_)) break;
+                                    if(!source.TryReadFieldHeader(fieldNumber)) break;
                                 }
                         continue;
                     default:

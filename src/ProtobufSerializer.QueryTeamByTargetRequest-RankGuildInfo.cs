@@ -170,10 +170,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     }
                     {
                         // A null read leaves the current msg in place rather than clearing it.
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_msg = recycled;
+                            typedObj.s2c_msg = text;
                         }
                     }
                     continue;
@@ -246,10 +246,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     }
                     {
                         // A null read keeps the existing npcId.
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.c2s_npcId = recycled;
+                            typedObj.c2s_npcId = text;
                         }
                     }
                     continue;
@@ -306,10 +306,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedObj = new global::pomelo.area.QuickFinishResponse(), reader);
                     }
                     {
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_msg = recycled;
+                            typedObj.s2c_msg = text;
                         }
                     }
                     continue;
@@ -402,10 +402,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedObj = new global::pomelo.area.QuitSoloResponse(), reader);
                     }
                     {
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_msg = recycled;
+                            typedObj.s2c_msg = text;
                         }
                     }
                     continue;
@@ -493,10 +493,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedObj = new global::pomelo.area.RandPetNameResponse(), reader);
                     }
                     {
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_msg = recycled;
+                            typedObj.s2c_msg = text;
                         }
                     }
                     continue;
@@ -546,10 +546,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedObj = new global::pomelo.area.RandPropertyListRequest(), reader);
                     }
                     {
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_petId = recycled;
+                            typedObj.s2c_petId = text;
                         }
                     }
                     continue;
@@ -637,10 +637,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedObj = new global::pomelo.area.RandPropertyListResponse(), reader);
                     }
                     {
-                        var recycled = reader.ReadString();
-                        if (recycled != null)
+                        var text = reader.ReadString();
+                        if (text != null)
                         {
-                            typedObj.s2c_msg = recycled;
+                            typedObj.s2c_msg = text;
                         }
                     }
                     continue;

@@ -150,7 +150,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// to obj, so elements decoded here are kept only if s2c_rankRewards was already
 				// non-null.
 				if (val29 == null) val29 = new System.Collections.Generic.List<pomelo.area.RankReward>();
-				var root27 = source.FieldNumber;
+				var fieldNumber = source.FieldNumber;
 				// Packed-less repeated field: each element arrives as its own field-3 header, so
 				// the loop keeps consuming while the next header repeats the same field number and
 				// stops at the first different one, leaving it for the outer loop.
@@ -161,7 +161,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					var val28 = ReadRankReward(null, source);
 					ProtoBuf.ProtoReader.EndSubItem(tok27, source);
 					val29.Add(val28);
-				} while (source.TryReadFieldHeader(root27));
+				} while (source.TryReadFieldHeader(fieldNumber));
 			} else if (num == 4) {
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RewardInfoResponse(), source);
 				int val33 = source.ReadInt32();
@@ -174,13 +174,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				if (val32 == null) val32 = new System.Collections.Generic.List<pomelo.area.SoloDailyReward>();
 				// Reuses the local names of the field-3 branch; each else-if branch is its own
 				// scope, so the names do not clash.
-				var root27 = source.FieldNumber;
+				var fieldNumber = source.FieldNumber;
 				do {
 					var tok27 = ProtoBuf.ProtoReader.StartSubItem(source);
 					var val28 = ReadSoloDailyReward(null, source);
 					ProtoBuf.ProtoReader.EndSubItem(tok27, source);
 					val32.Add(val28);
-				} while (source.TryReadFieldHeader(root27));
+				} while (source.TryReadFieldHeader(fieldNumber));
 			} else if (num == 6) {
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RewardInfoResponse(), source);
 				int val34 = source.ReadInt32();
