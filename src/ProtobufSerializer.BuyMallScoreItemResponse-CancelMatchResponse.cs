@@ -15,7 +15,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// The code is always written, even when it is zero. Code 0 costs two bytes: header 0x08
 		// ((1 << 3) | 0), then value 0x00. A negative code is sign-extended to a 10-byte varint.
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		// A null or empty message writes nothing. A reader then keeps its own default for the
@@ -26,7 +26,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		else if (!(msg == ""))
 		{
 			// Header byte 0x12 ((2 << 3) | 2) marks a length-prefixed string.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else
@@ -123,7 +123,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::System.Collections.Generic.List<int> list = indexes;
 			foreach (int index in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(index, writer);
 			}
 		}
@@ -159,7 +159,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				// A wire type other than 2 means one varint per header. The loop keeps reading
 				// while the next header has the same field number. TryReadFieldHeader leaves any
 				// other header for the outer loop.
-				if (reader.WireType != (ProtoBuf.WireType)2)
+				if (reader.WireType != ProtoBuf.WireType.String)
 				{
 					int fieldNumber = reader.FieldNumber;
 					do
@@ -176,7 +176,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					while (true)
 					{
 						// HasSubValue turns false once the packed block's length is used up.
-						if (!ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, reader))
+						if (!ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							break;
 						}
@@ -215,7 +215,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyPageResponse), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		if (msg == null)
@@ -223,7 +223,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else
@@ -239,7 +239,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			foreach (pomelo.area.BuyItem item in list)
 			{
 				// Header byte 0x1A ((3 << 3) | 2) comes before each item.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem bracket WriteBuyItem so the item's length prefix can
 				// be filled in. They must stay paired.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesRequest), ((object)value).GetType());
 		}
 		int dungeonId = value.dungeonId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 	}
@@ -402,7 +402,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesResponse), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		if (msg == null)
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else
@@ -484,13 +484,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardRequest), ((object)value).GetType());
 		}
 		int typeId = value.c2s_typeId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typeId, writer);
 		int itemId = value.c2s_itemId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
 		int type = value.c2s_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 	}
@@ -578,7 +578,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardResponse), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		if (msg == null)
@@ -586,7 +586,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else
@@ -599,7 +599,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(vipTime == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(vipTime, writer);
 		}
 		else
@@ -619,7 +619,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			foreach (pomelo.area.VipGetGiftData getItem in getList)
 			{
 				// Header byte 0x22 ((4 << 3) | 2). Field 5 below uses 0x2A.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 				token = ProtoBuf.ProtoWriter.StartSubItem((object)getItem, writer);
 				WriteVipGetGiftData(getItem, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -634,7 +634,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			global::System.Collections.Generic.List<pomelo.area.VipBuyGiftData> buyList = buyData;
 			foreach (pomelo.area.VipBuyGiftData buyItem in buyList)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 				token = ProtoBuf.ProtoWriter.StartSubItem((object)buyItem, writer);
 				WriteVipBuyGiftData(buyItem, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -825,7 +825,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelAutoResponse), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		if (msg == null)
@@ -833,7 +833,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else
@@ -907,7 +907,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchPush), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 	}
@@ -997,7 +997,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchResponse), ((object)value).GetType());
 		}
 		int code = value.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		string msg = value.s2c_msg;
 		if (msg == null)
@@ -1005,7 +1005,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (!(msg == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(msg, writer);
 		}
 		else

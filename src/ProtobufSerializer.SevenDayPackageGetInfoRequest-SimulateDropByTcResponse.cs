@@ -40,7 +40,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // The code is written even when it is zero, so the reader always receives field 1. For
         // field 1 with wire type 0 the header is the single byte (1 << 3) | 0 = 8.
         int s2c_code = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         // A null or empty message is left out entirely. After a round trip the reader therefore
@@ -48,7 +48,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // wire.
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         } else {
         }
@@ -58,7 +58,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // The header for field 3 with wire type 2 is (3 << 3) | 2 = 26. StartSubItem and
             // EndSubItem reserve and then fill in the length prefix, so the nested write must
             // happen between them.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)sevenDayPackageInfo, writer);
             ProtobufSerializer.WriteSevenDayPackageInfo(sevenDayPackageInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -149,19 +149,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         string beginTime = instance.beginTime;
         if (beginTime == null) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(beginTime, writer);
         }
         string endTime = instance.endTime;
         if (endTime == null) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(endTime, writer);
         }
         string describe = instance.describe;
         if (describe == null) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(describe, writer);
         }
         // Each award is written as its own field 4 entry with its own length prefix. The list
@@ -173,7 +173,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             List<pomelo.area.SevenDayPackageAwardInfo>.Enumerator enumerator = list.GetEnumerator();
             while (enumerator.MoveNext()) {
                 pomelo.area.SevenDayPackageAwardInfo current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
                 ProtobufSerializer.WriteSevenDayPackageAwardInfo(current, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -278,13 +278,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         int type = instance.type;
         if (type != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         } else {
         }
         int number = instance.number;
         if (number != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             enumerator = list.GetEnumerator();
             while (enumerator.MoveNext()) {
                 pomelo.area.ExchangeItem current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
                 ProtobufSerializer.WriteExchangeItem(current, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -363,7 +363,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             enumerator = list2.GetEnumerator();
             while (enumerator.MoveNext()) {
                 pomelo.area.ExchangeItem current2 = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 token = ProtoBuf.ProtoWriter.StartSubItem((object)current2, writer);
                 ProtobufSerializer.WriteExchangeItem(current2, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 int current3 = enumerator2.Current;
                 // Each refresh time gets its own field 3 varint header, not a packed block. The
                 // reader below accepts both forms.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(current3, writer);
             }
         }
@@ -450,7 +450,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // Wire type 2 on field 3 means a packed block: one length prefix followed by bare
                 // varints. Any other wire type is one varint per header.
-                if (reader.WireType != (ProtoBuf.WireType)2) {
+                if (reader.WireType != ProtoBuf.WireType.String) {
                     fieldNumber = reader.FieldNumber;
                     do {
                         list4.Add(reader.ReadInt32());
@@ -460,7 +460,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     // prefix is used up. EndSubItem then checks that the block ended exactly at
                     // its boundary.
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         list4.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token2, reader);
@@ -490,10 +490,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ShopMoneyInfo), (System.Type)instance.GetType());
         }
         int type = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         int value = instance.value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
@@ -548,18 +548,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ShopRefreshPush), (System.Type)instance.GetType());
         }
         int s2c_code = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         } else {
         }
         int type = instance.type;
         if (type != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         } else {
         }
@@ -636,7 +636,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             while (enumerator.MoveNext()) {
                 pomelo.item.MiniItem current = enumerator.Current;
                 // Each MiniItem is written as a separate length-prefixed field 2 entry.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
                 ProtobufSerializer.WriteMiniItem(current, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -697,14 +697,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         string c2s_tcCode = instance.c2s_tcCode;
         if (c2s_tcCode == null) {
         } else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(c2s_tcCode, writer);
         }
         int c2s_tcCount = instance.c2s_tcCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(c2s_tcCount, writer);
         int c2s_tcLevel = instance.c2s_tcLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(c2s_tcLevel, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
@@ -774,12 +774,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SimulateDropByTcResponse), (System.Type)instance.GetType());
         }
         int s2c_code = instance.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
         string s2c_msg = instance.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         } else {
         }
@@ -787,13 +787,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // For field 3 the header byte is (3 << 3) | 0 = 24, followed by the varint value. A value
         // of 0 writes nothing at all.
         if (s2c_runNum != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(s2c_runNum, writer);
         } else {
         }
         int s2c_succPer = instance.s2c_succPer;
         if (s2c_succPer != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(s2c_succPer, writer);
         } else {
         }
