@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		// Only the exact type is accepted. A subclass is rejected because this writer knows only
 		// the base fields and would silently drop any fields the subclass adds.
-		if (((object)message).GetType() != typeof(pomelo.area.AddItemRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddItemRequest), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AddItemRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddItemRequest), message.GetType());
 		int c_diamond = message.c2s_diamond;
 		// A zero diamond count is not written at all. On read, an absent field leaves whatever
 		// value the constructor set.
@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAddItemResponse(pomelo.area.AddItemResponse message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AddItemResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddItemResponse), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AddItemResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddItemResponse), message.GetType());
 		int s2c_code = message.s2c_code;
 		// s2c_code is written even when it is 0, so the receiver always gets an explicit status. A
 		// varint negative int32 takes 10 bytes, so a code of -1 costs 11 bytes including the 0x08
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAddProfitRequest(pomelo.area.AddProfitRequest message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AddProfitRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddProfitRequest), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AddProfitRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddProfitRequest), message.GetType());
 		int mapId = message.mapId;
 		// mapId is always written, zero included. The request therefore always carries field 1
 		// (tag byte 0x08).
@@ -200,7 +200,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAddProfitResponse(pomelo.area.AddProfitResponse message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AddProfitResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddProfitResponse), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AddProfitResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AddProfitResponse), message.GetType());
 		int s2c_code = message.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAgreeOrRefuseInviteRequest(pomelo.area.AgreeOrRefuseInviteRequest message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AgreeOrRefuseInviteRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeOrRefuseInviteRequest), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AgreeOrRefuseInviteRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeOrRefuseInviteRequest), message.GetType());
 		int c2s_isAgree = message.c2s_isAgree;
 		// c2s_isAgree is always written, so an explicit 0 reaches the server rather than an absent
 		// field.
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAgreeOrRefuseInviteResponse(pomelo.area.AgreeOrRefuseInviteResponse message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AgreeOrRefuseInviteResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeOrRefuseInviteResponse), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AgreeOrRefuseInviteResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeOrRefuseInviteResponse), message.GetType());
 		int s2c_code = message.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAgreeRebirthRequest(pomelo.area.AgreeRebirthRequest message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AgreeRebirthRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeRebirthRequest), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AgreeRebirthRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeRebirthRequest), message.GetType());
 		// This message has no known fields. Only preserved extension data is written, so a fresh
 		// instance encodes to zero bytes.
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAgreeRebirthResponse(pomelo.area.AgreeRebirthResponse message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AgreeRebirthResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeRebirthResponse), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AgreeRebirthResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AgreeRebirthResponse), message.GetType());
 		int s2c_code = message.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAllMastery(pomelo.area.AllMastery message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AllMastery)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllMastery), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AllMastery)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllMastery), message.GetType());
 		// Each Mastery is written as its own field-1 entry, tag byte (1 << 3) | 2 = 10 (0x0A). A
 		// null list writes nothing, which reads back the same way as an empty list.
 		List<pomelo.area.Mastery> masterys = message.masterys;
@@ -659,7 +659,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		// The same exact-type rule applies: a subclass of AllyFightExchangeRequest is refused
 		// before any bytes are written.
-		if (((object)message).GetType() != typeof(pomelo.area.AllyFightExchangeRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllyFightExchangeRequest), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AllyFightExchangeRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllyFightExchangeRequest), message.GetType());
 		string c2s_npcId = message.c2s_npcId;
 		// A null npcId omits field 1, while an empty npcId is written as a zero-length string.
 		if (c2s_npcId != null) {
@@ -717,7 +717,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
 	private static void WriteAllyFightExchangeResponse(pomelo.area.AllyFightExchangeResponse message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(pomelo.area.AllyFightExchangeResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllyFightExchangeResponse), ((object)message).GetType());
+		if (message.GetType() != typeof(pomelo.area.AllyFightExchangeResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.AllyFightExchangeResponse), message.GetType());
 		// The status code always goes out, as in the other responses. s2c_msg and s2c_data are
 		// optional.
 		int s2c_code = message.s2c_code;

@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Only the exact message type is accepted. A derived instance throws here rather than
             // being written with the base layout, which would silently drop its extra members.
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyFortGuildInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFortGuildInfoRequest), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyFortGuildInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFortGuildInfoRequest), obj.GetType());
             // Extension data goes after the known fields. Unknown fields kept by the reader are
             // written back unchanged.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyFortGuildInfoResponse(global::pomelo.area.ApplyFortGuildInfoResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyFortGuildInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFortGuildInfoResponse), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyFortGuildInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFortGuildInfoResponse), obj.GetType());
             // The result code is always written, even when it is 0. The field is therefore always
             // present on the wire for this response.
             int val = obj.s2c_code;
@@ -122,7 +122,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyFundRequest(global::pomelo.area.ApplyFundRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyFundRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFundRequest), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyFundRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFundRequest), obj.GetType());
             // areaId and applyFund are always written, including zero values. A reader will
             // therefore see both fields on every request.
             int val = obj.areaId;
@@ -153,7 +153,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyFundResponse(global::pomelo.area.ApplyFundResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyFundResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFundResponse), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyFundResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyFundResponse), obj.GetType());
             int val = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -183,7 +183,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyGuildFundRequest(global::pomelo.area.ApplyGuildFundRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyGuildFundRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyGuildFundRequest), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyGuildFundRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyGuildFundRequest), obj.GetType());
             // Only extension data is written here. A request with no unknown fields serializes to
             // zero bytes.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -206,7 +206,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyGuildFundResponse(global::pomelo.area.ApplyGuildFundResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyGuildFundResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyGuildFundResponse), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyGuildFundResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyGuildFundResponse), obj.GetType());
             int val = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -244,7 +244,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyInfo(global::pomelo.area.ApplyInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyInfo), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyInfo), obj.GetType());
             string val = obj.applyId;
             // Null and empty strings are both omitted, so the reader cannot tell them apart. A
             // field read back from an omitted value keeps its prior content.
@@ -329,7 +329,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyReportDetailRequest(global::pomelo.area.ApplyReportDetailRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyReportDetailRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportDetailRequest), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyReportDetailRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportDetailRequest), obj.GetType());
             string val = obj.date;
             // Only null is skipped here, not the empty string. An empty date is still written as a
             // zero-length field 1, unlike the s2c_msg fields elsewhere.
@@ -364,7 +364,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyReportDetailResponse(global::pomelo.area.ApplyReportDetailResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyReportDetailResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportDetailResponse), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyReportDetailResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportDetailResponse), obj.GetType());
             int val = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
     private static void WriteApplyReportStatisticsRequest(global::pomelo.area.ApplyReportStatisticsRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::pomelo.area.ApplyReportStatisticsRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportStatisticsRequest), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::pomelo.area.ApplyReportStatisticsRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ApplyReportStatisticsRequest), obj.GetType());
             string val = obj.date;
             // An empty date string is still written. Only null omits field 1.
             if (val != null)

@@ -6,9 +6,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 		// Only the exact type is accepted, so a subclass instance throws here instead of having
 		// its extra members silently dropped.
-		if (((object)obj).GetType() != typeof(pomelo.auction.AuctionResponse))
+		if (obj.GetType() != typeof(pomelo.auction.AuctionResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.AuctionResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.AuctionResponse), obj.GetType());
 		}
 		// Field 1 is written even when it is zero, so a reader always receives an explicit code.
 		// Changing field numbers or wire types breaks compatibility with the peer.
@@ -70,9 +70,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteCancelSyncAuctionInfoRequest(pomelo.auction.CancelSyncAuctionInfoRequest obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.auction.CancelSyncAuctionInfoRequest))
+		if (obj.GetType() != typeof(pomelo.auction.CancelSyncAuctionInfoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.CancelSyncAuctionInfoRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.CancelSyncAuctionInfoRequest), obj.GetType());
 		}
 		// This message has no known fields. Only the extension data it carried on read is written
 		// back out.
@@ -93,9 +93,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteCancelSyncAuctionInfoResponse(pomelo.auction.CancelSyncAuctionInfoResponse obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.auction.CancelSyncAuctionInfoResponse))
+		if (obj.GetType() != typeof(pomelo.auction.CancelSyncAuctionInfoResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.CancelSyncAuctionInfoResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.CancelSyncAuctionInfoResponse), obj.GetType());
 		}
 		do { int tmp = obj.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -139,9 +139,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteRemoveAuctionItemPush(pomelo.auction.RemoveAuctionItemPush obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.auction.RemoveAuctionItemPush))
+		if (obj.GetType() != typeof(pomelo.auction.RemoveAuctionItemPush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.RemoveAuctionItemPush), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.RemoveAuctionItemPush), obj.GetType());
 		}
 		// Unlike s2c_msg, an empty id is still written as field 1 with zero length. Only null is
 		// omitted.
@@ -179,9 +179,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteSyncAuctionInfoRequest(pomelo.auction.SyncAuctionInfoRequest obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.auction.SyncAuctionInfoRequest))
+		if (obj.GetType() != typeof(pomelo.auction.SyncAuctionInfoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.SyncAuctionInfoRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.SyncAuctionInfoRequest), obj.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -198,9 +198,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteSyncAuctionInfoResponse(pomelo.auction.SyncAuctionInfoResponse obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.auction.SyncAuctionInfoResponse))
+		if (obj.GetType() != typeof(pomelo.auction.SyncAuctionInfoResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.SyncAuctionInfoResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.auction.SyncAuctionInfoResponse), obj.GetType());
 		}
 		do { int tmp = obj.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -244,9 +244,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteAvatar(pomelo.Avatar obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.Avatar))
+		if (obj.GetType() != typeof(pomelo.Avatar))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.Avatar), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.Avatar), obj.GetType());
 		}
 		// Both int fields are written even when zero. Field 2 is written whenever it is non-null,
 		// including when it is empty.
@@ -300,9 +300,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteGetSaveChatMsgRequest(pomelo.chat.GetSaveChatMsgRequest obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.chat.GetSaveChatMsgRequest))
+		if (obj.GetType() != typeof(pomelo.chat.GetSaveChatMsgRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.GetSaveChatMsgRequest), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.GetSaveChatMsgRequest), obj.GetType());
 		}
 		// Scope and index are always written, even when zero. The uid is written only when it is
 		// non-empty.
@@ -358,9 +358,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteGetSaveChatMsgResponse(pomelo.chat.GetSaveChatMsgResponse obj, ProtoBuf.ProtoWriter dest) {
 
-				if (((object)obj).GetType() != typeof(pomelo.chat.GetSaveChatMsgResponse))
+				if (obj.GetType() != typeof(pomelo.chat.GetSaveChatMsgResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.GetSaveChatMsgResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.GetSaveChatMsgResponse), obj.GetType());
 		}
 		do { int tmp = obj.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -445,9 +445,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteOnChatErrorPush(pomelo.chat.OnChatErrorPush obj, ProtoBuf.ProtoWriter dest) {
 
-				if (((object)obj).GetType() != typeof(pomelo.chat.OnChatErrorPush))
+				if (obj.GetType() != typeof(pomelo.chat.OnChatErrorPush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.OnChatErrorPush), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.OnChatErrorPush), obj.GetType());
 		}
 		do { int tmp = obj.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -490,9 +490,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void WriteOnChatPush(pomelo.chat.OnChatPush obj, ProtoBuf.ProtoWriter dest) {
 
-		if (((object)obj).GetType() != typeof(pomelo.chat.OnChatPush))
+		if (obj.GetType() != typeof(pomelo.chat.OnChatPush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.OnChatPush), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.chat.OnChatPush), obj.GetType());
 		}
 		// Field numbering starts at 2, and no field 1 is written for this message.
 		do { string tmp = obj.s2c_playerId;

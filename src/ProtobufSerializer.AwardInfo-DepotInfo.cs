@@ -8,7 +8,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact AwardInfo type is accepted. A subclass makes ThrowUnexpectedSubtype
         // throw, because this writer knows only AwardInfo's fields and would drop anything a
         // subtype adds.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.AwardInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.AwardInfo), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.AwardInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.AwardInfo), value.GetType()); }
         int pos = value.pos;
         // pos is written even when it is zero, unlike playerPro and playerDicePoint. A reader
         // therefore always sees field 1 and can tell a zero position from an absent one.
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact BagGridsInfo type is accepted. A derived instance throws rather than
         // being written as its base with the extra members lost.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BagGridsInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BagGridsInfo), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.BagGridsInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BagGridsInfo), value.GetType()); }
         int bagGridCount = value.bagGridCount;
         // Zero counts are omitted. On reading, an absent field leaves the target's current value
         // in place rather than resetting it to zero.
@@ -343,7 +343,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact BagInfo type is accepted. A derived instance throws rather than being
         // written without its extra members.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BagInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BagInfo), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.BagInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BagInfo), value.GetType()); }
         int bagGridCount = value.bagGridCount;
         if(bagGridCount != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -481,7 +481,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact BlessItem type is accepted. A derived instance throws instead of being
         // silently written as its base.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BlessItem))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BlessItem), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.BlessItem))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BlessItem), value.GetType()); }
         int id = value.id;
         if(id != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -573,7 +573,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact BuildingLevel type is accepted. A derived instance throws instead of
         // losing its extra members.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.BuildingLevel))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BuildingLevel), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.BuildingLevel))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.BuildingLevel), value.GetType()); }
         // Each level is written only when it is non-zero, so a default BuildingLevel serialises to
         // nothing beyond any stored unknown fields.
         int depotLevel = value.depotLevel;
@@ -657,7 +657,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact DepotCondition type is accepted. A derived instance throws instead of
         // being written as its base.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.DepotCondition))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.DepotCondition), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.DepotCondition))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.DepotCondition), value.GetType()); }
         UseCond useCond = value.useCond;
         // Each condition is optional: a null one writes no bytes, and reading then leaves the
         // target's property as it was.
@@ -769,7 +769,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact DepotInfo type is accepted. A derived instance throws instead of being
         // written as its base.
-        if(!object.ReferenceEquals(((object)value).GetType(), typeof(global::pomelo.guild.DepotInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.DepotInfo), ((object)value).GetType()); }
+        if(!object.ReferenceEquals(value.GetType(), typeof(global::pomelo.guild.DepotInfo))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.guild.DepotInfo), value.GetType()); }
         int level = value.level;
         // level is always written, even at zero, while the delete counters are skipped at zero.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

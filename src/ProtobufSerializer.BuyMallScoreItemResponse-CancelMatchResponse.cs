@@ -8,9 +8,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subclass throws here because this writer has no
 		// fields for subtype members, and writing one would silently drop them.
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyMallScoreItemResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyMallScoreItemResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyMallScoreItemResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyMallScoreItemResponse), value.GetType());
 		}
 		// The code is always written, even when it is zero. Code 0 costs two bytes: header 0x08
 		// ((1 << 3) | 0), then value 0x00. A negative code is sign-extended to a 10-byte varint.
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyMallScoreItemResponse created = new pomelo.area.BuyMallScoreItemResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				int code = reader.ReadInt32();
@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyMallScoreItemResponse created = new pomelo.area.BuyMallScoreItemResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				string msg = reader.ReadString();
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyMallScoreItemResponse created = new pomelo.area.BuyMallScoreItemResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -97,7 +97,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyMallScoreItemResponse created = new pomelo.area.BuyMallScoreItemResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -109,9 +109,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBuyPageRequest(pomelo.area.BuyPageRequest value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyPageRequest))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyPageRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyPageRequest), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyPageRequest), value.GetType());
 		}
 		global::System.Collections.Generic.List<int> indexes = value.c2s_sellIndex;
 		// A null list writes nothing, the same as an empty list.
@@ -148,7 +148,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyPageRequest created = new pomelo.area.BuyPageRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				global::System.Collections.Generic.List<int> list = value.c2s_sellIndex;
@@ -191,7 +191,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyPageRequest created = new pomelo.area.BuyPageRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyPageRequest created = new pomelo.area.BuyPageRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -210,9 +210,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBuyPageResponse(pomelo.area.BuyPageResponse value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyPageResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyPageResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyPageResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyPageResponse), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -267,7 +267,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyPageResponse created = new pomelo.area.BuyPageResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				number = reader.ReadInt32();
@@ -282,7 +282,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyPageResponse created = new pomelo.area.BuyPageResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				string msg = reader.ReadString();
@@ -300,7 +300,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyPageResponse created = new pomelo.area.BuyPageResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				global::System.Collections.Generic.List<pomelo.area.BuyItem> list = value.s2c_buyItems;
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyPageResponse created = new pomelo.area.BuyPageResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyPageResponse created = new pomelo.area.BuyPageResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -345,9 +345,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBuyTimesRequest(pomelo.area.BuyTimesRequest value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyTimesRequest))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyTimesRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesRequest), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesRequest), value.GetType());
 		}
 		int dungeonId = value.dungeonId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyTimesRequest created = new pomelo.area.BuyTimesRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				int dungeonId = reader.ReadInt32();
@@ -381,7 +381,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyTimesRequest created = new pomelo.area.BuyTimesRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyTimesRequest created = new pomelo.area.BuyTimesRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -397,9 +397,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteBuyTimesResponse(pomelo.area.BuyTimesResponse value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyTimesResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyTimesResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyTimesResponse), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -432,7 +432,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyTimesResponse created = new pomelo.area.BuyTimesResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				int code = reader.ReadInt32();
@@ -447,7 +447,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyTimesResponse created = new pomelo.area.BuyTimesResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				string msg = reader.ReadString();
@@ -460,7 +460,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyTimesResponse created = new pomelo.area.BuyTimesResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -468,7 +468,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyTimesResponse created = new pomelo.area.BuyTimesResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -479,9 +479,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBuyVipCardRequest(pomelo.area.BuyVipCardRequest value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyVipCardRequest))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyVipCardRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardRequest), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardRequest), value.GetType());
 		}
 		int typeId = value.c2s_typeId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -513,7 +513,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardRequest created = new pomelo.area.BuyVipCardRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				number = reader.ReadInt32();
@@ -528,7 +528,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardRequest created = new pomelo.area.BuyVipCardRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				number = reader.ReadInt32();
@@ -543,7 +543,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardRequest created = new pomelo.area.BuyVipCardRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				number = reader.ReadInt32();
@@ -553,7 +553,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyVipCardRequest created = new pomelo.area.BuyVipCardRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -561,7 +561,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyVipCardRequest created = new pomelo.area.BuyVipCardRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -573,9 +573,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBuyVipCardResponse(pomelo.area.BuyVipCardResponse value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.BuyVipCardResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.BuyVipCardResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuyVipCardResponse), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -660,7 +660,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				number = reader.ReadInt32();
@@ -676,7 +676,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				text = reader.ReadString();
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				text = reader.ReadString();
@@ -714,7 +714,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				getList = value.s2c_getData;
@@ -743,7 +743,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				global::System.Collections.Generic.List<pomelo.area.VipBuyGiftData> buyList = value.s2c_buyData;
@@ -767,7 +767,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -775,7 +775,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.BuyVipCardResponse created = new pomelo.area.BuyVipCardResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -786,9 +786,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCancelAutoRequest(pomelo.area.CancelAutoRequest value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.CancelAutoRequest))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.CancelAutoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelAutoRequest), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelAutoRequest), value.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 	}
@@ -804,7 +804,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.CancelAutoRequest created = new pomelo.area.CancelAutoRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -812,7 +812,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.CancelAutoRequest created = new pomelo.area.CancelAutoRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -820,9 +820,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteCancelAutoResponse(pomelo.area.CancelAutoResponse value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.CancelAutoResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.CancelAutoResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelAutoResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelAutoResponse), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -855,7 +855,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.CancelAutoResponse created = new pomelo.area.CancelAutoResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				int code = reader.ReadInt32();
@@ -870,7 +870,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.CancelAutoResponse created = new pomelo.area.CancelAutoResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				string msg = reader.ReadString();
@@ -883,7 +883,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.CancelAutoResponse created = new pomelo.area.CancelAutoResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -891,7 +891,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.CancelAutoResponse created = new pomelo.area.CancelAutoResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -902,9 +902,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCancelMatchPush(pomelo.area.CancelMatchPush value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.CancelMatchPush))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.CancelMatchPush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchPush), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchPush), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -928,7 +928,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				if ((object)value == null)
 				{
 					pomelo.area.CancelMatchPush created = new pomelo.area.CancelMatchPush();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				int code = reader.ReadInt32();
@@ -938,7 +938,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.CancelMatchPush created = new pomelo.area.CancelMatchPush();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -946,7 +946,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.CancelMatchPush created = new pomelo.area.CancelMatchPush();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -957,9 +957,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCancelMatchRequest(pomelo.area.CancelMatchRequest value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.CancelMatchRequest))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.CancelMatchRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchRequest), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchRequest), value.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 	}
@@ -972,7 +972,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			if ((object)value == null)
 			{
 				pomelo.area.CancelMatchRequest created = new pomelo.area.CancelMatchRequest();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -980,7 +980,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if ((object)value == null)
 		{
 			pomelo.area.CancelMatchRequest created = new pomelo.area.CancelMatchRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			value = created;
 		}
 		return value;
@@ -992,9 +992,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCancelMatchResponse(pomelo.area.CancelMatchResponse value, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)value).GetType() != (object)typeof(pomelo.area.CancelMatchResponse))
+		if ((object)value.GetType() != (object)typeof(pomelo.area.CancelMatchResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchResponse), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CancelMatchResponse), value.GetType());
 		}
 		int code = value.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

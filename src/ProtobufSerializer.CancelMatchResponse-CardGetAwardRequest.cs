@@ -67,10 +67,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// Writes a Card as fields 1 to 19, in the same numbering ReadCard expects. Renumbering a field
     /// on only one side silently moves its data into another member or into extension data.
     /// </summary>
-    private static void WriteCard(global::pomelo.area.Card value, ProtoWriter dest){if (((object)value).GetType()!=typeof(global::pomelo.area.Card)) {
+    private static void WriteCard(global::pomelo.area.Card value, ProtoWriter dest){if (value.GetType()!=typeof(global::pomelo.area.Card)) {
       // Only the exact Card type is accepted. A derived type throws here, because this writer
       // knows nothing about its extra members.
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Card),((object)value).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Card),value.GetType());
  }
      // Int32 fields are always written, even when zero, while string and nested fields are left
      // out when null. As a varint, 300 takes 2 bytes and -1 takes 10, since negative int32 values
@@ -395,8 +395,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
  /// Writes a CardAward as six fields. The five int32 fields are always present and des is left out
  /// when null.
  /// </summary>
- private static void WriteCardAward(global::pomelo.area.CardAward value, ProtoWriter dest){if (((object)value).GetType()!=typeof(global::pomelo.area.CardAward)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardAward),((object)value).GetType());
+ private static void WriteCardAward(global::pomelo.area.CardAward value, ProtoWriter dest){if (value.GetType()!=typeof(global::pomelo.area.CardAward)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardAward),value.GetType());
  }
      int num=value.targetId;
      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -505,8 +505,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
  /// Writes a CardEquipRequest. Both ids are always written, so a zero card id or hole position is
  /// still sent explicitly.
  /// </summary>
- private static void WriteCardEquipRequest(global::pomelo.area.CardEquipRequest value, ProtoWriter dest){if (((object)value).GetType()!=typeof(global::pomelo.area.CardEquipRequest)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardEquipRequest),((object)value).GetType());
+ private static void WriteCardEquipRequest(global::pomelo.area.CardEquipRequest value, ProtoWriter dest){if (value.GetType()!=typeof(global::pomelo.area.CardEquipRequest)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardEquipRequest),value.GetType());
  }
      int num=value.c2s_cardId;
      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -563,8 +563,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
  /// Writes a CardEquipResponse. Each list element becomes its own length-delimited entry under the
  /// list's field number, which is the non-packed repeated layout the reader expects.
  /// </summary>
- private static void WriteCardEquipResponse(global::pomelo.area.CardEquipResponse value, ProtoWriter dest){if (((object)value).GetType()!=typeof(global::pomelo.area.CardEquipResponse)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardEquipResponse),((object)value).GetType());
+ private static void WriteCardEquipResponse(global::pomelo.area.CardEquipResponse value, ProtoWriter dest){if (value.GetType()!=typeof(global::pomelo.area.CardEquipResponse)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardEquipResponse),value.GetType());
  }
      int num=value.s2c_code;
      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -745,8 +745,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
  /// <summary>
  /// Writes the single award id as field 1, always present, with zero written explicitly.
  /// </summary>
- private static void WriteCardGetAwardRequest(global::pomelo.area.CardGetAwardRequest value, ProtoWriter dest){if (((object)value).GetType()!=typeof(global::pomelo.area.CardGetAwardRequest)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardGetAwardRequest),((object)value).GetType());
+ private static void WriteCardGetAwardRequest(global::pomelo.area.CardGetAwardRequest value, ProtoWriter dest){if (value.GetType()!=typeof(global::pomelo.area.CardGetAwardRequest)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CardGetAwardRequest),value.GetType());
  }
      int num=value.c2s_awardId;
      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

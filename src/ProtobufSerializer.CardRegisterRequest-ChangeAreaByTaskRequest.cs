@@ -6,7 +6,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteCardRegisterRequest(pomelo.area.CardRegisterRequest obj, ProtoBuf.ProtoWriter dest) {
 		// An exact type match is required because only the fields declared on CardRegisterRequest
 		// are written here, so a subclass would lose its extra members without any error.
-		if (((object)obj).GetType() != typeof(pomelo.area.CardRegisterRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardRegisterRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.CardRegisterRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardRegisterRequest), obj.GetType());
 		int value = obj.c2s_cardId;
 		// c2s_cardId is written on every call, even when it is zero, so the reader always sees
 		// field 1.
@@ -39,7 +39,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteCardRegisterResponse(pomelo.area.CardRegisterResponse obj, ProtoBuf.ProtoWriter dest) {
 		// Subtypes are rejected here for the same reason as in the request writer: their extra
 		// fields would be silently lost.
-		if (((object)obj).GetType() != typeof(pomelo.area.CardRegisterResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardRegisterResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.CardRegisterResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardRegisterResponse), obj.GetType());
 		int value = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
@@ -198,7 +198,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		return obj;
 	}
 	private static void WritecardRelationAttStruct(pomelo.area.cardRelationAttStruct obj, ProtoBuf.ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(pomelo.area.cardRelationAttStruct)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.cardRelationAttStruct), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.cardRelationAttStruct)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.cardRelationAttStruct), obj.GetType());
 		global::System.String tmp25 = obj.name;
 		// Only null is skipped here, so an empty name is still written as a zero-length field 1.
 		// This differs from the s2c_msg handling in the response messages.
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		return obj;
 	}
 	private static void WriteCardSuit(pomelo.area.CardSuit obj, ProtoBuf.ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(pomelo.area.CardSuit)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardSuit), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.CardSuit)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CardSuit), obj.GetType());
 		// All integer fields, including suitId, num, itemid1 to itemid6 and buffId, are written
 		// unconditionally. A default-valued suit still costs 2 bytes per integer field; for
 		// example, nine zero fields take 18 bytes.
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		return obj;
 	}
 	private static void WriteCDKRequest(pomelo.area.CDKRequest obj, ProtoBuf.ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(pomelo.area.CDKRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.CDKRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKRequest), obj.GetType());
 		global::System.String tmp64 = obj.c2s_cdk;
 		// A null code is not written at all, so the reader leaves c2s_cdk at its constructed
 		// value.
@@ -458,7 +458,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		return obj;
 	}
 	private static void WriteCDKResponse(pomelo.area.CDKResponse obj, ProtoBuf.ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(pomelo.area.CDKResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.CDKResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKResponse), obj.GetType());
 		int value = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
@@ -495,7 +495,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		return obj;
 	}
 	private static void WriteChangeAreaByTaskRequest(pomelo.area.ChangeAreaByTaskRequest obj, ProtoBuf.ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(pomelo.area.ChangeAreaByTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ChangeAreaByTaskRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.ChangeAreaByTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ChangeAreaByTaskRequest), obj.GetType());
 		// mapId, taskId, posx and posy are always written, so a position of (0, 0) is sent
 		// explicitly and decodes as that position.
 		int value = obj.mapId;

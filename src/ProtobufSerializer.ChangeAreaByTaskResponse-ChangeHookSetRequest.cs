@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteChangeAreaByTaskResponse(global::pomelo.area.ChangeAreaByTaskResponse message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaByTaskResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaByTaskResponse), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaByTaskResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaByTaskResponse), message.GetType());
             // The code is written on every call, even when it is zero. A reader therefore always
             // receives field 1, and a zero code is not confused with an absent one.
             int code = message.s2c_code;
@@ -78,7 +78,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteChangeAreaPush(global::pomelo.area.ChangeAreaPush message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaPush)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaPush), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaPush)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaPush), message.GetType());
             // All six integer fields are written even when zero, so the receiver always gets an
             // explicit value for map, scene, scene type, agent, PK-type change and mount.
             int mapId = message.s2c_mapId;
@@ -164,7 +164,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeAreaRequest(global::pomelo.area.ChangeAreaRequest message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaRequest), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaRequest), message.GetType());
             string pointId = message.c2s_pointId;
             // pointId is also skipped only when null. An empty pointId is still sent as an empty
             // field 1.
@@ -208,7 +208,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeAreaResponse(global::pomelo.area.ChangeAreaResponse message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaResponse), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaResponse), message.GetType());
             // This response has two optional strings. Each is written only when non-empty, so a
             // reply with code 0 and no text is just the two bytes 0x08 0x00, plus any extension
             // data.
@@ -261,7 +261,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeAreaXYRequest(global::pomelo.area.ChangeAreaXYRequest message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaXYRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaXYRequest), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaXYRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaXYRequest), message.GetType());
             // mapId is written even when zero. The coordinates and instance id that follow are
             // omitted when they are zero or empty.
             int mapId = message.mapId;
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeAreaXYResponse(global::pomelo.area.ChangeAreaXYResponse message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeAreaXYResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaXYResponse), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeAreaXYResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeAreaXYResponse), message.GetType());
             int code = message.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
@@ -373,7 +373,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeGuildNameRequest(global::pomelo.area.ChangeGuildNameRequest message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNameRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNameRequest), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeGuildNameRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNameRequest), message.GetType());
             string name = message.name;
             // An empty or null name sends a message with no field 1 at all. The receiver cannot
             // tell the difference between "no name given" and "empty name".
@@ -406,7 +406,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeGuildNameResponse(global::pomelo.area.ChangeGuildNameResponse message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNameResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNameResponse), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeGuildNameResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNameResponse), message.GetType());
             int code = message.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
@@ -445,7 +445,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeGuildNoticeRequest(global::pomelo.area.ChangeGuildNoticeRequest message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNoticeRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNoticeRequest), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeGuildNoticeRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNoticeRequest), message.GetType());
             string notice = message.notice;
             // As with the guild name, a null or empty notice produces a body with no field 1. Only
             // extension data, if any, is written.
@@ -481,7 +481,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeGuildNoticeResponse(global::pomelo.area.ChangeGuildNoticeResponse message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeGuildNoticeResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNoticeResponse), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeGuildNoticeResponse)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeGuildNoticeResponse), message.GetType());
             int code = message.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(code, writer);
@@ -535,7 +535,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     private static void WriteChangeHookSetRequest(global::pomelo.area.ChangeHookSetRequest message, ProtoWriter writer)
         {
-            if(((object)message).GetType() != typeof(global::pomelo.area.ChangeHookSetRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeHookSetRequest), ((object)message).GetType());
+            if(message.GetType() != typeof(global::pomelo.area.ChangeHookSetRequest)) ThrowUnexpectedSubtype(typeof(global::pomelo.area.ChangeHookSetRequest), message.GetType());
             // A nested message is written as a length-delimited field. That is why the wire type
             // is String even though the value is an object.
             global::pomelo.area.HookSetData hookSetData = message.c2s_hookSetData;

@@ -82,8 +82,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact message type may be written; a subclass would carry members this writer
         // cannot encode, so protobuf-net's unexpected-subtype error is raised before any bytes go
         // out.
-        if(((object)instance).GetType() != typeof(pomelo.area.ConcernAllFriendRequest)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernAllFriendRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConcernAllFriendRequest)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernAllFriendRequest), instance.GetType());
         }
         // A null list writes nothing and an empty list writes nothing, so both decode as "no
         // friend ids"; the reader cannot tell them apart.
@@ -143,8 +143,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConcernAllFriendResponse(pomelo.area.ConcernAllFriendResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConcernAllFriendResponse)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernAllFriendResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConcernAllFriendResponse)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernAllFriendResponse), instance.GetType());
         }
         // The code is always written, even when it is zero, so the receiver always sees field 1 on
         // the wire.
@@ -205,8 +205,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConcernFriendRequest(pomelo.area.ConcernFriendRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConcernFriendRequest)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernFriendRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConcernFriendRequest)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernFriendRequest), instance.GetType());
         }
         // Unlike the response messages, an empty friend id is still written; only null is skipped,
         // so "" survives the round trip as an explicit field.
@@ -252,8 +252,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConcernFriendResponse(pomelo.area.ConcernFriendResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConcernFriendResponse)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernFriendResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConcernFriendResponse)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConcernFriendResponse), instance.GetType());
         }
         int val_s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -312,8 +312,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void WriteCondition(pomelo.area.Condition instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.Condition)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.Condition), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.Condition)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.Condition), instance.GetType());
         }
         pomelo.area.ConditionType val_type = instance.type;
         // lv is treated as the default type and is never written; the reader falls back to the
@@ -502,8 +502,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConfirmEnchantEquipRequest(pomelo.area.ConfirmEnchantEquipRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConfirmEnchantEquipRequest)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConfirmEnchantEquipRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConfirmEnchantEquipRequest)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConfirmEnchantEquipRequest), instance.GetType());
         }
         // The equipment position is always written, including zero, so the server always receives
         // an explicit field 1.
@@ -544,8 +544,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConfirmEnchantEquipResponse(pomelo.area.ConfirmEnchantEquipResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConfirmEnchantEquipResponse)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConfirmEnchantEquipResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConfirmEnchantEquipResponse)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConfirmEnchantEquipResponse), instance.GetType());
         }
         int val_s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -600,8 +600,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConsignmentListRequest(pomelo.area.ConsignmentListRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConsignmentListRequest)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConsignmentListRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConsignmentListRequest)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConsignmentListRequest), instance.GetType());
         }
         // Every integer filter in the listing request is written unconditionally, zero included,
         // so fields 1 to 6 and 8 are always present and the server never has to guess at a missing
@@ -734,8 +734,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void WriteConsignmentListResponse(pomelo.area.ConsignmentListResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ConsignmentListResponse)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConsignmentListResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ConsignmentListResponse)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ConsignmentListResponse), instance.GetType());
         }
         int val_s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteContinuousRechargeItem(global::pomelo.area.ContinuousRechargeItem instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.ContinuousRechargeItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeItem), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.ContinuousRechargeItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContinuousRechargeItem), instance.GetType());
         string valcode = instance.code;
         // An empty but non-null code is still written, as a zero-length string. Only null is
         // skipped.
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteContributeTimesInfo(global::pomelo.area.ContributeTimesInfo instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.ContributeTimesInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeTimesInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.ContributeTimesInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeTimesInfo), instance.GetType());
         int valtype = instance.type;
         if(valtype != default(int))
         {
@@ -216,7 +216,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteContributeToGuildRequest(global::pomelo.area.ContributeToGuildRequest instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.ContributeToGuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeToGuildRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.ContributeToGuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeToGuildRequest), instance.GetType());
         int valtype = instance.type;
         if(valtype != default(int))
         {
@@ -265,7 +265,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteContributeToGuildResponse(global::pomelo.area.ContributeToGuildResponse instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.ContributeToGuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeToGuildResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.ContributeToGuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ContributeToGuildResponse), instance.GetType());
         int vals2c_code = instance.s2c_code;
         // A negative code is written as a ten-byte varint, because protobuf int32 values are
         // sign-extended to 64 bits.
@@ -330,7 +330,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCountItemChangePush(global::pomelo.area.CountItemChangePush instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CountItemChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CountItemChangePush), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CountItemChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CountItemChangePush), instance.GetType());
         int vals2c_code = instance.s2c_code;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         List<global::pomelo.item.CountItem> vals2c_data = instance.s2c_data;
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCreateGuildRequest(global::pomelo.area.CreateGuildRequest instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CreateGuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateGuildRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CreateGuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateGuildRequest), instance.GetType());
         string valc2s_icon = instance.c2s_icon;
         if (valc2s_icon != null && valc2s_icon != "")
         {
@@ -453,7 +453,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCreateGuildResponse(global::pomelo.area.CreateGuildResponse instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CreateGuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateGuildResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CreateGuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateGuildResponse), instance.GetType());
         int vals2c_code = instance.s2c_code;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         string vals2c_msg = instance.s2c_msg;
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCreateTeamRequest(global::pomelo.area.CreateTeamRequest instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CreateTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CreateTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamRequest), instance.GetType());
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::pomelo.area.CreateTeamRequest ReadCreateTeamRequest(global::pomelo.area.CreateTeamRequest instance, ProtoReader source)
@@ -539,7 +539,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCreateTeamResponse(global::pomelo.area.CreateTeamResponse instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CreateTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CreateTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamResponse), instance.GetType());
         int vals2c_code = instance.s2c_code;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(vals2c_code, dest);
         string vals2c_msg = instance.s2c_msg;
@@ -585,7 +585,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCumulativeInfo(global::pomelo.area.CumulativeInfo instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::pomelo.area.CumulativeInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CumulativeInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::pomelo.area.CumulativeInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CumulativeInfo), instance.GetType());
         int valid = instance.id;
         // Header byte 0x08 (field 1, wire type 0). An id of 0 still costs two bytes: 0x08 0x00.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(valid, dest);

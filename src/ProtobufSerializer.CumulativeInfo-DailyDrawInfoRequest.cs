@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 						// instance from the caller is never replaced.
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo, source);
 							instance = cumulativeInfo;
 						}
 						// Field numbers this reader does not know are kept as extension data
@@ -34,7 +34,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo2 = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo2, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo2, source);
 							instance = cumulativeInfo2;
 						}
 						int id = source.ReadInt32 ();
@@ -44,7 +44,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo3 = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo3, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo3, source);
 							instance = cumulativeInfo3;
 						}
 						// When the list on the instance is null, a new list is built here and the
@@ -80,7 +80,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 3: {
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo4 = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo4, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo4, source);
 							instance = cumulativeInfo4;
 						}
 						int needCountDay = source.ReadInt32 ();
@@ -90,7 +90,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 4: {
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo5 = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo5, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo5, source);
 							instance = cumulativeInfo5;
 						}
 						int state = source.ReadInt32 ();
@@ -100,7 +100,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 5: {
 						if (instance == null) {
 							pomelo.area.CumulativeInfo cumulativeInfo6 = new pomelo.area.CumulativeInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo6, source);
+							ProtoBuf.ProtoReader.NoteObject (cumulativeInfo6, source);
 							instance = cumulativeInfo6;
 						}
 						string boxIcon = source.ReadString ();
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			// with default values.
 			if (instance == null) {
 				pomelo.area.CumulativeInfo cumulativeInfo7 = new pomelo.area.CumulativeInfo ();
-				ProtoBuf.ProtoReader.NoteObject ((object)cumulativeInfo7, source);
+				ProtoBuf.ProtoReader.NoteObject (cumulativeInfo7, source);
 				instance = cumulativeInfo7;
 			}
 			return instance;
@@ -156,7 +156,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.CustomConfigRequest customConfigRequest = new pomelo.area.CustomConfigRequest ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigRequest, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigRequest, source);
 							instance = customConfigRequest;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -165,7 +165,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.CustomConfigRequest customConfigRequest2 = new pomelo.area.CustomConfigRequest ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigRequest2, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigRequest2, source);
 							instance = customConfigRequest2;
 						}
 						string c2s_key = source.ReadString ();
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.CustomConfigRequest customConfigRequest3 = new pomelo.area.CustomConfigRequest ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigRequest3, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigRequest3, source);
 							instance = customConfigRequest3;
 						}
 						string c2s_value = source.ReadString ();
@@ -190,7 +190,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.CustomConfigRequest customConfigRequest4 = new pomelo.area.CustomConfigRequest ();
-				ProtoBuf.ProtoReader.NoteObject ((object)customConfigRequest4, source);
+				ProtoBuf.ProtoReader.NoteObject (customConfigRequest4, source);
 				instance = customConfigRequest4;
 			}
 			return instance;
@@ -226,7 +226,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.CustomConfigResponse customConfigResponse = new pomelo.area.CustomConfigResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigResponse, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigResponse, source);
 							instance = customConfigResponse;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -235,7 +235,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.CustomConfigResponse customConfigResponse2 = new pomelo.area.CustomConfigResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigResponse2, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigResponse2, source);
 							instance = customConfigResponse2;
 						}
 						int s2c_code = source.ReadInt32 ();
@@ -245,7 +245,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.CustomConfigResponse customConfigResponse3 = new pomelo.area.CustomConfigResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)customConfigResponse3, source);
+							ProtoBuf.ProtoReader.NoteObject (customConfigResponse3, source);
 							instance = customConfigResponse3;
 						}
 						string s2c_msg = source.ReadString ();
@@ -258,7 +258,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.CustomConfigResponse customConfigResponse4 = new pomelo.area.CustomConfigResponse ();
-				ProtoBuf.ProtoReader.NoteObject ((object)customConfigResponse4, source);
+				ProtoBuf.ProtoReader.NoteObject (customConfigResponse4, source);
 				instance = customConfigResponse4;
 			}
 			return instance;
@@ -311,7 +311,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.DailyActivities dailyActivities = new pomelo.area.DailyActivities ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivities, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivities, source);
 							instance = dailyActivities;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -320,7 +320,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.DailyActivities dailyActivities2 = new pomelo.area.DailyActivities ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivities2, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivities2, source);
 							instance = dailyActivities2;
 						}
 						int totalScore = source.ReadInt32 ();
@@ -330,7 +330,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.DailyActivities dailyActivities3 = new pomelo.area.DailyActivities ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivities3, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivities3, source);
 							instance = dailyActivities3;
 						}
 						List<pomelo.area.DailyActivity> list = instance.dayActivities;
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 3: {
 						if (instance == null) {
 							pomelo.area.DailyActivities dailyActivities4 = new pomelo.area.DailyActivities ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivities4, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivities4, source);
 							instance = dailyActivities4;
 						}
 						List<pomelo.area.DailyReward> list2 = instance.dayReward;
@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.DailyActivities dailyActivities5 = new pomelo.area.DailyActivities ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyActivities5, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyActivities5, source);
 				instance = dailyActivities5;
 			}
 			return instance;
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity, source);
 							instance = dailyActivity;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity2 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity2, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity2, source);
 							instance = dailyActivity2;
 						}
 						int id = source.ReadInt32 ();
@@ -444,7 +444,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity3 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity3, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity3, source);
 							instance = dailyActivity3;
 						}
 						string name = source.ReadString ();
@@ -456,7 +456,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 3: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity4 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity4, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity4, source);
 							instance = dailyActivity4;
 						}
 						int score = source.ReadInt32 ();
@@ -466,7 +466,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 4: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity5 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity5, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity5, source);
 							instance = dailyActivity5;
 						}
 						int scoreLimit = source.ReadInt32 ();
@@ -476,7 +476,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 5: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity6 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity6, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity6, source);
 							instance = dailyActivity6;
 						}
 						string rule = source.ReadString ();
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 6: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity7 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity7, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity7, source);
 							instance = dailyActivity7;
 						}
 						int target = source.ReadInt32 ();
@@ -498,7 +498,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 7: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity8 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity8, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity8, source);
 							instance = dailyActivity8;
 						}
 						int level = source.ReadInt32 ();
@@ -508,7 +508,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 8: {
 						if (instance == null) {
 							pomelo.area.DailyActivity dailyActivity9 = new pomelo.area.DailyActivity ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity9, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivity9, source);
 							instance = dailyActivity9;
 						}
 						int sort = source.ReadInt32 ();
@@ -519,7 +519,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.DailyActivity dailyActivity10 = new pomelo.area.DailyActivity ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyActivity10, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyActivity10, source);
 				instance = dailyActivity10;
 			}
 			return instance;
@@ -544,14 +544,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			while ((num = source.ReadFieldHeader ()) > 0) {
 				if (instance == null) {
 					pomelo.area.DailyActivityRequest dailyActivityRequest = new pomelo.area.DailyActivityRequest ();
-					ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityRequest, source);
+					ProtoBuf.ProtoReader.NoteObject (dailyActivityRequest, source);
 					instance = dailyActivityRequest;
 				}
 				source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
 			}
 			if (instance == null) {
 				pomelo.area.DailyActivityRequest dailyActivityRequest2 = new pomelo.area.DailyActivityRequest ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityRequest2, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyActivityRequest2, source);
 				instance = dailyActivityRequest2;
 			}
 			return instance;
@@ -624,7 +624,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse, source);
 							instance = dailyActivityResponse;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -633,7 +633,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse2 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse2, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse2, source);
 							instance = dailyActivityResponse2;
 						}
 						int s2c_code = source.ReadInt32 ();
@@ -643,7 +643,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse3 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse3, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse3, source);
 							instance = dailyActivityResponse3;
 						}
 						string s2c_msg = source.ReadString ();
@@ -655,7 +655,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 3: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse4 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse4, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse4, source);
 							instance = dailyActivityResponse4;
 						}
 						List<pomelo.dailyActivity.DailyInfo> list = instance.s2c_dailyLs;
@@ -675,7 +675,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 4: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse5 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse5, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse5, source);
 							instance = dailyActivityResponse5;
 						}
 						int s2c_totalDegree = source.ReadInt32 ();
@@ -685,7 +685,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 5: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse6 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse6, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse6, source);
 							instance = dailyActivityResponse6;
 						}
 						List<pomelo.dailyActivity.DegreeInfo> list2 = instance.s2c_degreeLs;
@@ -705,7 +705,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 6: {
 						if (instance == null) {
 							pomelo.area.DailyActivityResponse dailyActivityResponse7 = new pomelo.area.DailyActivityResponse ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse7, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse7, source);
 							instance = dailyActivityResponse7;
 						}
 						int s2c_weekIndex = source.ReadInt32 ();
@@ -716,7 +716,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.DailyActivityResponse dailyActivityResponse8 = new pomelo.area.DailyActivityResponse ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyActivityResponse8, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyActivityResponse8, source);
 				instance = dailyActivityResponse8;
 			}
 			return instance;
@@ -750,7 +750,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.DailyDrawAwardInfo dailyDrawAwardInfo = new pomelo.area.DailyDrawAwardInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawAwardInfo, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawAwardInfo, source);
 							instance = dailyDrawAwardInfo;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -759,7 +759,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.DailyDrawAwardInfo dailyDrawAwardInfo2 = new pomelo.area.DailyDrawAwardInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawAwardInfo2, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawAwardInfo2, source);
 							instance = dailyDrawAwardInfo2;
 						}
 						int id = source.ReadInt32 ();
@@ -769,7 +769,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 2: {
 						if (instance == null) {
 							pomelo.area.DailyDrawAwardInfo dailyDrawAwardInfo3 = new pomelo.area.DailyDrawAwardInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawAwardInfo3, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawAwardInfo3, source);
 							instance = dailyDrawAwardInfo3;
 						}
 						string code = source.ReadString ();
@@ -781,7 +781,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 3: {
 						if (instance == null) {
 							pomelo.area.DailyDrawAwardInfo dailyDrawAwardInfo4 = new pomelo.area.DailyDrawAwardInfo ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawAwardInfo4, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawAwardInfo4, source);
 							instance = dailyDrawAwardInfo4;
 						}
 						// The local is named num2 because num already holds the field number read
@@ -794,7 +794,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.DailyDrawAwardInfo dailyDrawAwardInfo5 = new pomelo.area.DailyDrawAwardInfo ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawAwardInfo5, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyDrawAwardInfo5, source);
 				instance = dailyDrawAwardInfo5;
 			}
 			return instance;
@@ -823,7 +823,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					default: {
 						if (instance == null) {
 							pomelo.area.DailyDrawInfoRequest dailyDrawInfoRequest = new pomelo.area.DailyDrawInfoRequest ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawInfoRequest, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawInfoRequest, source);
 							instance = dailyDrawInfoRequest;
 						}
 						source.AppendExtensionData ((ProtoBuf.IExtensible)instance);
@@ -832,7 +832,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					case 1: {
 						if (instance == null) {
 							pomelo.area.DailyDrawInfoRequest dailyDrawInfoRequest2 = new pomelo.area.DailyDrawInfoRequest ();
-							ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawInfoRequest2, source);
+							ProtoBuf.ProtoReader.NoteObject (dailyDrawInfoRequest2, source);
 							instance = dailyDrawInfoRequest2;
 						}
 						int id = source.ReadInt32 ();
@@ -843,7 +843,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (instance == null) {
 				pomelo.area.DailyDrawInfoRequest dailyDrawInfoRequest3 = new pomelo.area.DailyDrawInfoRequest ();
-				ProtoBuf.ProtoReader.NoteObject ((object)dailyDrawInfoRequest3, source);
+				ProtoBuf.ProtoReader.NoteObject (dailyDrawInfoRequest3, source);
 				instance = dailyDrawInfoRequest3;
 			}
 			return instance;

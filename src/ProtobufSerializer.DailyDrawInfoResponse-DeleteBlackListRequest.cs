@@ -8,7 +8,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		#region instance
 		// Only the exact type is accepted. A subclass would carry members this writer does not
 		// know, so it throws instead of silently dropping them.
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyDrawInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawInfoResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyDrawInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawInfoResponse), instance.GetType());
 		{
 			// Field 1 is written even when it is 0, unlike the zero-skipped counters in the other
 			// responses.
@@ -272,7 +272,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void WriteDailyDrawRequest(pomelo.area.DailyDrawRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyDrawRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyDrawRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawRequest), instance.GetType());
 		{
 			int tmp = instance.timeType;
 			{
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void WriteDailyDrawResponse(pomelo.area.DailyDrawResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyDrawResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyDrawResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyDrawResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -491,7 +491,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyInfo(pomelo.area.DailyInfo instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyInfo), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyInfo), instance.GetType());
 		{
 			int tmp = instance.id;
 			{
@@ -603,7 +603,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyPayGiftData(pomelo.area.DailyPayGiftData instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyPayGiftData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftData), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyPayGiftData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftData), instance.GetType());
 		{
 			// Both fields are always written, including 0. That gives each list element in
 			// s2c_data a fixed two-field shape.
@@ -667,7 +667,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void WriteDailyPayGiftInfoRequest(pomelo.area.DailyPayGiftInfoRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyPayGiftInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftInfoRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyPayGiftInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftInfoRequest), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyPayGiftInfoResponse(pomelo.area.DailyPayGiftInfoResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyPayGiftInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftInfoResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyPayGiftInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyPayGiftInfoResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -854,7 +854,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void WriteDailyRechargeGetAwardRequest(pomelo.area.DailyRechargeGetAwardRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetAwardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetAwardRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyRechargeGetAwardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetAwardRequest), instance.GetType());
 		{
 			int tmp = instance.awardId;
 			{
@@ -896,7 +896,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyRechargeGetAwardResponse(pomelo.area.DailyRechargeGetAwardResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetAwardResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyRechargeGetAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetAwardResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -957,7 +957,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyRechargeGetInfoRequest(pomelo.area.DailyRechargeGetInfoRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyRechargeGetInfoRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoRequest), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -980,7 +980,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyRechargeGetInfoResponse(pomelo.area.DailyRechargeGetInfoResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyRechargeGetInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyRechargeGetInfoResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRechargeGetInfoResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -1041,7 +1041,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyReward(pomelo.area.DailyReward instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyReward), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyReward), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1064,7 +1064,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDailyRewardItem(pomelo.area.DailyRewardItem instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DailyRewardItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRewardItem), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DailyRewardItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DailyRewardItem), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1087,7 +1087,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDealApplyRequest(pomelo.area.DealApplyRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DealApplyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DealApplyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyRequest), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1110,7 +1110,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDealApplyResponse(pomelo.area.DealApplyResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DealApplyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DealApplyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DealApplyResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -1171,7 +1171,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAllBlackListRequest(pomelo.area.DeleteAllBlackListRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DeleteAllBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListRequest), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1194,7 +1194,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAllBlackListResponse(pomelo.area.DeleteAllBlackListResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllBlackListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DeleteAllBlackListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllBlackListResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -1255,7 +1255,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAllFriendMessageRequest(pomelo.area.DeleteAllFriendMessageRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllFriendMessageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DeleteAllFriendMessageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageRequest), instance.GetType());
 		{
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1278,7 +1278,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteAllFriendMessageResponse(pomelo.area.DeleteAllFriendMessageResponse instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DeleteAllFriendMessageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageResponse), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DeleteAllFriendMessageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteAllFriendMessageResponse), instance.GetType());
 		{
 			int tmp = instance.s2c_code;
 			{
@@ -1339,7 +1339,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void WriteDeleteBlackListRequest(pomelo.area.DeleteBlackListRequest instance, ProtoBuf.ProtoWriter dest) {
 		#region instance
-		if (((object)instance).GetType() != typeof(pomelo.area.DeleteBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteBlackListRequest), ((object)instance).GetType());
+		if (instance.GetType() != typeof(pomelo.area.DeleteBlackListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DeleteBlackListRequest), instance.GetType());
 		{
 			string tmp = instance.c2s_blackListId;
 			if (tmp != null && tmp != "")

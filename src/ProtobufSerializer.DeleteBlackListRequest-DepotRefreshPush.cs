@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             // away, so the reader's reference tracking sees it before any field
                             // value is assigned.
                             var tmp = (((instance = new pomelo.area.DeleteBlackListRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         string tmp0;
@@ -41,7 +41,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteBlackListRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         // Fields this type does not know are stored as extension data on instance rather
@@ -56,7 +56,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_3 = (((instance = new pomelo.area.DeleteBlackListRequest())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
         }
 
         return instance;
@@ -112,7 +112,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DeleteBlackListResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         // A repeated field 1 overwrites the earlier value, so the last one wins.
@@ -125,7 +125,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteBlackListResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         string tmp0;
@@ -145,7 +145,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DeleteBlackListResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_4 = (((instance = new pomelo.area.DeleteBlackListResponse())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_4, source);
         }
 
         return instance;
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         string tmp0;
@@ -214,7 +214,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -224,7 +224,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_3 = (((instance = new pomelo.area.DeleteFashionFlagRequest())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
         }
 
         return instance;
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.s2c_code = source.ReadInt32();
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         string tmp0;
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -312,7 +312,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_4 = (((instance = new pomelo.area.DeleteFashionFlagResponse())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_4, source);
         }
 
         return instance;
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DeleteItemRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.c2s_fromIndex = source.ReadInt32();
@@ -362,7 +362,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteItemRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -372,7 +372,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_3 = (((instance = new pomelo.area.DeleteItemRequest())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
         }
 
         return instance;
@@ -433,7 +433,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DeleteItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.s2c_code = source.ReadInt32();
@@ -445,7 +445,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DeleteItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         string tmp0;
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DeleteItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         instance.deleteCount = source.ReadInt32();
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_4 = (((instance = new pomelo.area.DeleteItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_4, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_5 = (((instance = new pomelo.area.DeleteItemResponse())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_5, source);
         }
 
         return instance;
@@ -530,7 +530,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DemontTowerRewardItem())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         string tmp0;
@@ -547,7 +547,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DemontTowerRewardItem())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         instance.value = source.ReadInt32();
@@ -559,7 +559,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DemontTowerRewardItem())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -569,7 +569,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_4 = (((instance = new pomelo.area.DemontTowerRewardItem())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_4, source);
         }
 
         return instance;
@@ -605,7 +605,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DepositItemRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.c2s_fromIndex = source.ReadInt32();
@@ -617,7 +617,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DepositItemRequest())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -627,7 +627,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_3 = (((instance = new pomelo.area.DepositItemRequest())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
         }
 
         return instance;
@@ -699,7 +699,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DepositItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.s2c_code = source.ReadInt32();
@@ -711,7 +711,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DepositItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         string tmp0;
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DepositItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         // The current s2c_bagGrid is passed to ReadGrid so the sub-message merges
@@ -754,7 +754,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_5 = (((instance = new pomelo.area.DepositItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_5, source);
                         }
 
                         instance.depositCount = source.ReadInt32();
@@ -766,7 +766,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_6 = (((instance = new pomelo.area.DepositItemResponse())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_6, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_6, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -776,7 +776,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_7 = (((instance = new pomelo.area.DepositItemResponse())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_7, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_7, source);
         }
 
         return instance;
@@ -844,7 +844,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DepotCondition())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         pomelo.area.UseCond tmp_2 = instance.useCond;
@@ -867,7 +867,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DepotCondition())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         pomelo.area.QualityCond tmp_4 = instance.minCond;
@@ -890,7 +890,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_5 = (((instance = new pomelo.area.DepotCondition())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_5, source);
                         }
 
                         pomelo.area.QualityCond tmp_6 = instance.maxCond;
@@ -911,7 +911,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_8 = (((instance = new pomelo.area.DepotCondition())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_8, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_8, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -921,7 +921,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_9 = (((instance = new pomelo.area.DepotCondition())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_9, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_9, source);
         }
 
         return instance;
@@ -980,7 +980,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp = (((instance = new pomelo.area.DepotLevelInfo())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         }
 
                         instance.level = source.ReadInt32();
@@ -992,7 +992,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_2 = (((instance = new pomelo.area.DepotLevelInfo())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_2, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                         }
 
                         instance.bagGridCount = source.ReadInt32();
@@ -1004,7 +1004,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_3 = (((instance = new pomelo.area.DepotLevelInfo())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_3, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                         }
 
                         instance.bagTotalCount = source.ReadInt32();
@@ -1016,7 +1016,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null)
                         {
                             var tmp_4 = (((instance = new pomelo.area.DepotLevelInfo())));
-                            ProtoBuf.ProtoReader.NoteObject((object)tmp_4, source);
+                            ProtoBuf.ProtoReader.NoteObject(tmp_4, source);
                         }
 
                         source.AppendExtensionData(instance);
@@ -1026,7 +1026,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var tmp_5 = (((instance = new pomelo.area.DepotLevelInfo())));
-            ProtoBuf.ProtoReader.NoteObject((object)tmp_5, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp_5, source);
         }
 
         return instance;

@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members that this hand-written
         // layout cannot express, so it is rejected instead of being silently truncated.
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawInfoResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawInfoResponse), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawInfoResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawInfoResponse), instance.GetType());
         // s2c_code is always written, even when it is 0, so the receiver always gets an explicit
         // code.
         System.Int32 tmp1 = instance.s2c_code;
@@ -168,7 +168,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void WriteDrawRankInfo(pomelo.area.DrawRankInfo instance, ProtoBuf.ProtoWriter dest)
     {
         // The exact type is required here for the same reason as in WriteDrawInfoResponse.
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawRankInfo))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankInfo), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawRankInfo))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankInfo), instance.GetType());
         System.String tmp1 = instance.playerName;
         // playerName is skipped only when it is null. Unlike s2c_msg, an empty name is still
         // written, as a zero-length string.
@@ -271,7 +271,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteDrawRankRequest(pomelo.area.DrawRankRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawRankRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRequest), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawRankRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(instance)), dest);
     }
     private static pomelo.area.DrawRankRequest ReadDrawRankRequest(pomelo.area.DrawRankRequest instance, ProtoBuf.ProtoReader source)
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WriteDrawRankResponse(pomelo.area.DrawRankResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawRankResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankResponse), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawRankResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankResponse), instance.GetType());
         System.Int32 tmp1 = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
@@ -431,7 +431,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WriteDrawRankRewardRequest(pomelo.area.DrawRankRewardRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawRankRewardRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRewardRequest), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawRankRewardRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRewardRequest), instance.GetType());
         // c2s_rankId is always sent, even as 0. This request has no other fields.
         System.Int32 tmp1 = instance.c2s_rankId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteDrawRankRewardResponse(pomelo.area.DrawRankRewardResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawRankRewardResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRewardResponse), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawRankRewardResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawRankRewardResponse), instance.GetType());
         System.Int32 tmp1 = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
@@ -502,7 +502,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WriteDrawScoreReward(pomelo.area.DrawScoreReward instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawScoreReward))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawScoreReward), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawScoreReward))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawScoreReward), instance.GetType());
         // score and status are always written, zero included. Only the items list can be absent,
         // when it is null or empty.
         System.Int32 tmp1 = instance.score;
@@ -571,7 +571,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WriteDrawSetLowRequest(pomelo.area.DrawSetLowRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawSetLowRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawSetLowRequest), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawSetLowRequest))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawSetLowRequest), instance.GetType());
         // isLow is always written here, so a request carrying 0 is explicit on the wire.
         // DrawInfoResponse instead omits 0 for its own isLow.
         System.Int32 tmp1 = instance.isLow;
@@ -601,7 +601,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WriteDrawSetLowResponse(pomelo.area.DrawSetLowResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)(typeof(pomelo.area.DrawSetLowResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawSetLowResponse), ((object)instance).GetType());
+        if ((object)(instance.GetType()) != (object)(typeof(pomelo.area.DrawSetLowResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.DrawSetLowResponse), instance.GetType());
         System.Int32 tmp1 = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);

@@ -8,9 +8,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 	    // Only the exact type is accepted. A subtype would carry members this method never writes,
 	    // so it is rejected rather than silently cut down to the base fields.
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.EffectPropertyStruct))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.EffectPropertyStruct))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.EffectPropertyStruct), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.EffectPropertyStruct), obj.GetType());
 	    }
 	    // describ is skipped only when null. Unlike maxValue and name, an empty string is still
 	    // written as field 1 with length 0, so a reader can tell "" apart from "not set".
@@ -85,7 +85,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            // The instance is created lazily, on the first field seen. NoteObject registers it
 	            // with the reader before any data is set, so reference tracking sees the same
 	            // object that is returned.
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.EffectPropertyStruct newItem = new global::pomelo.EffectPropertyStruct();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.EffectPropertyStruct newItem2 = new global::pomelo.EffectPropertyStruct();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -113,7 +113,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 3)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.EffectPropertyStruct newItem3 = new global::pomelo.EffectPropertyStruct();
 	                ProtoReader.NoteObject(newItem3, reader);
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 4)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.EffectPropertyStruct newItem4 = new global::pomelo.EffectPropertyStruct();
 	                ProtoReader.NoteObject(newItem4, reader);
@@ -143,7 +143,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        // An unknown field number lands here. An instance is still needed first, because the
 	        // unrecognised bytes are stored on the object itself.
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.EffectPropertyStruct newItem5 = new global::pomelo.EffectPropertyStruct();
 	            ProtoReader.NoteObject(newItem5, reader);
@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    }
 	    // An empty message has no fields, so the loop never runs. This guarantees a fresh,
 	    // registered instance is returned instead of null.
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.EffectPropertyStruct newItem6 = new global::pomelo.EffectPropertyStruct();
 	        ProtoReader.NoteObject(newItem6, reader);
@@ -169,9 +169,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteErrMsg(global::pomelo.ErrMsg obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.ErrMsg))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.ErrMsg))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.ErrMsg), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.ErrMsg), obj.GetType());
 	    }
 	    // s2c_code is always written, even when it is 0, so every encoded reply carries field 1.
 	    // The header byte is (1 << 3) | 0 = 0x08.
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.ErrMsg newItem = new global::pomelo.ErrMsg();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -217,7 +217,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.ErrMsg newItem2 = new global::pomelo.ErrMsg();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -230,7 +230,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            }
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.ErrMsg newItem3 = new global::pomelo.ErrMsg();
 	            ProtoReader.NoteObject(newItem3, reader);
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.ErrMsg newItem4 = new global::pomelo.ErrMsg();
 	        ProtoReader.NoteObject(newItem4, reader);
@@ -253,9 +253,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteBlock(global::pomelo.farm.Block obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.Block))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.Block))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.Block), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.Block), obj.GetType());
 	    }
 	    // blockId is written even when it is 0, so plot 0 is still distinguishable on the wire.
 	    int num = obj.blockId;
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -343,7 +343,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem2 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -355,7 +355,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 3)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem3 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem3, reader);
@@ -370,7 +370,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 4)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem4 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem4, reader);
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 5)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem5 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem5, reader);
@@ -394,7 +394,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 6)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem6 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem6, reader);
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 7)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.Block newItem7 = new global::pomelo.farm.Block();
 	                ProtoReader.NoteObject(newItem7, reader);
@@ -418,7 +418,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            obj.protectEndTime = protectEndTime;
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.Block newItem8 = new global::pomelo.farm.Block();
 	            ProtoReader.NoteObject(newItem8, reader);
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.Block newItem9 = new global::pomelo.farm.Block();
 	        ProtoReader.NoteObject(newItem9, reader);
@@ -440,9 +440,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteChangeShopItemRequest(global::pomelo.farm.ChangeShopItemRequest obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.ChangeShopItemRequest))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.ChangeShopItemRequest))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.ChangeShopItemRequest), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.ChangeShopItemRequest), obj.GetType());
 	    }
 	    int num = obj.itemId;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -460,7 +460,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.ChangeShopItemRequest newItem = new global::pomelo.farm.ChangeShopItemRequest();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            obj.itemId = itemId;
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.ChangeShopItemRequest newItem2 = new global::pomelo.farm.ChangeShopItemRequest();
 	            ProtoReader.NoteObject(newItem2, reader);
@@ -478,7 +478,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.ChangeShopItemRequest newItem3 = new global::pomelo.farm.ChangeShopItemRequest();
 	        ProtoReader.NoteObject(newItem3, reader);
@@ -493,9 +493,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteChangeShopItemResponse(global::pomelo.farm.ChangeShopItemResponse obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.ChangeShopItemResponse))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.ChangeShopItemResponse))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.ChangeShopItemResponse), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.ChangeShopItemResponse), obj.GetType());
 	    }
 	    int num = obj.s2c_code;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -522,7 +522,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.ChangeShopItemResponse newItem = new global::pomelo.farm.ChangeShopItemResponse();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -534,7 +534,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.ChangeShopItemResponse newItem2 = new global::pomelo.farm.ChangeShopItemResponse();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -547,7 +547,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            }
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.ChangeShopItemResponse newItem3 = new global::pomelo.farm.ChangeShopItemResponse();
 	            ProtoReader.NoteObject(newItem3, reader);
@@ -555,7 +555,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.ChangeShopItemResponse newItem4 = new global::pomelo.farm.ChangeShopItemResponse();
 	        ProtoReader.NoteObject(newItem4, reader);
@@ -570,9 +570,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCultivateFriendRequest(global::pomelo.farm.CultivateFriendRequest obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.CultivateFriendRequest))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.CultivateFriendRequest))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateFriendRequest), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateFriendRequest), obj.GetType());
 	    }
 	    int num = obj.blockId;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -604,7 +604,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendRequest newItem = new global::pomelo.farm.CultivateFriendRequest();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -616,7 +616,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendRequest newItem2 = new global::pomelo.farm.CultivateFriendRequest();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -628,7 +628,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 3)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendRequest newItem3 = new global::pomelo.farm.CultivateFriendRequest();
 	                ProtoReader.NoteObject(newItem3, reader);
@@ -641,7 +641,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            }
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.CultivateFriendRequest newItem4 = new global::pomelo.farm.CultivateFriendRequest();
 	            ProtoReader.NoteObject(newItem4, reader);
@@ -649,7 +649,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.CultivateFriendRequest newItem5 = new global::pomelo.farm.CultivateFriendRequest();
 	        ProtoReader.NoteObject(newItem5, reader);
@@ -663,9 +663,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCultivateFriendResponse(global::pomelo.farm.CultivateFriendResponse obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.CultivateFriendResponse))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.CultivateFriendResponse))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateFriendResponse), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateFriendResponse), obj.GetType());
 	    }
 	    int num = obj.s2c_code;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -702,7 +702,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendResponse newItem = new global::pomelo.farm.CultivateFriendResponse();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -714,7 +714,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendResponse newItem2 = new global::pomelo.farm.CultivateFriendResponse();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -729,7 +729,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 3)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateFriendResponse newItem3 = new global::pomelo.farm.CultivateFriendResponse();
 	                ProtoReader.NoteObject(newItem3, reader);
@@ -739,7 +739,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            obj.fate = fate;
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.CultivateFriendResponse newItem4 = new global::pomelo.farm.CultivateFriendResponse();
 	            ProtoReader.NoteObject(newItem4, reader);
@@ -747,7 +747,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.CultivateFriendResponse newItem5 = new global::pomelo.farm.CultivateFriendResponse();
 	        ProtoReader.NoteObject(newItem5, reader);
@@ -762,9 +762,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCultivateSelfRequest(global::pomelo.farm.CultivateSelfRequest obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.CultivateSelfRequest))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.CultivateSelfRequest))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateSelfRequest), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateSelfRequest), obj.GetType());
 	    }
 	    int num = obj.blockId;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -782,7 +782,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateSelfRequest newItem = new global::pomelo.farm.CultivateSelfRequest();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -794,7 +794,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateSelfRequest newItem2 = new global::pomelo.farm.CultivateSelfRequest();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -804,7 +804,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            obj.cultivateType = cultivateType;
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.CultivateSelfRequest newItem3 = new global::pomelo.farm.CultivateSelfRequest();
 	            ProtoReader.NoteObject(newItem3, reader);
@@ -812,7 +812,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.CultivateSelfRequest newItem4 = new global::pomelo.farm.CultivateSelfRequest();
 	        ProtoReader.NoteObject(newItem4, reader);
@@ -826,9 +826,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteCultivateSelfResponse(global::pomelo.farm.CultivateSelfResponse obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.CultivateSelfResponse))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.CultivateSelfResponse))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateSelfResponse), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.CultivateSelfResponse), obj.GetType());
 	    }
 	    int num = obj.s2c_code;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -855,7 +855,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateSelfResponse newItem = new global::pomelo.farm.CultivateSelfResponse();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -867,7 +867,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        if (num == 2)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.CultivateSelfResponse newItem2 = new global::pomelo.farm.CultivateSelfResponse();
 	                ProtoReader.NoteObject(newItem2, reader);
@@ -880,7 +880,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            }
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.CultivateSelfResponse newItem3 = new global::pomelo.farm.CultivateSelfResponse();
 	            ProtoReader.NoteObject(newItem3, reader);
@@ -888,7 +888,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.CultivateSelfResponse newItem4 = new global::pomelo.farm.CultivateSelfResponse();
 	        ProtoReader.NoteObject(newItem4, reader);
@@ -902,9 +902,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteFriendFarmInfoRequest(global::pomelo.farm.FriendFarmInfoRequest obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.FriendFarmInfoRequest))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.FriendFarmInfoRequest))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.FriendFarmInfoRequest), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.FriendFarmInfoRequest), obj.GetType());
 	    }
 	    string text = obj.playerId;
 	    if (text == null)
@@ -928,7 +928,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    {
 	        if (num == 1)
 	        {
-	            if ((object)((object)obj) == null)
+	            if ((object)obj== null)
 	            {
 	                global::pomelo.farm.FriendFarmInfoRequest newItem = new global::pomelo.farm.FriendFarmInfoRequest();
 	                ProtoReader.NoteObject(newItem, reader);
@@ -941,7 +941,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	            }
 	            continue;
 	        }
-	        if ((object)((object)obj) == null)
+	        if ((object)obj== null)
 	        {
 	            global::pomelo.farm.FriendFarmInfoRequest newItem2 = new global::pomelo.farm.FriendFarmInfoRequest();
 	            ProtoReader.NoteObject(newItem2, reader);
@@ -949,7 +949,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	        }
 	        reader.AppendExtensionData(obj);
 	    }
-	    if ((object)((object)obj) == null)
+	    if ((object)obj== null)
 	    {
 	        global::pomelo.farm.FriendFarmInfoRequest newItem3 = new global::pomelo.farm.FriendFarmInfoRequest();
 	        ProtoReader.NoteObject(newItem3, reader);
@@ -963,9 +963,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteFriendFarmInfoResponse(global::pomelo.farm.FriendFarmInfoResponse obj, ProtoWriter writer)
 	{
-	    if ((object)((object)obj).GetType() != (object)typeof(global::pomelo.farm.FriendFarmInfoResponse))
+	    if ((object)obj.GetType() != (object)typeof(global::pomelo.farm.FriendFarmInfoResponse))
 	    {
-	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.FriendFarmInfoResponse), ((object)obj).GetType());
+	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.farm.FriendFarmInfoResponse), obj.GetType());
 	    }
 	    int num = obj.s2c_code;
 	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -985,7 +985,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	    // A null playerInfo omits field 3 entirely, so a reader leaves its playerInfo at its prior
 	    // or default value.
 	    global::pomelo.farm.PlayerInfo playerInfo = obj.playerInfo;
-	    if ((object)((object)playerInfo) == null)
+	    if ((object)playerInfo== null)
 	    {
 	    }
 	    else

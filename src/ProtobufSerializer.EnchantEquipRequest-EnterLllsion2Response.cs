@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass is rejected because this writer knows only
         // these fields and would silently drop any the subclass adds.
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnchantEquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnchantEquipRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnchantEquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnchantEquipRequest), obj.GetType());
         int num = obj.c2s_pos;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // WriteInt32 encodes a negative value as a ten-byte varint. A value of -1 therefore costs
@@ -105,7 +105,7 @@ return obj;
     /// </summary>
     private static void WriteEnchantEquipResponse(pomelo.area.EnchantEquipResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnchantEquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnchantEquipResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnchantEquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnchantEquipResponse), obj.GetType());
         int num = obj.s2c_code;
         // The status code has no zero check, so a response always carries at least the two bytes
         // 0x08 0x00 for code 0.
@@ -226,7 +226,7 @@ return obj;
     }
     private static void WriteEnterArenaAreaRequest(pomelo.area.EnterArenaAreaRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterArenaAreaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterArenaAreaRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterArenaAreaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterArenaAreaRequest), obj.GetType());
         // This request has no known fields, so only kept unknown data is written. A freshly built
         // instance serializes to zero bytes.
         ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible) obj), writer);
@@ -256,7 +256,7 @@ return obj;
     }
     private static void WriteEnterArenaAreaResponse(pomelo.area.EnterArenaAreaResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterArenaAreaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterArenaAreaResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterArenaAreaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterArenaAreaResponse), obj.GetType());
         // Field 1 is written unconditionally. Field 2 follows only for non-empty text.
         int num = obj.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -321,7 +321,7 @@ return obj;
     }
     private static void WriteEnterDungeonRequest(pomelo.area.EnterDungeonRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterDungeonRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterDungeonRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterDungeonRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterDungeonRequest), obj.GetType());
         // c2s_dungeonId is written even when zero, unlike the optional fields of the matchmaking
         // response. A reader always finds field 1 present.
         int num = obj.c2s_dungeonId;
@@ -366,7 +366,7 @@ return obj;
     }
     private static void WriteEnterDungeonResponse(pomelo.area.EnterDungeonResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterDungeonResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterDungeonResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterDungeonResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterDungeonResponse), obj.GetType());
         int num = obj.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -430,7 +430,7 @@ return obj;
     }
     private static void WriteEnterFleeRequest(pomelo.area.EnterFleeRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterFleeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFleeRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterFleeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFleeRequest), obj.GetType());
         // No known fields, so only kept unknown data is written. An empty instance produces no
         // bytes.
         ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible) obj), writer);
@@ -457,7 +457,7 @@ return obj;
     }
     private static void WriteEnterFleeResponse(pomelo.area.EnterFleeResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterFleeResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFleeResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterFleeResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFleeResponse), obj.GetType());
         // Field order on the wire is 1, 2, 3, 4, then unknown data. Readers do not depend on the
         // order, since each header is matched by number.
         int num = obj.s2c_code;
@@ -561,7 +561,7 @@ return obj;
     }
     private static void WriteEnterGoddessSceneRequest(pomelo.area.EnterGoddessSceneRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterGoddessSceneRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGoddessSceneRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterGoddessSceneRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGoddessSceneRequest), obj.GetType());
         // No known fields, so only kept unknown data is written.
         ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible) obj), writer);
     }
@@ -587,7 +587,7 @@ return obj;
     }
     private static void WriteEnterGoddessSceneResponse(pomelo.area.EnterGoddessSceneResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterGoddessSceneResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGoddessSceneResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterGoddessSceneResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGoddessSceneResponse), obj.GetType());
         // Field 1 is written unconditionally. Field 2 follows only for non-empty text.
         int num = obj.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -652,7 +652,7 @@ return obj;
     }
     private static void WriteEnterGuildBossAreaRequest(pomelo.area.EnterGuildBossAreaRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterGuildBossAreaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGuildBossAreaRequest), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterGuildBossAreaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGuildBossAreaRequest), obj.GetType());
         // No known fields, so only kept unknown data is written.
         ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible) obj), writer);
     }
@@ -678,7 +678,7 @@ return obj;
     }
     private static void WriteEnterGuildBossAreaResponse(pomelo.area.EnterGuildBossAreaResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterGuildBossAreaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGuildBossAreaResponse), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterGuildBossAreaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGuildBossAreaResponse), obj.GetType());
         // Field 1 is written unconditionally. Field 2 follows only for non-empty text.
         int num = obj.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -743,7 +743,7 @@ return obj;
     }
     private static void WriteEnterLllsion2Request(pomelo.area.EnterLllsion2Request obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterLllsion2Request)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterLllsion2Request), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterLllsion2Request)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterLllsion2Request), obj.GetType());
         // No known fields, so only kept unknown data is written.
         ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible) obj), writer);
     }
@@ -769,7 +769,7 @@ return obj;
     }
     private static void WriteEnterLllsion2Response(pomelo.area.EnterLllsion2Response obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object) obj).GetType() != (object)typeof(pomelo.area.EnterLllsion2Response)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterLllsion2Response), ((object) obj).GetType());
+        if((object)obj.GetType() != (object)typeof(pomelo.area.EnterLllsion2Response)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterLllsion2Response), obj.GetType());
         // Field 1 is written unconditionally. Field 2 follows only for non-empty text, and unknown
         // data comes last.
         int num = obj.s2c_code;

@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
         // Only the exact type is accepted. A subclass is rejected here because this writer emits
         // only the fields declared on EquipPreStrengthenResponse, and anything a subclass adds
         // would be dropped without notice.
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipPreStrengthenResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipPreStrengthenResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipPreStrengthenResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipPreStrengthenResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         // The code is written on every call, zero included, so the reader always sees field 1. The
@@ -119,7 +119,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRebornRequest(global::pomelo.area.EquipRebornRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRebornRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebornRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRebornRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebornRequest), instance.GetType());
         string str;
         str = instance.equipId;
         // Unlike the reply messages, only null is skipped here. An empty equipId is still written
@@ -165,7 +165,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRebornResponse(global::pomelo.area.EquipRebornResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRebornResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebornResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRebornResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebornResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -223,7 +223,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRebuildRequest(global::pomelo.area.EquipRebuildRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRebuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebuildRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRebuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebuildRequest), instance.GetType());
         string str;
         str = instance.equipId;
         if(str != null) {
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRebuildResponse(global::pomelo.area.EquipRebuildResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRebuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebuildResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRebuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRebuildResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRefineLegendRequest(global::pomelo.area.EquipRefineLegendRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRefineLegendRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineLegendRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRefineLegendRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineLegendRequest), instance.GetType());
         string str;
         str = instance.equipId;
         if(str != null) {
@@ -435,7 +435,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRefineLegendResponse(global::pomelo.area.EquipRefineLegendResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRefineLegendResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineLegendResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRefineLegendResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineLegendResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -490,7 +490,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRefineRequest(global::pomelo.area.EquipRefineRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRefineRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRefineRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineRequest), instance.GetType());
         string str;
         str = instance.equipId;
         if(str != null) {
@@ -549,7 +549,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRefineResponse(global::pomelo.area.EquipRefineResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRefineResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRefineResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRefineResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -603,7 +603,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipRequest(global::pomelo.area.EquipRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipRequest), instance.GetType());
         int num;
         // The index is always written, 0 included (0x08 0x00). So the reader always sets
         // c2s_gridIndex rather than leaving a prior value.
@@ -646,7 +646,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipResponse(global::pomelo.area.EquipResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -705,7 +705,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipSeniorRebuildRequest(global::pomelo.area.EquipSeniorRebuildRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipSeniorRebuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipSeniorRebuildRequest), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipSeniorRebuildRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipSeniorRebuildRequest), instance.GetType());
         string str;
         str = instance.equipId;
         if(str != null) {
@@ -753,7 +753,7 @@ public sealed partial class ProtobufSerializer: TypeModel {
     /// </summary>
     private static void WriteEquipSeniorRebuildResponse(global::pomelo.area.EquipSeniorRebuildResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType()!= typeof(global::pomelo.area.EquipSeniorRebuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipSeniorRebuildResponse), ((object)instance).GetType());
+        if(instance.GetType()!= typeof(global::pomelo.area.EquipSeniorRebuildResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipSeniorRebuildResponse), instance.GetType());
         int num;
         num = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

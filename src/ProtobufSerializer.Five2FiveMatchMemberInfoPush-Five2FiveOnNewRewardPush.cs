@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteFive2FiveMatchMemberInfoPush(global::pomelo.five2five.Five2FiveMatchMemberInfoPush instance, ProtoBuf.ProtoWriter writer) {
 		// The exact runtime type is required because only this type's fields are written. A
 		// subclass would lose its own data, so any subclass is rejected with an exception.
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchMemberInfoPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchMemberInfoPush), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMatchMemberInfoPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchMemberInfoPush), instance.GetType());
 		{
 			// s2c_code is written even when it is 0, so the field is always present on the wire.
 			// For example, value 150 becomes header byte 0x08 ((1 << 3) | 0 for Varint) followed
@@ -204,7 +204,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// Both fields are always written, including zero values.
 	/// </summary>
 	private static void WriteFive2FiveMatchPoolChangePush(global::pomelo.five2five.Five2FiveMatchPoolChangePush instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchPoolChangePush), instance.GetType());
 		{
 			int val = instance.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// matchOrReMatch is written even when 0, so the receiver always sees field 1.
 	/// </summary>
 	private static void WriteFive2FiveMatchRequest(global::pomelo.five2five.Five2FiveMatchRequest instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchRequest), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMatchRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchRequest), instance.GetType());
 		{
 			int val = instance.matchOrReMatch;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	}
 
 	private static void WriteFive2FiveMatchResponse(global::pomelo.five2five.Five2FiveMatchResponse instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchResponse), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMatchResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchResponse), instance.GetType());
 		{
 			int val = instance.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -417,7 +417,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// bytes, and it reads back as the target's current value.
 	/// </summary>
 	private static void WriteFive2FiveMatchTime(global::pomelo.five2five.Five2FiveMatchTime instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMatchTime)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchTime), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMatchTime)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMatchTime), instance.GetType());
 		{
 			int val = instance.avgWaitTime;
 #pragma warning disable CS0162
@@ -491,7 +491,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// it is null.
 	/// </summary>
 	private static void WriteFive2FiveMemberChoicePush(global::pomelo.five2five.Five2FiveMemberChoicePush instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveMemberChoicePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMemberChoicePush), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveMemberChoicePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveMemberChoicePush), instance.GetType());
 		{
 			int val = instance.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -592,7 +592,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// write order, decide how the reader maps each one.
 	/// </summary>
 	private static void WriteFive2FiveOnGameEndPush(global::pomelo.five2five.Five2FiveOnGameEndPush instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveOnGameEndPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnGameEndPush), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveOnGameEndPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnGameEndPush), instance.GetType());
 		{
 			int val = instance.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -769,7 +769,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// Only the code is known here. Any other content travels as extension data.
 	/// </summary>
 	private static void WriteFive2FiveOnNewRewardPush(global::pomelo.five2five.Five2FiveOnNewRewardPush instance, ProtoBuf.ProtoWriter writer) {
-		if(((object)instance).GetType() != typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush), ((object)instance).GetType());
+		if(instance.GetType() != typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.five2five.Five2FiveOnNewRewardPush), instance.GetType());
 		{
 			int val = instance.s2c_code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

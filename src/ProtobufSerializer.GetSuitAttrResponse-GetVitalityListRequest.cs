@@ -106,8 +106,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetSuitDetailRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailRequest), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetSuitDetailRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailRequest), instance.GetType());
             // c2s_suitType is written even when zero. For 0 that is key byte (1 << 3) | 0 = 8
             // followed by a one-byte varint 0.
             int c2sSuitType = instance.c2s_suitType;
@@ -160,8 +160,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetSuitDetailResponse))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailResponse), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetSuitDetailResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailResponse), instance.GetType());
             int s2cCode = instance.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // s2c_code is a plain int32 varint. A value from 0 to 127 takes one byte, and a
@@ -279,8 +279,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTeamMembersRequest(pomelo.area.GetTeamMembersRequest instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTeamMembersRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersRequest), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTeamMembersRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersRequest), instance.GetType());
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
         }
 
@@ -313,8 +313,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTeamMembersResponse(pomelo.area.GetTeamMembersResponse instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTeamMembersResponse))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersResponse), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTeamMembersResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersResponse), instance.GetType());
             int s2cCode = instance.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2cCode, writer);
@@ -531,8 +531,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTreasureBagInfoRequest(pomelo.area.GetTreasureBagInfoRequest instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTreasureBagInfoRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureBagInfoRequest), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTreasureBagInfoRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureBagInfoRequest), instance.GetType());
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
         }
 
@@ -564,8 +564,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTreasureBagInfoResponse(pomelo.area.GetTreasureBagInfoResponse instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTreasureBagInfoResponse))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureBagInfoResponse), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTreasureBagInfoResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureBagInfoResponse), instance.GetType());
             int s2cCode = instance.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2cCode, writer);
@@ -674,8 +674,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTreasureInfoRequest(pomelo.area.GetTreasureInfoRequest instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTreasureInfoRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureInfoRequest), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTreasureInfoRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureInfoRequest), instance.GetType());
             int c2sTreasureMsg = instance.c2s_treasureMsg;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(c2sTreasureMsg, writer);
@@ -724,8 +724,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetTreasureInfoResponse(pomelo.area.GetTreasureInfoResponse instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetTreasureInfoResponse))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureInfoResponse), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetTreasureInfoResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTreasureInfoResponse), instance.GetType());
             int s2cCode = instance.s2c_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(s2cCode, writer);
@@ -841,8 +841,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteGetVitalityListRequest(pomelo.area.GetVitalityListRequest instance, ProtoWriter writer)
         {
-            if ((object)((object)instance).GetType() != typeof(pomelo.area.GetVitalityListRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetVitalityListRequest), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(pomelo.area.GetVitalityListRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetVitalityListRequest), instance.GetType());
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
         }
 

@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry fields this fixed layout cannot
         // write, so it is rejected with an exception rather than being silently truncated.
-        if (((object)instance).GetType() != typeof(pomelo.guild.ItemRecordInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.ItemRecordInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.ItemRecordInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.ItemRecordInfo), instance.GetType());
         int num3 = instance.qColor;
         if (num3 != 0)
         {
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteOpenGuildDungeonRequest(pomelo.guild.OpenGuildDungeonRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.OpenGuildDungeonRequest)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.OpenGuildDungeonRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.OpenGuildDungeonRequest)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.OpenGuildDungeonRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static pomelo.guild.OpenGuildDungeonRequest ReadOpenGuildDungeonRequest(pomelo.guild.OpenGuildDungeonRequest instance, ProtoBuf.ProtoReader source)
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteOpenGuildDungeonResponse(pomelo.guild.OpenGuildDungeonResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.OpenGuildDungeonResponse)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.OpenGuildDungeonResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.OpenGuildDungeonResponse)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.OpenGuildDungeonResponse), instance.GetType());
         // Because the code is always written, the field is present on the wire whatever its value.
         // Other fields can only be distinguished from defaults when they are non-zero.
         int num5 = instance.s2c_code;
@@ -228,7 +228,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteQualityCond(pomelo.guild.QualityCond instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.QualityCond)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.QualityCond), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.QualityCond)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.QualityCond), instance.GetType());
         int num4 = instance.level;
         if (num4 != 0)
         {
@@ -299,7 +299,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteRankInfo(pomelo.guild.RankInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.RankInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RankInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.RankInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RankInfo), instance.GetType());
         string text4 = instance.playerId;
         // Only null is skipped here, not "". An empty playerId or playerName therefore still
         // appears on the wire as a zero-length field.
@@ -400,7 +400,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteRecordInfo(pomelo.guild.RecordInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.RecordInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RecordInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.RecordInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RecordInfo), instance.GetType());
         pomelo.guild.RoleInfo list14 = instance.role1;
         if (list14 != null)
         {
@@ -545,7 +545,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteRoleInfo(pomelo.guild.RoleInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.RoleInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RoleInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.RoleInfo)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.RoleInfo), instance.GetType());
         int num4 = instance.pro;
         if (num4 != 0)
         {
@@ -598,7 +598,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteUseCond(pomelo.guild.UseCond instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(pomelo.guild.UseCond)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.UseCond), ((object)instance).GetType());
+        if (instance.GetType() != typeof(pomelo.guild.UseCond)) ProtobufSerializer.ThrowUnexpectedSubtype(typeof(pomelo.guild.UseCond), instance.GetType());
         int num4 = instance.level;
         if (num4 != 0)
         {

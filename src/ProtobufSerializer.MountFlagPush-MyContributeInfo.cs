@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountFlagPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.s2c_flag = reader.ReadInt32();
           break;
@@ -61,7 +61,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountFlagPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.s2c_usingSkinId = reader.ReadInt32();
           break;
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountFlagPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           // Unknown field numbers are kept as extension data rather than skipped.
           // WriteMountFlagPush appends them back, so fields a newer peer adds survive a read/write
@@ -83,7 +83,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MountFlagPush();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -171,7 +171,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.id = reader.ReadInt32();
           break;
@@ -179,7 +179,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           // Only a non-null result replaces name; otherwise the previous value stays.
           string name = reader.ReadString();
@@ -193,7 +193,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.level = reader.ReadInt32();
           break;
@@ -201,7 +201,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string icon = reader.ReadString();
           if (icon != null)
@@ -214,7 +214,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string modelFile = reader.ReadString();
           if (modelFile != null)
@@ -227,7 +227,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string desc = reader.ReadString();
           if (desc != null)
@@ -240,7 +240,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.state = reader.ReadInt32();
           break;
@@ -248,7 +248,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.fightPowerValue = reader.ReadInt32();
           break;
@@ -256,7 +256,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           List<pomelo.AttributeBase> list = obj.skinAttrs;
           if (list == null)
@@ -282,7 +282,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountInfoData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MountInfoData();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountNewSkinPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.s2c_skinId = reader.ReadInt32();
           break;
@@ -336,7 +336,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountNewSkinPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string skinName = reader.ReadString();
           if (skinName != null)
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MountNewSkinPush();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MountNewSkinPush();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -401,7 +401,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MumberHurtInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string playerName = reader.ReadString();
           if (playerName != null)
@@ -414,7 +414,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MumberHurtInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.hurt = reader.ReadInt64();
           break;
@@ -422,7 +422,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MumberHurtInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.cure = reader.ReadInt64();
           break;
@@ -430,7 +430,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MumberHurtInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -439,7 +439,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MumberHurtInfo();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -534,7 +534,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.blessCount = reader.ReadInt32();
           break;
@@ -542,7 +542,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           List<pomelo.AttributeBase> attrList = obj.blessAttrs;
           if (attrList == null)
@@ -562,7 +562,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.buffTime = reader.ReadInt32();
           break;
@@ -570,7 +570,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           List<int> stateList = obj.receiveState;
           if (stateList == null)
@@ -600,7 +600,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           List<pomelo.area.BlessItem> blessItems = obj.itemList;
           if (blessItems == null)
@@ -620,7 +620,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyBlessInfo();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -629,7 +629,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MyBlessInfo();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -661,7 +661,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.c2s_global = reader.ReadInt32();
           break;
@@ -669,7 +669,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -678,7 +678,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MyConsignmentRequest();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -738,7 +738,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.s2c_code = reader.ReadInt32();
           break;
@@ -746,7 +746,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           string msg = reader.ReadString();
           if (msg != null)
@@ -759,7 +759,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           List<pomelo.item.ConsignmentItem> list = obj.s2c_data;
           if (list == null)
@@ -781,7 +781,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           obj.s2c_can_sell_num = reader.ReadInt32();
           break;
@@ -789,7 +789,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (obj == null)
           {
             obj = new pomelo.area.MyConsignmentResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -798,7 +798,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (obj == null)
     {
       obj = new pomelo.area.MyConsignmentResponse();
-      ProtoReader.NoteObject((object) obj, reader);
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }

@@ -55,7 +55,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	private static void WriteMyGuildInfo(pomelo.area.MyGuildInfo obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass would have its extra members silently lost,
 		// so it is rejected instead.
-		if (((object)obj).GetType() != typeof(pomelo.area.MyGuildInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.MyGuildInfo), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.MyGuildInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.MyGuildInfo), obj.GetType());
 		pomelo.area.GuildBaseInfo baseInfo = obj.baseInfo;
 		if (baseInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -195,7 +195,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// receives explicit values for them. Fields 12 and 13 follow the omit-when-zero rule.
 	/// </summary>
 	private static void WriteMyInfo(pomelo.area.MyInfo obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(pomelo.area.MyInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.MyInfo), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.MyInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.MyInfo), obj.GetType());
 		int rank = obj.rank;
 		// Int32 values go out as varints. A negative value takes ten bytes on the wire, while a
 		// small positive one such as 5 takes one.
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// Empty strings and zero values are omitted.
 	/// </summary>
 	private static void WriteNearTeam(pomelo.area.NearTeam obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(pomelo.area.NearTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeam), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.NearTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeam), obj.GetType());
 		string teamId = obj.teamId;
 		if (teamId != null && teamId != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// are skipped when 0.
 	/// </summary>
 	private static void WriteNearTeamLeader(pomelo.area.NearTeamLeader obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(pomelo.area.NearTeamLeader)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeamLeader), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.NearTeamLeader)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeamLeader), obj.GetType());
 		string name = obj.name;
 		if (name != null && name != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -482,7 +482,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// sub-message body is empty.
 	/// </summary>
 	private static void WriteNearTeamMember(pomelo.area.NearTeamMember obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(pomelo.area.NearTeamMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeamMember), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.NearTeamMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NearTeamMember), obj.GetType());
 		int pro = obj.pro;
 		if (pro != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -523,7 +523,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	/// string.
 	/// </summary>
 	private static void WriteNewsInfo(pomelo.area.NewsInfo obj, ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(pomelo.area.NewsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NewsInfo), ((object)obj).GetType());
+		if (obj.GetType() != typeof(pomelo.area.NewsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.NewsInfo), obj.GetType());
 		string date = obj.date;
 		// The date is skipped only when null, so an empty date is still written.
 		if (date != null) {

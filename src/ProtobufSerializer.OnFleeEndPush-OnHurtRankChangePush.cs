@@ -4,7 +4,7 @@
         private static void WriteOnFleeEndPush(OnFleeEndPush obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would throw here rather than be written
             // with just the base fields, so any derived message needs its own writer.
-            if((object)((object)obj).GetType() != (object)typeof(OnFleeEndPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnFleeEndPush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnFleeEndPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnFleeEndPush), obj.GetType()); }
             int num = obj.s2c_code;
             // s2c_code and outtime are written even when zero, so both are always present on the
             // wire.
@@ -70,7 +70,7 @@
             return obj;
         }
         private static void WriteOnFubenClosePush(OnFubenClosePush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnFubenClosePush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnFubenClosePush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnFubenClosePush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnFubenClosePush), obj.GetType()); }
             string s2c_msg = obj.s2c_msg;
             // Null and "" are both omitted. On read, an absent field 2 leaves s2c_msg at whatever
             // it already held, so the two cases cannot be told apart.
@@ -100,7 +100,7 @@
             return obj;
         }
         private static void WriteOnGameEndPush(OnGameEndPush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnGameEndPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGameEndPush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnGameEndPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGameEndPush), obj.GetType()); }
             int num = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -143,7 +143,7 @@
             return obj;
         }
         private static void WriteOnGetMailPush(OnGetMailPush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnGetMailPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGetMailPush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnGetMailPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGetMailPush), obj.GetType()); }
             int num = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -185,7 +185,7 @@
             return obj;
         }
         private static void WriteOnGuildFortPush(OnGuildFortPush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnGuildFortPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGuildFortPush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnGuildFortPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGuildFortPush), obj.GetType()); }
             int num = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -224,7 +224,7 @@
             return obj;
         }
         private static void WriteOnGuildResultPush(OnGuildResultPush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnGuildResultPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGuildResultPush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnGuildResultPush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnGuildResultPush), obj.GetType()); }
             int num = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -276,7 +276,7 @@
             return obj;
         }
         private static void WriteOnHurtRankChangePush(OnHurtRankChangePush obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)((object)obj).GetType() != (object)typeof(OnHurtRankChangePush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnHurtRankChangePush), ((object)obj).GetType()); }
+            if((object)obj.GetType() != (object)typeof(OnHurtRankChangePush)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnHurtRankChangePush), obj.GetType()); }
             int num = obj.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);

@@ -55,9 +55,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is written; a derived instance throws because this serializer has no
 		// subtype fields for it.
-		if(((object)instance).GetType() != typeof(OutGoddessSceneRequest))
+		if(instance.GetType() != typeof(OutGoddessSceneRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneRequest), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneRequest), instance.GetType());
 		}
 		// The request has no fields of its own; only unknown fields kept from an earlier read are
 		// written back.
@@ -93,9 +93,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteOutGoddessSceneResponse(OutGoddessSceneResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(OutGoddessSceneResponse))
+		if(instance.GetType() != typeof(OutGoddessSceneResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneResponse), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OutGoddessSceneResponse), instance.GetType());
 		}
 		// The code is always written, even when zero, so the reader sees field 1 on every
 		// response.
@@ -182,9 +182,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePackUpBagRequest(PackUpBagRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PackUpBagRequest))
+		if(instance.GetType() != typeof(PackUpBagRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagRequest), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagRequest), instance.GetType());
 		}
 		// The sort type is always sent, including zero.
 		int c2s_type = instance.c2s_type;
@@ -235,9 +235,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePackUpBagResponse(PackUpBagResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PackUpBagResponse))
+		if(instance.GetType() != typeof(PackUpBagResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagResponse), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackUpBagResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -392,9 +392,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePalaceInfo(PalaceInfo instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PalaceInfo))
+		if(instance.GetType() != typeof(PalaceInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceInfo), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceInfo), instance.GetType());
 		}
 		int mapId = instance.mapId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -482,9 +482,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePalaceListRequest(PalaceListRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PalaceListRequest))
+		if(instance.GetType() != typeof(PalaceListRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListRequest), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListRequest), instance.GetType());
 		}
 		// Field 1 is always written, even when zero.
 		int s2c_type = instance.s2c_type;
@@ -535,9 +535,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePalaceListResponse(PalaceListResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PalaceListResponse))
+		if(instance.GetType() != typeof(PalaceListResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListResponse), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PalaceListResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -666,9 +666,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WritePayAward(PayAward instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PayAward))
+		if(instance.GetType() != typeof(PayAward))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayAward), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayAward), instance.GetType());
 		}
 		// Unlike the response messages, an empty code is still written; only null is skipped, so
 		// empty survives a round trip.
@@ -748,9 +748,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WritePayFirstRequest(PayFirstRequest instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PayFirstRequest))
+		if(instance.GetType() != typeof(PayFirstRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstRequest), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstRequest), instance.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -782,9 +782,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WritePayFirstResponse(PayFirstResponse instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PayFirstResponse))
+		if(instance.GetType() != typeof(PayFirstResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstResponse), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayFirstResponse), instance.GetType());
 		}
 		int s2c_code = instance.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -951,9 +951,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WritePayGiftStatePush(PayGiftStatePush instance, ProtoBuf.ProtoWriter writer)
 	{
-		if(((object)instance).GetType() != typeof(PayGiftStatePush))
+		if(instance.GetType() != typeof(PayGiftStatePush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayGiftStatePush), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PayGiftStatePush), instance.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}

@@ -24,7 +24,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                         // NoteObject registers the new object with the reader, which protobuf-net
                         // uses for reference tracking. It is called before any field is stored on
                         // the object.
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // ReadInt32 turns the varint back into a 32-bit int, so a ten-byte negative
@@ -35,7 +35,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 2:
                     if (instance == null) {
                         pomelo.area.PetIllusionReviewResponse created = new pomelo.area.PetIllusionReviewResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     string text0 = source.ReadString();
@@ -48,7 +48,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 3:
                     if (instance == null) {
                         pomelo.area.PetIllusionReviewResponse created = new pomelo.area.PetIllusionReviewResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // When s2c_data already holds a list, decoded elements are appended after its
@@ -83,7 +83,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // continue.
             if (instance == null) {
                 pomelo.area.PetIllusionReviewResponse created = new pomelo.area.PetIllusionReviewResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             // AppendExtensionData copies the raw bytes of this unknown field into the instance's
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // A message with no fields at all still returns a new, non-null object.
         if (instance == null) {
             pomelo.area.PetIllusionReviewResponse created = new pomelo.area.PetIllusionReviewResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -107,9 +107,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         // Only the exact type is accepted. A subclass throws here rather than being sent with its
         // extra members silently dropped, since this writer emits only PetInfo's own fields.
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetInfo)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetInfo)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfo), instance.GetType());
         }
         string text = instance.id;
         // Only null skips the field; an empty id is still written as a zero-length string. The
@@ -235,7 +235,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text0 = source.ReadString();
@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 2:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text0 = source.ReadString();
@@ -259,7 +259,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 3:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num0 = source.ReadInt32();
@@ -268,7 +268,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 4:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num1 = source.ReadInt32();
@@ -277,7 +277,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 5:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num2 = source.ReadInt32();
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 6:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num3 = source.ReadInt32();
@@ -295,7 +295,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 7:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num4 = source.ReadInt32();
@@ -304,7 +304,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 8:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num5 = source.ReadInt32();
@@ -313,7 +313,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 9:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num6 = source.ReadInt32();
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 10:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num7 = source.ReadInt32();
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 11:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num8 = source.ReadInt32();
@@ -340,7 +340,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 12:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num9 = source.ReadInt32();
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 13:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num10 = source.ReadInt32();
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 14:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num11 = source.ReadInt32();
@@ -367,7 +367,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 15:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num12 = source.ReadInt32();
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 16:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num13 = source.ReadInt32();
@@ -385,7 +385,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 17:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num14 = source.ReadInt32();
@@ -394,7 +394,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 18:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num15 = source.ReadInt32();
@@ -403,7 +403,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 19:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num16 = source.ReadInt32();
@@ -412,7 +412,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 20:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num17 = source.ReadInt32();
@@ -421,7 +421,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 21:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num18 = source.ReadInt32();
@@ -430,7 +430,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 22:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num19 = source.ReadInt32();
@@ -439,7 +439,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 23:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num20 = source.ReadInt32();
@@ -448,7 +448,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 24:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num21 = source.ReadInt32();
@@ -457,7 +457,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 25:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num22 = source.ReadInt32();
@@ -466,7 +466,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 26:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num23 = source.ReadInt32();
@@ -475,7 +475,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 27:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num24 = source.ReadInt32();
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 28:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num25 = source.ReadInt32();
@@ -493,7 +493,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 29:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num26 = source.ReadInt32();
@@ -502,7 +502,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 30:
                     if (instance == null) {
                         pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     int num27 = source.ReadInt32();
@@ -511,14 +511,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
             if (instance == null) {
                 pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null) {
             pomelo.area.PetInfo created = new pomelo.area.PetInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -529,9 +529,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WritePetInfoUpdatePush(pomelo.area.PetInfoUpdatePush instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetInfoUpdatePush)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetInfoUpdatePush)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfoUpdatePush), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfoUpdatePush), instance.GetType());
         }
         pomelo.area.PetDataInfo val = instance.s2c_pet;
         if (val != null)
@@ -560,7 +560,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1:
                     if (instance == null) {
                         pomelo.area.PetInfoUpdatePush created = new pomelo.area.PetInfoUpdatePush();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     pomelo.area.PetDataInfo val = instance.s2c_pet;
@@ -580,14 +580,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
             if (instance == null) {
                 pomelo.area.PetInfoUpdatePush created = new pomelo.area.PetInfoUpdatePush();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null) {
             pomelo.area.PetInfoUpdatePush created = new pomelo.area.PetInfoUpdatePush();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -598,9 +598,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WritePetOnHookGetRequest(pomelo.area.PetOnHookGetRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetOnHookGetRequest)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetOnHookGetRequest)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetRequest), instance.GetType());
         }
         string text = instance.s2c_petId;
         if (text != null)
@@ -622,7 +622,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1:
                     if (instance == null) {
                         pomelo.area.PetOnHookGetRequest created = new pomelo.area.PetOnHookGetRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text0 = source.ReadString();
@@ -634,14 +634,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
             if (instance == null) {
                 pomelo.area.PetOnHookGetRequest created = new pomelo.area.PetOnHookGetRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null) {
             pomelo.area.PetOnHookGetRequest created = new pomelo.area.PetOnHookGetRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -653,9 +653,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WritePetOnHookGetResponse(pomelo.area.PetOnHookGetResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetOnHookGetResponse)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetOnHookGetResponse)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetResponse), instance.GetType());
         }
         int num = instance.s2c_code;
         // s2c_code is written even when it is 0, so the receiver always sees field 1 on this
@@ -695,7 +695,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1:
                     if (instance == null) {
                         pomelo.area.PetOnHookGetResponse created = new pomelo.area.PetOnHookGetResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     num0 = source.ReadInt32();
@@ -704,7 +704,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 2:
                     if (instance == null) {
                         pomelo.area.PetOnHookGetResponse created = new pomelo.area.PetOnHookGetResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text = source.ReadString();
@@ -716,7 +716,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 3:
                     if (instance == null) {
                         pomelo.area.PetOnHookGetResponse created = new pomelo.area.PetOnHookGetResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text = source.ReadString();
@@ -728,14 +728,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
             if (instance == null) {
                 pomelo.area.PetOnHookGetResponse created = new pomelo.area.PetOnHookGetResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null) {
             pomelo.area.PetOnHookGetResponse created = new pomelo.area.PetOnHookGetResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -747,9 +747,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WritePetOnHookSetRequest(pomelo.area.PetOnHookSetRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetOnHookSetRequest)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetOnHookSetRequest)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetRequest), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetRequest), instance.GetType());
         }
         string text = instance.s2c_petId;
         if (text != null)
@@ -778,7 +778,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1:
                     if (instance == null) {
                         pomelo.area.PetOnHookSetRequest created = new pomelo.area.PetOnHookSetRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text0 = source.ReadString();
@@ -790,7 +790,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 2:
                     if (instance == null) {
                         pomelo.area.PetOnHookSetRequest created = new pomelo.area.PetOnHookSetRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     text0 = source.ReadString();
@@ -802,14 +802,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
             if (instance == null) {
                 pomelo.area.PetOnHookSetRequest created = new pomelo.area.PetOnHookSetRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null) {
             pomelo.area.PetOnHookSetRequest created = new pomelo.area.PetOnHookSetRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -820,9 +820,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WritePetOnHookSetResponse(pomelo.area.PetOnHookSetResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != ((object) typeof(pomelo.area.PetOnHookSetResponse)))
+        if (instance.GetType() != ((object) typeof(pomelo.area.PetOnHookSetResponse)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetResponse), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetResponse), instance.GetType());
         }
         int num = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

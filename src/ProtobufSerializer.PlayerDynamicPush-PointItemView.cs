@@ -17,7 +17,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			{
 				case 2:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerDynamicPush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerDynamicPush(), reader);
 					// A list already on obj is appended to, not replaced, so reading into an
 					// existing instance keeps its old elements.
 					List<pomelo.PropertyStruct> s2cData = obj.s2c_data;
@@ -43,14 +43,14 @@ public sealed partial class ProtobufSerializer: TypeModel
 					// Unrecognised field numbers are kept as extension data on obj, so a later
 					// write can emit them again through AppendExtensionData.
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerDynamicPush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerDynamicPush(), reader);
 					reader.AppendExtensionData((IExtensible) obj);
 					continue;
 			}
 		// An empty record (no fields at all) still yields a non-null, registered object rather
 		// than null.
 		if (obj == null)
-			ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerDynamicPush()), reader);
+			ProtoReader.NoteObject(obj = new pomelo.area.PlayerDynamicPush(), reader);
 		return obj;
 	}
 
@@ -234,7 +234,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			{
 				case 1:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str1 = reader.ReadString();
 					// A string is assigned only when non-null, so a field that is present leaves
 					// the previous value in place only in that case.
@@ -246,12 +246,12 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 2:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.pro = reader.ReadInt32();
 					continue;
 				case 3:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str2 = reader.ReadString();
 					if (str2 != null)
 					{
@@ -261,7 +261,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 4:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str3 = reader.ReadString();
 					if (str3 != null)
 					{
@@ -271,7 +271,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 5:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str4 = reader.ReadString();
 					if (str4 != null)
 					{
@@ -281,37 +281,37 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 6:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.level = reader.ReadInt32();
 					continue;
 				case 7:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.stageLevel = reader.ReadInt32();
 					continue;
 				case 8:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.vip = reader.ReadInt32();
 					continue;
 				case 9:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.friendLv = reader.ReadInt32();
 					continue;
 				case 10:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.isConcerned = reader.ReadInt32();
 					continue;
 				case 11:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.isOnline = reader.ReadInt32();
 					continue;
 				case 12:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					// The existing currentPos is passed in, so a repeated field 12 merges into the
 					// same Position instead of replacing it.
 					pomelo.area.Position position = obj.currentPos;
@@ -329,27 +329,27 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 13:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.fightPower = reader.ReadInt32();
 					continue;
 				case 14:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.hasAlly = reader.ReadInt32();
 					continue;
 				case 15:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.icon = reader.ReadInt32();
 					continue;
 				case 16:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.chouHenPoint = reader.ReadInt32();
 					continue;
 				case 17:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str5 = reader.ReadString();
 					if (str5 != null)
 					{
@@ -359,7 +359,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 18:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str6 = reader.ReadString();
 					if (str6 != null)
 					{
@@ -369,17 +369,17 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 19:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.addFriendShipPoint = reader.ReadInt32();
 					continue;
 				case 20:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.type = reader.ReadInt32();
 					continue;
 				case 21:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					string str7 = reader.ReadString();
 					if (str7 != null)
 					{
@@ -389,12 +389,12 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 22:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					obj.isHaveDaoYou = reader.ReadInt32();
 					continue;
 				case 23:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					// As with s2c_data, a newly created list is only held in the local and is
 					// never stored back on obj.
 					List<pomelo.Avatar> avatars = obj.avatars;
@@ -415,13 +415,13 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				default:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 					reader.AppendExtensionData((IExtensible) obj);
 					continue;
 			}
 		}
 		if (obj == null)
-			ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerInfo()), reader);
+			ProtoReader.NoteObject(obj = new pomelo.area.PlayerInfo(), reader);
 		return obj;
 	}
 
@@ -517,47 +517,47 @@ public sealed partial class ProtobufSerializer: TypeModel
 			{
 				case 1:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.type = reader.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.btn = reader.ReadInt32();
 					continue;
 				case 3:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.countDown = reader.ReadInt32();
 					continue;
 				case 4:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.op = reader.ReadInt32();
 					continue;
 				case 5:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.cbType = reader.ReadInt32();
 					continue;
 				case 6:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.currCount = reader.ReadInt32();
 					continue;
 				case 7:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.totalCount = reader.ReadInt32();
 					continue;
 				case 8:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.cooltime = reader.ReadInt32();
 					continue;
 				case 9:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					string str1 = reader.ReadString();
 					if (str1 != null)
 					{
@@ -567,33 +567,33 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 10:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.payConfirm = reader.ReadInt32();
 					continue;
 				case 11:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.btnSafe = reader.ReadInt32();
 					continue;
 				case 12:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.btnCity = reader.ReadInt32();
 					continue;
 				case 13:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					obj.btnCurr = reader.ReadInt32();
 					continue;
 				default:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 					reader.AppendExtensionData((IExtensible) obj);
 					continue;
 			}
 		}
 		if (obj == null)
-			ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerRelivePush()), reader);
+			ProtoReader.NoteObject(obj = new pomelo.area.PlayerRelivePush(), reader);
 		return obj;
 	}
 
@@ -629,7 +629,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			{
 				case 2:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerSaverRebirthPush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerSaverRebirthPush(), reader);
 					string str = reader.ReadString();
 					if (str != null)
 					{
@@ -639,12 +639,12 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				default:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerSaverRebirthPush()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PlayerSaverRebirthPush(), reader);
 					reader.AppendExtensionData((IExtensible) obj);
 					continue;
 			}
 		if (obj == null)
-			ProtoReader.NoteObject((object) (obj = new pomelo.area.PlayerSaverRebirthPush()), reader);
+			ProtoReader.NoteObject(obj = new pomelo.area.PlayerSaverRebirthPush(), reader);
 		return obj;
 	}
 
@@ -691,7 +691,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 			{
 				case 1:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PointItemView()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PointItemView(), reader);
 					string str1 = reader.ReadString();
 					if (str1 != null)
 					{
@@ -701,7 +701,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 2:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PointItemView()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PointItemView(), reader);
 					string str2 = reader.ReadString();
 					if (str2 != null)
 					{
@@ -711,13 +711,13 @@ public sealed partial class ProtobufSerializer: TypeModel
 					continue;
 				case 3:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PointItemView()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PointItemView(), reader);
 					int num = reader.ReadInt32();
 					obj.num = num;
 					continue;
 				default:
 					if (obj == null)
-						ProtoReader.NoteObject((object) (obj = new pomelo.area.PointItemView()), reader);
+						ProtoReader.NoteObject(obj = new pomelo.area.PointItemView(), reader);
 					reader.AppendExtensionData((IExtensible) obj);
 					continue;
 			}
@@ -725,7 +725,7 @@ public sealed partial class ProtobufSerializer: TypeModel
 		// If the stream has no fields, a new registered PointItemView is returned so callers never
 		// get null.
 		if (obj == null)
-			ProtoReader.NoteObject((object) (obj = new pomelo.area.PointItemView()), reader);
+			ProtoReader.NoteObject(obj = new pomelo.area.PointItemView(), reader);
 		return obj;
 	}
 }

@@ -28,7 +28,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         // The new instance is recorded with the reader as soon as it exists,
                         // before any field value is consumed. Every creation point in these
                         // methods keeps that same order.
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CProductId,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CProductId,reader);
                         instance = cs2CProductId;
                     }
                     newInt32 = reader.ReadInt32();
@@ -38,7 +38,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CType = new pomelo.area.PrepaidOrderIdRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CType,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CType,reader);
                         instance = cs2CType;
                     }
                     newInt32 = reader.ReadInt32();
@@ -48,7 +48,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CChannelId = new pomelo.area.PrepaidOrderIdRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CChannelId,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CChannelId,reader);
                         instance = cs2CChannelId;
                     }
                     newInt32 = reader.ReadInt32();
@@ -58,7 +58,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 4: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2CImei = new pomelo.area.PrepaidOrderIdRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CImei,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CImei,reader);
                         instance = cs2CImei;
                     }
                     // Only a non-null result is stored, so a missing value never clears a string
@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 5: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest cs2COs = new pomelo.area.PrepaidOrderIdRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2COs,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2COs,reader);
                         instance = cs2COs;
                     }
                     newInt32 = reader.ReadInt32();
@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdRequest orderIdRequest = new pomelo.area.PrepaidOrderIdRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) orderIdRequest,reader);
+                        ProtoBuf.ProtoReader.NoteObject(orderIdRequest,reader);
                         instance = orderIdRequest;
                     }
                     reader.AppendExtensionData(instance);
@@ -96,7 +96,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // created and recorded here, which means this method never returns null.
         if (instance == null) {
             pomelo.area.PrepaidOrderIdRequest productId = new pomelo.area.PrepaidOrderIdRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) productId,reader);
+            ProtoBuf.ProtoReader.NoteObject(productId,reader);
             instance = productId;
         }
         return instance;
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse msgCode = new pomelo.area.PrepaidOrderIdResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) msgCode,reader);
+                        ProtoBuf.ProtoReader.NoteObject(msgCode,reader);
                         instance = msgCode;
                     }
                     newInt32 = reader.ReadInt32();
@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse s2CMsg = new pomelo.area.PrepaidOrderIdResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CMsg,reader);
                         instance = s2CMsg;
                     }
                     newString = reader.ReadString();
@@ -184,7 +184,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse s2COrderId = new pomelo.area.PrepaidOrderIdResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2COrderId,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2COrderId,reader);
                         instance = s2COrderId;
                     }
                     newString = reader.ReadString();
@@ -196,7 +196,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 4: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse appNotifyUrl = new pomelo.area.PrepaidOrderIdResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) appNotifyUrl,reader);
+                        ProtoBuf.ProtoReader.NoteObject(appNotifyUrl,reader);
                         instance = appNotifyUrl;
                     }
                     newString = reader.ReadString();
@@ -208,7 +208,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PrepaidOrderIdResponse prepaidOrderIdResponse = new pomelo.area.PrepaidOrderIdResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) prepaidOrderIdResponse,reader);
+                        ProtoBuf.ProtoReader.NoteObject(prepaidOrderIdResponse,reader);
                         instance = prepaidOrderIdResponse;
                     }
                     reader.AppendExtensionData(instance);
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PrepaidOrderIdResponse msgCode2 = new pomelo.area.PrepaidOrderIdResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) msgCode2,reader);
+            ProtoBuf.ProtoReader.NoteObject(msgCode2,reader);
             instance = msgCode2;
         }
         return instance;
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKRequest s2CParam = new pomelo.area.PrepaidSDKRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CParam,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CParam,reader);
                         instance = s2CParam;
                     }
                     string newString = reader.ReadString();
@@ -266,7 +266,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKRequest prepaidSDKRequest = new pomelo.area.PrepaidSDKRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) prepaidSDKRequest,reader);
+                        ProtoBuf.ProtoReader.NoteObject(prepaidSDKRequest,reader);
                         instance = prepaidSDKRequest;
                     }
                     reader.AppendExtensionData(instance);
@@ -276,7 +276,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PrepaidSDKRequest s2CParam2 = new pomelo.area.PrepaidSDKRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) s2CParam2,reader);
+            ProtoBuf.ProtoReader.NoteObject(s2CParam2,reader);
             instance = s2CParam2;
         }
         return instance;
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CCode = new pomelo.area.PrepaidSDKResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CCode,reader);
                         instance = s2CCode;
                     }
                     int newInt32 = reader.ReadInt32();
@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CMsg = new pomelo.area.PrepaidSDKResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CMsg,reader);
                         instance = s2CMsg;
                     }
                     string newString = reader.ReadString();
@@ -344,7 +344,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKResponse s2CData = new pomelo.area.PrepaidSDKResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CData,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CData,reader);
                         instance = s2CData;
                     }
                     string newString = reader.ReadString();
@@ -356,7 +356,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PrepaidSDKResponse prepaidSDKResponse = new pomelo.area.PrepaidSDKResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) prepaidSDKResponse,reader);
+                        ProtoBuf.ProtoReader.NoteObject(prepaidSDKResponse,reader);
                         instance = prepaidSDKResponse;
                     }
                     reader.AppendExtensionData(instance);
@@ -366,7 +366,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PrepaidSDKResponse s2CCode2 = new pomelo.area.PrepaidSDKResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) s2CCode2,reader);
+            ProtoBuf.ProtoReader.NoteObject(s2CCode2,reader);
             instance = s2CCode2;
         }
         return instance;
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CPos = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CPos,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CPos,reader);
                         instance = cs2CPos;
                     }
                     newInt32 = reader.ReadInt32();
@@ -430,7 +430,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CId = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CId,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CId,reader);
                         instance = cs2CId;
                     }
                     newInt32 = reader.ReadInt32();
@@ -440,7 +440,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CLevel = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CLevel,reader);
                         instance = cs2CLevel;
                     }
                     newInt32 = reader.ReadInt32();
@@ -450,7 +450,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 4: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CExp = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CExp,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CExp,reader);
                         instance = cs2CExp;
                     }
                     newInt32 = reader.ReadInt32();
@@ -460,7 +460,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 5: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CPropertyKey = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CPropertyKey,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CPropertyKey,reader);
                         instance = cs2CPropertyKey;
                     }
                     string newString = reader.ReadString();
@@ -472,7 +472,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 6: {
                     if (instance == null) {
                         pomelo.area.PropertyData cs2CPropertyValue = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CPropertyValue,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CPropertyValue,reader);
                         instance = cs2CPropertyValue;
                     }
                     newInt32 = reader.ReadInt32();
@@ -482,7 +482,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PropertyData propertyData = new pomelo.area.PropertyData();
-                        ProtoBuf.ProtoReader.NoteObject((object) propertyData,reader);
+                        ProtoBuf.ProtoReader.NoteObject(propertyData,reader);
                         instance = propertyData;
                     }
                     reader.AppendExtensionData(instance);
@@ -492,7 +492,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PropertyData cs2CPos2 = new pomelo.area.PropertyData();
-            ProtoBuf.ProtoReader.NoteObject((object) cs2CPos2,reader);
+            ProtoBuf.ProtoReader.NoteObject(cs2CPos2,reader);
             instance = cs2CPos2;
         }
         return instance;
@@ -526,7 +526,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PublicItemRequest cs2CId = new pomelo.area.PublicItemRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CId,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CId,reader);
                         instance = cs2CId;
                     }
                     string newString = reader.ReadString();
@@ -538,7 +538,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PublicItemRequest publicItemRequest = new pomelo.area.PublicItemRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object) publicItemRequest,reader);
+                        ProtoBuf.ProtoReader.NoteObject(publicItemRequest,reader);
                         instance = publicItemRequest;
                     }
                     reader.AppendExtensionData(instance);
@@ -548,7 +548,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PublicItemRequest cs2CId2 = new pomelo.area.PublicItemRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) cs2CId2,reader);
+            ProtoBuf.ProtoReader.NoteObject(cs2CId2,reader);
             instance = cs2CId2;
         }
         return instance;
@@ -585,7 +585,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.PublicItemResponse s2CCode = new pomelo.area.PublicItemResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CCode,reader);
                         instance = s2CCode;
                     }
                     int newInt32 = reader.ReadInt32();
@@ -595,7 +595,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.PublicItemResponse s2CMsg = new pomelo.area.PublicItemResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CMsg,reader);
                         instance = s2CMsg;
                     }
                     string newString = reader.ReadString();
@@ -607,7 +607,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.PublicItemResponse publicItemResponse = new pomelo.area.PublicItemResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) publicItemResponse,reader);
+                        ProtoBuf.ProtoReader.NoteObject(publicItemResponse,reader);
                         instance = publicItemResponse;
                     }
                     reader.AppendExtensionData(instance);
@@ -617,7 +617,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.PublicItemResponse msgCode = new pomelo.area.PublicItemResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) msgCode,reader);
+            ProtoBuf.ProtoReader.NoteObject(msgCode,reader);
             instance = msgCode;
         }
         return instance;
@@ -666,7 +666,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.QualityCond cs2CLevel = new pomelo.area.QualityCond();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CLevel,reader);
                         instance = cs2CLevel;
                     }
                     newInt32 = reader.ReadInt32();
@@ -676,7 +676,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.QualityCond cs2CUpLevel = new pomelo.area.QualityCond();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CUpLevel,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CUpLevel,reader);
                         instance = cs2CUpLevel;
                     }
                     newInt32 = reader.ReadInt32();
@@ -686,7 +686,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.QualityCond cs2CQColor = new pomelo.area.QualityCond();
-                        ProtoBuf.ProtoReader.NoteObject((object) cs2CQColor,reader);
+                        ProtoBuf.ProtoReader.NoteObject(cs2CQColor,reader);
                         instance = cs2CQColor;
                     }
                     newInt32 = reader.ReadInt32();
@@ -696,7 +696,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.QualityCond qualityCond = new pomelo.area.QualityCond();
-                        ProtoBuf.ProtoReader.NoteObject((object) qualityCond,reader);
+                        ProtoBuf.ProtoReader.NoteObject(qualityCond,reader);
                         instance = qualityCond;
                     }
                     reader.AppendExtensionData(instance);
@@ -706,7 +706,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.QualityCond cs2CLevel2 = new pomelo.area.QualityCond();
-            ProtoBuf.ProtoReader.NoteObject((object) cs2CLevel2,reader);
+            ProtoBuf.ProtoReader.NoteObject(cs2CLevel2,reader);
             instance = cs2CLevel2;
         }
         return instance;
@@ -733,14 +733,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // creation in the other readers.
             if (instance == null) {
                 pomelo.area.QueryAllAreasRequest queryAllAreasRequest = new pomelo.area.QueryAllAreasRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) queryAllAreasRequest,reader);
+                ProtoBuf.ProtoReader.NoteObject(queryAllAreasRequest,reader);
                 instance = queryAllAreasRequest;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null) {
             pomelo.area.QueryAllAreasRequest request = new pomelo.area.QueryAllAreasRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) request,reader);
+            ProtoBuf.ProtoReader.NoteObject(request,reader);
             instance = request;
         }
         return instance;
@@ -797,7 +797,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CCode = new pomelo.area.QueryAllAreasResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CCode,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CCode,reader);
                         instance = s2CCode;
                     }
                     newInt32 = reader.ReadInt32();
@@ -807,7 +807,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 2: {
                     if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CMsg = new pomelo.area.QueryAllAreasResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CMsg,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CMsg,reader);
                         instance = s2CMsg;
                     }
                     newString = reader.ReadString();
@@ -819,7 +819,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     if (instance == null) {
                         pomelo.area.QueryAllAreasResponse s2CAreasDetail = new pomelo.area.QueryAllAreasResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) s2CAreasDetail,reader);
+                        ProtoBuf.ProtoReader.NoteObject(s2CAreasDetail,reader);
                         instance = s2CAreasDetail;
                     }
                     // The element list is obtained or created before reading, so a field-3 run has
@@ -848,7 +848,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (instance == null) {
                         pomelo.area.QueryAllAreasResponse queryAllAreasResponse = new pomelo.area.QueryAllAreasResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) queryAllAreasResponse,reader);
+                        ProtoBuf.ProtoReader.NoteObject(queryAllAreasResponse,reader);
                         instance = queryAllAreasResponse;
                     }
                     reader.AppendExtensionData(instance);
@@ -858,7 +858,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance == null) {
             pomelo.area.QueryAllAreasResponse s2CCode2 = new pomelo.area.QueryAllAreasResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) s2CCode2,reader);
+            ProtoBuf.ProtoReader.NoteObject(s2CCode2,reader);
             instance = s2CCode2;
         }
         return instance;
@@ -883,14 +883,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             if (instance == null) {
                 pomelo.area.QueryAreaDataRequest queryAreaDataRequest = new pomelo.area.QueryAreaDataRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) queryAreaDataRequest,reader);
+                ProtoBuf.ProtoReader.NoteObject(queryAreaDataRequest,reader);
                 instance = queryAreaDataRequest;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null) {
             pomelo.area.QueryAreaDataRequest request = new pomelo.area.QueryAreaDataRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) request,reader);
+            ProtoBuf.ProtoReader.NoteObject(request,reader);
             instance = request;
         }
         return instance;

@@ -6,8 +6,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws because this writer has no way to
         // record which subtype was sent, and its extra members would be lost silently.
-        if(((object)instance).GetType() != typeof(pomelo.area.ReportList))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportList), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReportList))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportList), instance.GetType());
         
         string date = instance.date;
         // Only null is skipped here, so an empty date is still sent as a zero-length string. In
@@ -126,8 +126,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteReportListInfo(pomelo.area.ReportListInfo instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReportListInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportListInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReportListInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportListInfo), instance.GetType());
         
         int areaId = instance.areaId;
         // areaId is always written, even when zero. A reader therefore sees an explicit 0 rather
@@ -298,8 +298,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteReportStatisticsDetail(pomelo.area.ReportStatisticsDetail instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReportStatisticsDetail))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportStatisticsDetail), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReportStatisticsDetail))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReportStatisticsDetail), instance.GetType());
         
         string name = instance.name;
         if(name != null && !(string.IsNullOrEmpty(name)))
@@ -547,8 +547,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteReqItem(pomelo.area.ReqItem instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReqItem))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReqItem), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReqItem))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReqItem), instance.GetType());
         
         string itemCode = instance.itemCode;
         // itemCode and itemIcon are skipped only when null. An empty code is still transmitted.
@@ -680,8 +680,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     
     private static void WriteReSetluckyAwardRequest(pomelo.area.ReSetluckyAwardRequest instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReSetluckyAwardRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetluckyAwardRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReSetluckyAwardRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetluckyAwardRequest), instance.GetType());
         
         // This message has no known fields of its own. Only preserved extension data is emitted,
         // so a fresh instance writes zero bytes.
@@ -718,8 +718,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteReSetluckyAwardResponse(pomelo.area.ReSetluckyAwardResponse instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReSetluckyAwardResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetluckyAwardResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReSetluckyAwardResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetluckyAwardResponse), instance.GetType());
         
         int s2c_code = instance.s2c_code;
         // s2c_code is written even when 0, so a zero code is always explicit on the wire.
@@ -841,8 +841,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteReSetRandPropertyRequest(pomelo.area.ReSetRandPropertyRequest instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReSetRandPropertyRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetRandPropertyRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReSetRandPropertyRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetRandPropertyRequest), instance.GetType());
         
         string s2c_petId = instance.s2c_petId;
         // s2c_petId is skipped only when null. An empty id is sent as a zero-length string.
@@ -916,8 +916,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     
     private static void WriteReSetRandPropertyResponse(pomelo.area.ReSetRandPropertyResponse instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ReSetRandPropertyResponse))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetRandPropertyResponse), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ReSetRandPropertyResponse))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ReSetRandPropertyResponse), instance.GetType());
         
         int s2c_code = instance.s2c_code;
         // s2c_code is unconditional here too, while s2c_msg below is dropped when null or empty.
@@ -993,8 +993,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteResourceCountDownRequest(pomelo.area.ResourceCountDownRequest instance, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)instance).GetType() != typeof(pomelo.area.ResourceCountDownRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ResourceCountDownRequest), ((object)instance).GetType());
+        if(instance.GetType() != typeof(pomelo.area.ResourceCountDownRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ResourceCountDownRequest), instance.GetType());
         
         int dungeonId = instance.dungeonId;
         // A dungeonId of 0 is not written. A fresh instance therefore serialises to no bytes

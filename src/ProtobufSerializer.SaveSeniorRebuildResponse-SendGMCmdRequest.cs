@@ -82,9 +82,9 @@ using ProtoBuf.Meta;
         {
             // Only the exact type is accepted. A subclass would carry fields this writer does not
             // know about, so it is rejected instead of being cut down without notice.
-            if(((object)instance).GetType() != typeof(pomelo.area.SaveSkillKeysRequest))
+            if(instance.GetType() != typeof(pomelo.area.SaveSkillKeysRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveSkillKeysRequest), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveSkillKeysRequest), instance.GetType());
             }
             
             {
@@ -187,9 +187,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSaveSkillKeysResponse(pomelo.area.SaveSkillKeysResponse instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SaveSkillKeysResponse))
+            if(instance.GetType() != typeof(pomelo.area.SaveSkillKeysResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveSkillKeysResponse), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveSkillKeysResponse), instance.GetType());
             }
             
             {
@@ -284,9 +284,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSaveWingNotify(pomelo.area.SaveWingNotify instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SaveWingNotify))
+            if(instance.GetType() != typeof(pomelo.area.SaveWingNotify))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveWingNotify), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SaveWingNotify), instance.GetType());
             }
             
             {
@@ -352,9 +352,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSceneNamePush(pomelo.area.SceneNamePush instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SceneNamePush))
+            if(instance.GetType() != typeof(pomelo.area.SceneNamePush))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SceneNamePush), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SceneNamePush), instance.GetType());
             }
             
             {
@@ -425,9 +425,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSearchConsignmentRequest(pomelo.area.SearchConsignmentRequest instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SearchConsignmentRequest))
+            if(instance.GetType() != typeof(pomelo.area.SearchConsignmentRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SearchConsignmentRequest), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SearchConsignmentRequest), instance.GetType());
             }
             
             {
@@ -517,9 +517,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSearchConsignmentResponse(pomelo.area.SearchConsignmentResponse instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SearchConsignmentResponse))
+            if(instance.GetType() != typeof(pomelo.area.SearchConsignmentResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SearchConsignmentResponse), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SearchConsignmentResponse), instance.GetType());
             }
             
             {
@@ -657,9 +657,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSellGrid(pomelo.area.SellGrid instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SellGrid))
+            if(instance.GetType() != typeof(pomelo.area.SellGrid))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellGrid), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellGrid), instance.GetType());
             }
             
             {
@@ -743,9 +743,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSellItemRequest(pomelo.area.SellItemRequest instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SellItemRequest))
+            if(instance.GetType() != typeof(pomelo.area.SellItemRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemRequest), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemRequest), instance.GetType());
             }
             
             {
@@ -827,9 +827,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSellItemResponse(pomelo.area.SellItemResponse instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SellItemResponse))
+            if(instance.GetType() != typeof(pomelo.area.SellItemResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemResponse), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemResponse), instance.GetType());
             }
             
             {
@@ -918,9 +918,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSellItemsRequest(pomelo.area.SellItemsRequest instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SellItemsRequest))
+            if(instance.GetType() != typeof(pomelo.area.SellItemsRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemsRequest), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemsRequest), instance.GetType());
             }
             
             {
@@ -1016,9 +1016,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSellItemsResponse(pomelo.area.SellItemsResponse instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SellItemsResponse))
+            if(instance.GetType() != typeof(pomelo.area.SellItemsResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemsResponse), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SellItemsResponse), instance.GetType());
             }
             
             {
@@ -1107,9 +1107,9 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void WriteSendGMCmdRequest(pomelo.area.SendGMCmdRequest instance, ProtoBuf.ProtoWriter writer)
         {
-            if(((object)instance).GetType() != typeof(pomelo.area.SendGMCmdRequest))
+            if(instance.GetType() != typeof(pomelo.area.SendGMCmdRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SendGMCmdRequest), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SendGMCmdRequest), instance.GetType());
             }
             
             {

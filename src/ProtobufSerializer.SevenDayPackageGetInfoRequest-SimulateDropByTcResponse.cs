@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // caller passing an existing instance merges into it instead.
             if (instance == null) {
                 pomelo.area.SevenDayPackageGetInfoRequest local = new pomelo.area.SevenDayPackageGetInfoRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                ProtoBuf.ProtoReader.NoteObject(local, reader);
                 instance = local;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -22,7 +22,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // null.
         if (instance == null) {
             pomelo.area.SevenDayPackageGetInfoRequest local = new pomelo.area.SevenDayPackageGetInfoRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+            ProtoBuf.ProtoReader.NoteObject(local, reader);
             instance = local;
         }
         return instance;
@@ -81,7 +81,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageGetInfoResponse local = new pomelo.area.SevenDayPackageGetInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 int num2 = reader.ReadInt32();
@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageGetInfoResponse local2 = new pomelo.area.SevenDayPackageGetInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 string text = reader.ReadString();
@@ -107,7 +107,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageGetInfoResponse local3 = new pomelo.area.SevenDayPackageGetInfoResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local3, reader);
                     instance = local3;
                 }
                 // The existing nested info is passed in, so repeated occurrences of field 3 merge
@@ -126,14 +126,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.SevenDayPackageGetInfoResponse local4 = new pomelo.area.SevenDayPackageGetInfoResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+                ProtoBuf.ProtoReader.NoteObject(local4, reader);
                 instance = local4;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.SevenDayPackageGetInfoResponse local5 = new pomelo.area.SevenDayPackageGetInfoResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)local5, reader);
+            ProtoBuf.ProtoReader.NoteObject(local5, reader);
             instance = local5;
         }
         return instance;
@@ -193,7 +193,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageInfo local = new pomelo.area.SevenDayPackageInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 text = reader.ReadString();
@@ -206,7 +206,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageInfo local2 = new pomelo.area.SevenDayPackageInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 text = reader.ReadString();
@@ -219,7 +219,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageInfo local3 = new pomelo.area.SevenDayPackageInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local3, reader);
                     instance = local3;
                 }
                 text = reader.ReadString();
@@ -232,7 +232,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SevenDayPackageInfo local4 = new pomelo.area.SevenDayPackageInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local4, reader);
                     instance = local4;
                 }
                 List<pomelo.area.SevenDayPackageAwardInfo> list = instance.sevenDayPackageAwardInfo;
@@ -256,14 +256,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.SevenDayPackageInfo local5 = new pomelo.area.SevenDayPackageInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)local5, reader);
+                ProtoBuf.ProtoReader.NoteObject(local5, reader);
                 instance = local5;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.SevenDayPackageInfo local6 = new pomelo.area.SevenDayPackageInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)local6, reader);
+            ProtoBuf.ProtoReader.NoteObject(local6, reader);
             instance = local6;
         }
         return instance;
@@ -301,7 +301,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopCondition local = new pomelo.area.ShopCondition();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 int num2 = reader.ReadInt32();
@@ -312,7 +312,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopCondition local2 = new pomelo.area.ShopCondition();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 int num3 = reader.ReadInt32();
@@ -321,14 +321,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.ShopCondition local3 = new pomelo.area.ShopCondition();
-                ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                ProtoBuf.ProtoReader.NoteObject(local3, reader);
                 instance = local3;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.ShopCondition local4 = new pomelo.area.ShopCondition();
-            ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+            ProtoBuf.ProtoReader.NoteObject(local4, reader);
             instance = local4;
         }
         return instance;
@@ -397,7 +397,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopInfo local = new pomelo.area.ShopInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 list = instance.todayItems;
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopInfo local2 = new pomelo.area.ShopInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 list = instance.nextItems;
@@ -441,7 +441,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopInfo local3 = new pomelo.area.ShopInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local3, reader);
                     instance = local3;
                 }
                 List<int> list4 = instance.refreshTime;
@@ -469,14 +469,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.ShopInfo local4 = new pomelo.area.ShopInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+                ProtoBuf.ProtoReader.NoteObject(local4, reader);
                 instance = local4;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.ShopInfo local5 = new pomelo.area.ShopInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)local5, reader);
+            ProtoBuf.ProtoReader.NoteObject(local5, reader);
             instance = local5;
         }
         return instance;
@@ -507,7 +507,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopMoneyInfo local = new pomelo.area.ShopMoneyInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 int num2 = reader.ReadInt32();
@@ -518,7 +518,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopMoneyInfo local2 = new pomelo.area.ShopMoneyInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 int num3 = reader.ReadInt32();
@@ -527,14 +527,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.ShopMoneyInfo local3 = new pomelo.area.ShopMoneyInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                ProtoBuf.ProtoReader.NoteObject(local3, reader);
                 instance = local3;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.ShopMoneyInfo local4 = new pomelo.area.ShopMoneyInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+            ProtoBuf.ProtoReader.NoteObject(local4, reader);
             instance = local4;
         }
         return instance;
@@ -575,7 +575,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopRefreshPush local = new pomelo.area.ShopRefreshPush();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 int num2 = reader.ReadInt32();
@@ -586,7 +586,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopRefreshPush local2 = new pomelo.area.ShopRefreshPush();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 string text = reader.ReadString();
@@ -599,7 +599,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.ShopRefreshPush local3 = new pomelo.area.ShopRefreshPush();
-                    ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local3, reader);
                     instance = local3;
                 }
                 int num3 = reader.ReadInt32();
@@ -608,14 +608,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.ShopRefreshPush local4 = new pomelo.area.ShopRefreshPush();
-                ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+                ProtoBuf.ProtoReader.NoteObject(local4, reader);
                 instance = local4;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.ShopRefreshPush local5 = new pomelo.area.ShopRefreshPush();
-            ProtoBuf.ProtoReader.NoteObject((object)local5, reader);
+            ProtoBuf.ProtoReader.NoteObject(local5, reader);
             instance = local5;
         }
         return instance;
@@ -654,7 +654,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SimulateDataPush local = new pomelo.area.SimulateDataPush();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 List<pomelo.item.MiniItem> list = instance.s2c_items;
@@ -674,14 +674,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.SimulateDataPush local2 = new pomelo.area.SimulateDataPush();
-                ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                ProtoBuf.ProtoReader.NoteObject(local2, reader);
                 instance = local2;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.SimulateDataPush local3 = new pomelo.area.SimulateDataPush();
-            ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+            ProtoBuf.ProtoReader.NoteObject(local3, reader);
             instance = local3;
         }
         return instance;
@@ -719,7 +719,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SimulateDropByTcRequest local = new pomelo.area.SimulateDropByTcRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local, reader);
                     instance = local;
                 }
                 text = reader.ReadString();
@@ -733,7 +733,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SimulateDropByTcRequest local2 = new pomelo.area.SimulateDropByTcRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)local2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local2, reader);
                     instance = local2;
                 }
                 num2 = reader.ReadInt32();
@@ -744,7 +744,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null) {
                     pomelo.area.SimulateDropByTcRequest local3 = new pomelo.area.SimulateDropByTcRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)local3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(local3, reader);
                     instance = local3;
                 }
                 num2 = reader.ReadInt32();
@@ -753,14 +753,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (instance == null) {
                 pomelo.area.SimulateDropByTcRequest local4 = new pomelo.area.SimulateDropByTcRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)local4, reader);
+                ProtoBuf.ProtoReader.NoteObject(local4, reader);
                 instance = local4;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
         }
         if (instance == null) {
             pomelo.area.SimulateDropByTcRequest local5 = new pomelo.area.SimulateDropByTcRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)local5, reader);
+            ProtoBuf.ProtoReader.NoteObject(local5, reader);
             instance = local5;
         }
         return instance;

@@ -40,13 +40,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TransportResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TransportResponse(), reader);
       			}
         		instance.s2c_code = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TransportResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TransportResponse(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -59,7 +59,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		// so WriteTransportResponse can emit them again.
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TransportResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TransportResponse(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // This covers input with no fields at all: an empty message still yields a new object rather
     // than null.
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TransportResponse()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TransportResponse(), reader);
     }
     return instance;
   }
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -126,33 +126,33 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
       			}
         		instance.itemNum = reader.ReadInt32();
     		break;
     		case 3:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
       			}
         		instance.isBind = reader.ReadInt32();
     		break;
     		case 4:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
       			}
         		instance.score = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureItem()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureItem(), reader);
     }
     return instance;
   }
@@ -211,13 +211,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureOpenPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureOpenPush(), reader);
       			}
         		instance.s2c_code = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureOpenPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureOpenPush(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -226,7 +226,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		break;
     		case 3:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureOpenPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureOpenPush(), reader);
       			}
 	    		{
                   // When s2c_openList already holds a list, new elements are appended after its
@@ -258,14 +258,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureOpenPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureOpenPush(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureOpenPush()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureOpenPush(), reader);
     }
     return instance;
   }
@@ -297,33 +297,33 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureScenePointPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureScenePointPush(), reader);
       			}
         		instance.sceneId = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureScenePointPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureScenePointPush(), reader);
       			}
         		instance.point = reader.ReadInt32();
     		break;
     		case 3:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureScenePointPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureScenePointPush(), reader);
       			}
         		instance.taskId = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureScenePointPush()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureScenePointPush(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.TreasureScenePointPush()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.TreasureScenePointPush(), reader);
     }
     return instance;
   }
@@ -342,13 +342,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     while((fieldNumber = reader.ReadFieldHeader()) > 0) {
       // no fields to process
       if ((instance == null)) {
-        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletReq()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletReq(), reader);
       }
         // Each unknown field is kept, so re-serializing the request passes it on unchanged.
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     }
     if ((instance == null)) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletReq()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletReq(), reader);
     }
     return instance;
   }
@@ -392,13 +392,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
       			}
         		instance.s2c_code = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -407,27 +407,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		break;
     		case 3:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
       			}
         		instance.s2c_totalCount = reader.ReadInt32();
     		break;
     		case 4:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
       			}
         		instance.s2c_maxCount = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnAllEquipAmuletRes()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnAllEquipAmuletRes(), reader);
     }
     return instance;
   }
@@ -450,7 +450,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletReq()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletReq(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -460,14 +460,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletReq()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletReq(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletReq()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletReq(), reader);
     }
     return instance;
   }
@@ -510,13 +510,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
       			}
         		instance.s2c_code = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -525,27 +525,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		break;
     		case 3:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
       			}
         		instance.s2c_totalCount = reader.ReadInt32();
     		break;
     		case 4:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
       			}
         		instance.s2c_maxCount = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipAmuletRes()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipAmuletRes(), reader);
     }
     return instance;
   }
@@ -568,21 +568,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodRequest()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodRequest(), reader);
       			}
         		instance.sortId = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodRequest()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodRequest(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodRequest()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodRequest(), reader);
     }
     return instance;
   }
@@ -610,13 +610,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodResponse(), reader);
       			}
         		instance.s2c_code = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodResponse(), reader);
       			}
       			{
         			string s = reader.ReadString();
@@ -626,14 +626,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodResponse()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodResponse(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnequipBloodResponse()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnequipBloodResponse(), reader);
     }
     return instance;
   }
@@ -661,27 +661,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     	switch (fieldNumber) {
     		case 1:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipGiftRequest()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipGiftRequest(), reader);
       			}
         		instance.c2s_goddessId = reader.ReadInt32();
     		break;
     		case 2:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipGiftRequest()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipGiftRequest(), reader);
       			}
         		instance.c2s_giftId = reader.ReadInt32();
     		break;
     		
     		default:
       			if ((instance == null)) {
-        			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipGiftRequest()), reader);
+        			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipGiftRequest(), reader);
       			}
         		reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
     		break;
     	}
     }
     if ((instance == null)) {
-      	global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::pomelo.area.UnEquipGiftRequest()), reader);
+      	global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.UnEquipGiftRequest(), reader);
     }
     return instance;
   }

@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of being written with
         // its extra members silently lost.
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptDailyTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptDailyTaskRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptDailyTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptDailyTaskRequest), instance.GetType());
         // common checks done
 
         global::System.String val__c2s_npcId;
@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAcceptDailyTaskResponse(global::pomelo.area.AcceptDailyTaskResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptDailyTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptDailyTaskResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptDailyTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptDailyTaskResponse), instance.GetType());
         // common checks done
 
         int val__s2c_code;
@@ -124,7 +124,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAcceptLoopTaskRequest(global::pomelo.area.AcceptLoopTaskRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptLoopTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptLoopTaskRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptLoopTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptLoopTaskRequest), instance.GetType());
         // common checks done
 
         global::System.String val__c2s_npcId;
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAcceptLoopTaskResponse(global::pomelo.area.AcceptLoopTaskResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptLoopTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptLoopTaskResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptLoopTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptLoopTaskResponse), instance.GetType());
         // common checks done
 
         int val__s2c_code;
@@ -210,7 +210,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAcceptTaskRequest(global::pomelo.area.AcceptTaskRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptTaskRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptTaskRequest), instance.GetType());
         // common checks done
 
         int val__c2s_templateId;
@@ -274,7 +274,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAcceptTaskResponse(global::pomelo.area.AcceptTaskResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AcceptTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptTaskResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AcceptTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptTaskResponse), instance.GetType());
         // common checks done
 
         int val__s2c_code;
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAchievement(global::pomelo.area.Achievement instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.Achievement)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Achievement), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.Achievement)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Achievement), instance.GetType());
         // common checks done
 
         int val__id;
@@ -381,7 +381,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAchievementGetAwardRequest(global::pomelo.area.AchievementGetAwardRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AchievementGetAwardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetAwardRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AchievementGetAwardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetAwardRequest), instance.GetType());
         // common checks done
 
         int val__c2s_id;
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAchievementGetAwardResponse(global::pomelo.area.AchievementGetAwardResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AchievementGetAwardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetAwardResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AchievementGetAwardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetAwardResponse), instance.GetType());
         // common checks done
 
         int val__s2c_code;
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAchievementGetTypeElementRequest(global::pomelo.area.AchievementGetTypeElementRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AchievementGetTypeElementRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetTypeElementRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AchievementGetTypeElementRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetTypeElementRequest), instance.GetType());
         // common checks done
 
         int val__c2s_id;
@@ -509,7 +509,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     static void WriteAchievementGetTypeElementResponse(global::pomelo.area.AchievementGetTypeElementResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::pomelo.area.AchievementGetTypeElementResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetTypeElementResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::pomelo.area.AchievementGetTypeElementResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AchievementGetTypeElementResponse), instance.GetType());
         // common checks done
 
         int val__s2c_code;
